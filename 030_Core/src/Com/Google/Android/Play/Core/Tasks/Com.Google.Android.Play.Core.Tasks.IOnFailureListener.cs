@@ -1,0 +1,14 @@
+using Android.Runtime;
+
+namespace Com.Google.Android.Play.Core.Tasks {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.play.core.tasks']/interface[@name='OnFailureListener']"
+	[Register ("com/google/android/play/core/tasks/OnFailureListener", "", "Com.Google.Android.Play.Core.Tasks.IOnFailureListenerInvoker")]
+	public interface IOnFailureListener : IJavaObject, System.IDisposable, Java.Interop.IJavaPeerable
+	{
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.play.core.tasks']/interface[@name='OnFailureListener']/method[@name='onFailure' and count(parameter)=1 and parameter[1][@type='java.lang.Exception']]"
+		[Register ("onFailure", "(Ljava/lang/Exception;)V", "GetOnFailure_Ljava_lang_Exception_Handler:Com.Google.Android.Play.Core.Tasks.IOnFailureListenerInvoker, PlayCore")]
+		void OnFailure (Java.Lang.Exception p0);
+	}
+}

@@ -1,0 +1,46 @@
+using Android.Runtime;
+using System;
+
+namespace Norrotia.Spacenavigation
+{
+    internal partial class ISpaceOnClickListenerImplementor
+    {
+
+        /// <summary>
+        /// Handler fields the listener methods below read; each stays null until something is
+        /// assigned, and a null handler makes its callback a no-op.
+        /// </summary>
+        public EventHandler OnCentreButtonClickHandler;
+        public EventHandler<ItemClickEventArgs> OnItemClickHandler;
+        public EventHandler<ItemReselectedEventArgs> OnItemReselectedHandler;
+    }
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        private int p0;
+        private string p1;
+
+        /// <summary>
+        /// p0 and p1 are kept in private fields only, so handlers cannot read the item index or
+        /// name from these args.
+        /// </summary>
+        public ItemClickEventArgs(int p0, string p1)
+        {
+            this.p0 = p0;
+            this.p1 = p1;
+        }
+    }
+
+    public class ItemReselectedEventArgs : EventArgs
+    {
+
+        private int p0;
+        private string p1;
+
+        public ItemReselectedEventArgs(int p0, string p1)
+        {
+            this.p0 = p0;
+            this.p1 = p1;
+        }
+    }
+}

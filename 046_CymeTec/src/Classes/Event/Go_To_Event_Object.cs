@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+
+namespace CymeTec.Classes.Event
+{
+    public class Go_To_Event_Object
+    {
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+        [JsonProperty("go_status")]
+        public int Go_status { get; set; }
+    }
+}

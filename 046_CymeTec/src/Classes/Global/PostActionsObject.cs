@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace CymeTec.Classes.Global
+{
+    public class PostActionsObject
+    {
+        /// <summary>
+        /// Missing "api_status" leaves 0; missing "action" leaves Action null.
+        /// </summary>
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+        [JsonProperty("action")]
+        public string Action { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace CymeTec.Classes.Global
+{
+    /// <summary>
+    /// Empty marker attribute; carries no data and no members beyond construction.
+    /// </summary>
+    internal class PreserveAttribute : Attribute
+    {
+        public PreserveAttribute()
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace CymeTec.Classes.Group
+{
+    /// <summary>
+    /// Reply to a join request; Join_status is kept as raw text.
+    /// </summary>
+    public class JoinGroupObject
+    {
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+
+        [JsonProperty("join_status")]
+        public string Join_status { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace CymeTec.Classes.Story
+{
+    /// <summary>
+    /// Reply to story deletion; JsonProperty names must match the reply's keys exactly.
+    /// </summary>
+    public class Delete_Story_Object
+    {
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+
+        [JsonProperty("message")]
+        public string message { get; set; }
+    }
+}

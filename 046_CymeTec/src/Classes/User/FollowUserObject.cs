@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace CymeTec.Classes.User
+{
+    /// <summary>
+    /// Reply to a follow request; api_status carries the outcome code.
+    /// </summary>
+    public class FollowUserObject
+    {
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+
+        [JsonProperty("follow_status")]
+        public string follow_status { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using Newtonsoft.Json;
+
+namespace CymeTec.Classes.User
+{
+    /// <summary>
+    /// Reply to a profile update; a key absent from the JSON leaves Api_status 0 and message null.
+    /// </summary>
+    public class Update_User_Data_Object
+    {
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+
+        [JsonProperty("message")]
+        public string message { get; set; }
+    }
+}

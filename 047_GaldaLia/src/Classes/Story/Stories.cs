@@ -1,0 +1,410 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using GaldaLia.Classes.Global;
+
+namespace GaldaLia.Classes.Story
+{
+    /// <summary>
+    /// Flat story summary with no JSON attributes, so Newtonsoft binds it by property name, matched
+    /// case-insensitively, and Story_id only binds from a key that matches it.
+    /// </summary>
+    public class Stories
+    {
+        public string Story_id { get; set; }
+        public string title { get; set; }
+        public string description { get; set; }
+        public string avatar { get; set; }
+        public string name { get; set; }
+    }
+
+    /// <summary>
+    /// Deserialization target for the story list reply. Every field is optional: a key that is
+    /// absent leaves the property at its default, so stories can be null rather than an empty
+    /// array.
+    /// </summary>
+    public class GetStoriesObject
+    {
+        /// <summary>
+        /// Defaults to 0 when the key is missing, so a reply without api_status cannot be told
+        /// apart from one that sends 0.
+        /// </summary>
+        [JsonProperty("api_status")]
+        public int Api_status { get; set; }
+
+        /// <summary>
+        /// A JSON null or a missing key leaves this null, so callers must check it before
+        /// iterating.
+        /// </summary>
+        [JsonProperty("stories")]
+        public Story[] stories { get; set; }
+
+        /// <summary>
+        /// One story as the server returns it. Most values, timestamps included, stay strings, so
+        /// any parsing or comparison is left to the caller.
+        /// </summary>
+        public class Story
+        {
+            [JsonProperty("id")]
+            public string id { get; set; }
+
+            [JsonProperty("user_id")]
+            public string user_id { get; set; }
+
+            [JsonProperty("title")]
+            public string title { get; set; }
+
+            [JsonProperty("description")]
+            public string description { get; set; }
+
+            /// <summary>
+            /// Kept as a raw string. Converting it to a number or date would make deserialization
+            /// throw on any value that does not parse.
+            /// </summary>
+            [JsonProperty("posted")]
+            public string posted { get; set; }
+
+            [JsonProperty("expire")]
+            public string expire { get; set; }
+
+            [JsonProperty("thumbnail")]
+            public string thumbnail { get; set; }
+
+            /// <summary>
+            /// Either list can be null when the story has no media of that kind, because nothing
+            /// here initializes them.
+            /// </summary>
+            [JsonProperty("images")]
+            public List<Image> images { get; set; }
+
+            [JsonProperty("user_data")]
+            public UserData user_data { get; set; }
+
+            [JsonProperty("videos")]
+            public List<Video> videos { get; set; }
+
+            /// <summary>
+            /// Unlike most fields this is a bool. Newtonsoft accepts true/false and also integer
+            /// tokens, with 0 read as false and any other integer as true, but an arbitrary string
+            /// here fails deserialization.
+            /// </summary>
+            [JsonProperty("is_owner")]
+            public bool is_owner { get; set; }
+
+            /// <summary>
+            /// These three carry no JsonProperty, so they bind only from keys whose names match
+            /// case-insensitively. When no key matches they stay null, which leaves room for the
+            /// client to fill them in after the reply arrives.
+            /// </summary>
+            public string type { get; set; }
+            public string Profile_indicator { get; set; }
+            /// <summary>
+            /// Deserialized as a list, so the server must send a JSON array here. A plain string in
+            /// this position makes deserialization throw.
+            /// </summary>
+            public List<string> caption { get; set; }
+        }
+
+        /// <summary>
+        /// The poster's profile embedded in each story. Flags, privacy settings and counts are all
+        /// typed as strings so that values arriving quoted or unquoted both bind without errors.
+        /// </summary>
+        public class UserData
+        {
+            [JsonProperty("user_id")]
+            public string user_id { get; set; }
+
+            [JsonProperty("username")]
+            public string username { get; set; }
+
+            [JsonProperty("email")]
+            public string email { get; set; }
+
+            [JsonProperty("first_name")]
+            public string first_name { get; set; }
+
+            [JsonProperty("last_name")]
+            public string last_name { get; set; }
+
+            [JsonProperty("avatar")]
+            public string avatar { get; set; }
+
+            [JsonProperty("cover")]
+            public string cover { get; set; }
+
+            [JsonProperty("background_image")]
+            public string background_image { get; set; }
+
+            [JsonProperty("relationship_id")]
+            public string relationship_id { get; set; }
+
+            [JsonProperty("address")]
+            public string address { get; set; }
+
+            [JsonProperty("working")]
+            public string working { get; set; }
+
+            [JsonProperty("working_link")]
+            public string working_link { get; set; }
+
+            [JsonProperty("about")]
+            public string about { get; set; }
+
+            [JsonProperty("school")]
+            public string school { get; set; }
+
+            [JsonProperty("gender")]
+            public string gender { get; set; }
+
+            [JsonProperty("birthday")]
+            public string birthday { get; set; }
+
+            [JsonProperty("country_id")]
+            public string country_id { get; set; }
+
+            [JsonProperty("website")]
+            public string website { get; set; }
+
+            [JsonProperty("facebook")]
+            public string facebook { get; set; }
+
+            [JsonProperty("google")]
+            public string google { get; set; }
+
+            [JsonProperty("twitter")]
+            public string twitter { get; set; }
+
+            [JsonProperty("linkedin")]
+            public string linkedin { get; set; }
+
+            [JsonProperty("youtube")]
+            public string youtube { get; set; }
+
+            [JsonProperty("vk")]
+            public string vk { get; set; }
+
+            [JsonProperty("instagram")]
+            public string instagram { get; set; }
+
+            [JsonProperty("language")]
+            public string language { get; set; }
+
+            [JsonProperty("ip_address")]
+            public string ip_address { get; set; }
+
+            [JsonProperty("follow_privacy")]
+            public string follow_privacy { get; set; }
+
+            [JsonProperty("friend_privacy")]
+            public string friend_privacy { get; set; }
+
+            [JsonProperty("post_privacy")]
+            public string post_privacy { get; set; }
+
+            [JsonProperty("message_privacy")]
+            public string message_privacy { get; set; }
+
+            [JsonProperty("confirm_followers")]
+            public string confirm_followers { get; set; }
+
+            [JsonProperty("show_activities_privacy")]
+            public string show_activities_privacy { get; set; }
+
+            [JsonProperty("birth_privacy")]
+            public string birth_privacy { get; set; }
+
+            [JsonProperty("visit_privacy")]
+            public string visit_privacy { get; set; }
+
+            /// <summary>
+            /// The flags from here onward arrive as strings, so testing them needs string
+            /// comparison and a bool check does not apply.
+            /// </summary>
+            [JsonProperty("verified")]
+            public string verified { get; set; }
+
+            [JsonProperty("lastseen")]
+            public string lastseen { get; set; }
+
+            [JsonProperty("emailNotification")]
+            public string emailNotification { get; set; }
+
+            [JsonProperty("e_liked")]
+            public string e_liked { get; set; }
+
+
+            [JsonProperty("e_wondered")]
+            public string e_wondered { get; set; }
+
+            [JsonProperty("e_shared")]
+            public string e_shared { get; set; }
+
+
+            [JsonProperty("e_followed")]
+            public string e_followed { get; set; }
+
+            [JsonProperty("e_commented")]
+            public string e_commented { get; set; }
+
+
+            [JsonProperty("e_visited")]
+            public string e_visited { get; set; }
+
+            [JsonProperty("e_liked_page")]
+            public string e_liked_page { get; set; }
+
+
+            [JsonProperty("e_mentioned")]
+            public string e_mentioned { get; set; }
+
+            [JsonProperty("e_joined_group")]
+            public string e_joined_group { get; set; }
+
+
+            [JsonProperty("e_accepted")]
+            public string e_accepted { get; set; }
+
+            [JsonProperty("e_profile_wall_post")]
+            public string e_profile_wall_post { get; set; }
+
+
+            [JsonProperty("e_sentme_msg")]
+            public string e_sentme_msg { get; set; }
+
+
+            [JsonProperty("e_last_notif")]
+            public string e_last_notif { get; set; }
+
+            [JsonProperty("status")]
+            public string status { get; set; }
+
+            [JsonProperty("active")]
+            public string active { get; set; }
+
+            [JsonProperty("admin")]
+            public string admin { get; set; }
+
+            [JsonProperty("registered")]
+            public string registered { get; set; }
+
+
+            [JsonProperty("phone_number")]
+            public string phone_number { get; set; }
+
+            [JsonProperty("is_pro")]
+            public string is_pro { get; set; }
+
+            [JsonProperty("pro_type")]
+            public string pro_type { get; set; }
+
+            [JsonProperty("timezone")]
+            public string timezone { get; set; }
+
+            [JsonProperty("referrer")]
+            public string referrer { get; set; }
+
+            [JsonProperty("balance")]
+            public string balance { get; set; }
+
+            [JsonProperty("paypal_email")]
+            public string paypal_email { get; set; }
+
+            [JsonProperty("notifications_sound")]
+            public string notifications_sound { get; set; }
+
+            [JsonProperty("order_posts_by")]
+            public string order_posts_by { get; set; }
+
+            [JsonProperty("device_id")]
+            public string device_id { get; set; }
+
+            [JsonProperty("web_device_id")]
+            public string web_device_id { get; set; }
+
+            [JsonProperty("wallet")]
+            public string wallet { get; set; }
+
+            [JsonProperty("lat")]
+            public string lat { get; set; }
+
+            [JsonProperty("lng")]
+            public string lng { get; set; }
+
+            [JsonProperty("last_location_update")]
+            public string last_location_update { get; set; }
+
+            [JsonProperty("share_my_location")]
+            public string share_my_location { get; set; }
+
+            [JsonProperty("last_data_update")]
+            public string last_data_update { get; set; }
+
+            /// <summary>
+            /// The only nested object in the profile. Details comes from the Global namespace,
+            /// which is why the file imports it.
+            /// </summary>
+            [JsonProperty("details")]
+            public Details details { get; set; }
+
+            [JsonProperty("last_avatar_mod")]
+            public string last_avatar_mod { get; set; }
+
+            [JsonProperty("last_cover_mod")]
+            public string last_cover_mod { get; set; }
+
+            [JsonProperty("avatar_full")]
+            public string avatar_full { get; set; }
+
+            [JsonProperty("url")]
+            public string url { get; set; }
+
+            [JsonProperty("name")]
+            public string name { get; set; }
+
+            [JsonProperty("lastseen_unix_time")]
+            public string lastseen_unix_time { get; set; }
+
+            [JsonProperty("lastseen_status")]
+            public string lastseen_status { get; set; }
+        }
+
+        /// <summary>
+        /// Video and Image share the same shape. They are kept as separate types so the two lists
+        /// can change independently.
+        /// </summary>
+        public class Video
+        {
+            [JsonProperty("id")]
+            public string id { get; set; }
+
+            [JsonProperty("story_id")]
+            public string story_id { get; set; }
+
+            [JsonProperty("type")]
+            public string type { get; set; }
+
+            [JsonProperty("filename")]
+            public string filename { get; set; }
+
+            [JsonProperty("expire")]
+            public string expire { get; set; }
+        }
+
+        public class Image
+        {
+            [JsonProperty("id")]
+            public string id { get; set; }
+
+            [JsonProperty("story_id")]
+            public string story_id { get; set; }
+
+            [JsonProperty("type")]
+            public string type { get; set; }
+
+            [JsonProperty("filename")]
+            public string filename { get; set; }
+
+            [JsonProperty("expire")]
+            public string expire { get; set; }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace GaldaLia.Requests
+{
+    public static partial class RequestsAsync
+    {
+        public static partial class Page
+        {
+        }
+    }
+}
