@@ -1,0 +1,72 @@
+// Part of the Android host stand-in (see VM/JavaVm.cs): activities, dialogs and fragments, recorded so a screen can be read back.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.App
+{
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public string Theme { get; set; }
+		public bool MainLauncher { get; set; }
+	}
+
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public partial class Activity : ContextThemeWrapper
+	{
+		public Activity () { }
+		public Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]
+	public partial class ContextThemeWrapper : ContextWrapper
+	{
+		public ContextThemeWrapper () { }
+		public ContextThemeWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
+	public partial class Dialog : Java.Lang.Object, IDialogInterface
+	{
+		public Dialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public Dialog (Context context) { Context = context; }
+		public Dialog (Context context, int themeResId) : this (context) { }
+		public Context Context { get; }
+		public bool IsShowing { get; private set; }
+		public virtual void Show () { IsShowing = true; }
+		public virtual void Dismiss () { IsShowing = false; }
+		public virtual void SetOnShowListener (IDialogInterfaceOnShowListener listener) { }
+		public virtual View FindViewById (int id) => null;
+		public virtual void SetContentView (View view) { }
+	}
+
+	[Register ("android/app/AlertDialog", DoNotGenerateAcw = true)]
+	public partial class AlertDialog : Dialog
+	{
+		public AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public AlertDialog (Context context) : base (context) { }
+		public string Message { get; protected set; }
+		public bool Cancelable { get; protected set; } = true;
+		public void SetMessage (string message) { Message = message; }
+		public void SetCancelable (bool flag) { Cancelable = flag; }
+	}
+
+	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
+	public partial class ProgressDialog : AlertDialog
+	{
+		public ProgressDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public ProgressDialog (Context context) : base (context) { }
+	}
+
+	[Register ("android/app/Fragment", DoNotGenerateAcw = true)]
+	public partial class Fragment : Java.Lang.Object
+	{
+		public Fragment () { }
+		public Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
