@@ -16,8 +16,22 @@ namespace Java.Interop
 		static readonly Dictionary<string, Type> byJavaName = new Dictionary<string, Type> ();
 		static readonly Dictionary<string, Type> byManagedName = new Dictionary<string, Type> ();
 
+		static bool loadedApp;
+
+		/// <summary>Loads the program's assemblies once, as the runtime does at start, then reads what each registers.</summary>
 		static void Scan ()
 		{
+			if (!loadedApp) {
+				loadedApp = true;
+				foreach (var file in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+					try {
+						var name = AssemblyName.GetAssemblyName (file);
+						if (!AppDomain.CurrentDomain.GetAssemblies ().Any (a => a.GetName ().Name == name.Name))
+							Assembly.Load (name);
+					} catch (Exception) {
+					}
+				}
+			}
 			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
 				lock (gate) {
 					if (asm.IsDynamic || !scanned.Add (asm))
