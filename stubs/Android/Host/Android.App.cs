@@ -21,6 +21,51 @@ namespace Android.App
 	{
 		public Activity () { }
 		public Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Intent Intent { get; set; }
+		public bool IsFinishing { get; private set; }
+		public View ContentView { get; private set; }
+		public Menu OptionsMenu { get; internal set; }
+		public int ThemeResId { get; private set; }
+		public Window Window { get; } = new Window ();
+		public MenuInflater MenuInflater => new MenuInflater (this);
+		public View CurrentFocus => null;
+
+		internal void PerformCreate () => OnCreate (null);
+		internal void PerformResume () => OnResume ();
+
+		protected virtual void OnCreate (Bundle savedInstanceState) { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPause () { }
+		protected virtual void OnDestroy () { }
+		public virtual void OnBackPressed () => Finish ();
+		public virtual void OnLowMemory () { }
+		public virtual void OnTrimMemory (TrimMemory level) { }
+		public virtual bool OnCreateOptionsMenu (IMenu menu) => true;
+		public virtual bool OnOptionsItemSelected (IMenuItem item) => false;
+
+		public virtual void SetTheme (int resId) { ThemeResId = resId; }
+		public void SetContentView (int layoutResId) { ContentView = AppHost.Inflate (this, layoutResId, null); }
+		public void SetContentView (View view) { ContentView = view; }
+		public T FindViewById<T> (int id) where T : View => ContentView?.FindViewById (id) as T;
+		public View FindViewById (int id) => ContentView?.FindViewById (id);
+
+		/// <summary>Leaves the screen: pause and destroy run, and the host shows the activity below.</summary>
+		public virtual void Finish ()
+		{
+			if (IsFinishing)
+				return;
+			IsFinishing = true;
+			OnPause ();
+			OnDestroy ();
+		}
+
+		/// <summary>The started activity comes on top, as on a device.</summary>
+		public virtual void StartActivity (Intent intent)
+		{
+			if (intent?.Component != null)
+				AppHost.Start (intent.Component, intent);
+		}
 	}
 
 	[Register ("android/view/ContextThemeWrapper", DoNotGenerateAcw = true)]

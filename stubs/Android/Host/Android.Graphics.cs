@@ -87,3 +87,15 @@ namespace Android.Graphics.Drawables
 		public ShapeDrawable () { }
 	}
 }
+
+namespace Android.Graphics.Drawables
+{
+	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]
+	public partial class ColorDrawable : Drawable
+	{
+		public ColorDrawable () { }
+		public ColorDrawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public int Tint { get; private set; }
+		public override void SetTint (int tintColor) { Tint = tintColor; }
+	}
+}

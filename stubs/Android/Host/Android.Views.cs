@@ -208,3 +208,38 @@ namespace Android.Views.InputMethods
 		public bool HideSoftInputFromWindow (IBinder windowToken, int flags) => true;
 	}
 }
+
+namespace Android.Views
+{
+	/// <summary>An options menu as the host inflates it.</summary>
+	public sealed class Menu : Java.Lang.Object, IMenu
+	{
+		public List<MenuItem> Items { get; } = new List<MenuItem> ();
+		internal void Add (MenuItem item) => Items.Add (item);
+		public IMenuItem FindItem (int id) => Items.FirstOrDefault (i => i.ItemId == id);
+	}
+
+	public sealed class MenuItem : Java.Lang.Object, IMenuItem
+	{
+		internal MenuItem (int id, string title, View actionView) { ItemId = id; Title = title; ActionView = actionView; }
+		public int ItemId { get; }
+		public string Title { get; }
+		public View ActionView { get; }
+	}
+
+	public partial class View
+	{
+		/// <summary>Rows a list view shows besides its children (the host binds them from its adapter).</summary>
+		internal virtual IEnumerable<View> DescribeRows () => Enumerable.Empty<View> ();
+	}
+
+	public partial class LayoutInflater
+	{
+		public View Inflate (int resource, ViewGroup root) => Android.App.AppHost.Inflate (Context, resource, root);
+	}
+
+	public partial class MenuInflater
+	{
+		public void Inflate (int menuRes, IMenu menu) => Android.App.AppHost.InflateMenu (Context, menuRes, menu);
+	}
+}
