@@ -140,7 +140,7 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Helper
 		static bool n_Add_Lhani_dradeto_supernova_emoji_library_emoji_Emojicon_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconRecentsManager __this = global::Java.Lang.Object.GetObject<global::Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconRecentsManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon p0 = global::Java.Lang.Object.GetObject<global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Developer.SEmojis.Emoji.Emojicon p0 = global::Java.Lang.Object.GetObject<global::Developer.SEmojis.Emoji.Emojicon> (native_p0, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.Add (p0);
 			return __ret;
 		}
@@ -162,7 +162,7 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Helper
 		static void n_Add_ILhani_dradeto_supernova_emoji_library_emoji_Emojicon_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
 			global::Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconRecentsManager __this = global::Java.Lang.Object.GetObject<global::Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconRecentsManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon p1 = global::Java.Lang.Object.GetObject<global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Developer.SEmojis.Emoji.Emojicon p1 = global::Java.Lang.Object.GetObject<global::Developer.SEmojis.Emoji.Emojicon> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Add (p0, p1);
 		}
 #pragma warning restore 0169
@@ -171,7 +171,7 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Helper
 		static IntPtr id_add_ILhani_dradeto_supernova_emoji_library_emoji_Emojicon_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='pellevio.dradeto.supernova_emoji_library.Helper']/class[@name='EmojiconRecentsManager']/method[@name='add' and count(parameter)=1 and parameter[1][@type='pellevio.dradeto.supernova_emoji_library.emoji.Emojicon']]"
 		[Register ("add", "(Lhani/dradeto/supernova_emoji_library/emoji/Emojicon;)Z", "GetAdd_Lhani_dradeto_supernova_emoji_library_emoji_Emojicon_Handler")]
-		public unsafe virtual bool Add (global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon p0)
+		public unsafe virtual bool Add (global::Developer.SEmojis.Emoji.Emojicon p0)
 		{
 			// The JNI signature names the class path pellevio/dradeto/..., not the pellevio path
 			// used for this class's own registration; lookup matches that string exactly.
@@ -192,7 +192,7 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Helper
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='pellevio.dradeto.supernova_emoji_library.Helper']/class[@name='EmojiconRecentsManager']/method[@name='add' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='pellevio.dradeto.supernova_emoji_library.emoji.Emojicon']]"
 		[Register ("add", "(ILhani/dradeto/supernova_emoji_library/emoji/Emojicon;)V", "GetAdd_ILhani_dradeto_supernova_emoji_library_emoji_Emojicon_Handler")]
-		public unsafe virtual void Add (int p0, global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon p1)
+		public unsafe virtual void Add (int p0, global::Developer.SEmojis.Emoji.Emojicon p1)
 		{
 			if (id_add_ILhani_dradeto_supernova_emoji_library_emoji_Emojicon_ == IntPtr.Zero)
 				id_add_ILhani_dradeto_supernova_emoji_library_emoji_Emojicon_ = JNIEnv.GetMethodID (class_ref, "add", "(ILhani/dradeto/supernova_emoji_library/emoji/Emojicon;)V");
@@ -242,7 +242,7 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Helper
 		static void n_Push_Lhani_dradeto_supernova_emoji_library_emoji_Emojicon_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconRecentsManager __this = global::Java.Lang.Object.GetObject<global::Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconRecentsManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon p0 = global::Java.Lang.Object.GetObject<global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Developer.SEmojis.Emoji.Emojicon p0 = global::Java.Lang.Object.GetObject<global::Developer.SEmojis.Emoji.Emojicon> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Push (p0);
 		}
 #pragma warning restore 0169
@@ -250,7 +250,7 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Helper
 		static IntPtr id_push_Lhani_dradeto_supernova_emoji_library_emoji_Emojicon_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='pellevio.dradeto.supernova_emoji_library.Helper']/class[@name='EmojiconRecentsManager']/method[@name='push' and count(parameter)=1 and parameter[1][@type='pellevio.dradeto.supernova_emoji_library.emoji.Emojicon']]"
 		[Register ("push", "(Lhani/dradeto/supernova_emoji_library/emoji/Emojicon;)V", "GetPush_Lhani_dradeto_supernova_emoji_library_emoji_Emojicon_Handler")]
-		public unsafe virtual void Push (global::Pellevio.Dradeto.Supernova_emoji_library.Emoji.Emojicon p0)
+		public unsafe virtual void Push (global::Developer.SEmojis.Emoji.Emojicon p0)
 		{
 			// push is looked up with signature (Lhani/...Emojicon;)V and returns nothing, unlike
 			// add(Emojicon), which returns a boolean.

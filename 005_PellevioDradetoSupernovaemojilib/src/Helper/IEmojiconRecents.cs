@@ -1,5 +1,5 @@
 using System;
-using Pellevio.Dradeto.Supernova_emoji_library.Emoji;
+using Developer.SEmojis.Emoji;
 using Pellevio.Dradeto.Supernova_emoji_library.Helper;
 using Android.Content;
 using Android.Runtime;
