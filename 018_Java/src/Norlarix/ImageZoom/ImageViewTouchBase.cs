@@ -2306,6 +2306,9 @@ namespace Norlarix.ImageZoom {
 			}
 
 			global::Android.Graphics.Drawables.Drawable drawable;
+			public global::Android.Graphics.Drawables.Drawable Drawable {
+				get { return drawable; }
+			}
 		}
 
 		/// <summary>
