@@ -90,6 +90,15 @@ namespace QuaneLia.Tests.Emoji
 		}
 
 		[Fact]
+		public void JavasHelperViewsComeBackAsTheLibrarysClasses ()
+		{
+			Java.Lang.Object Peer (string cls) => Java.Lang.Object.GetObject<Java.Lang.Object> (JavaVm.NewObject (cls), JniHandleOwnership.DoNotTransfer);
+			Assert.IsType<EmojiconTextView> (Peer ("developer/semojis/Helper/EmojiconTextView"));
+			Assert.IsType<EmojiconEditText> (Peer ("developer/semojis/Helper/EmojiconEditText"));
+			Assert.IsType<Emojicon> (Peer ("developer/semojis/emoji/Emojicon"));
+		}
+
+		[Fact]
 		public void EmojiFromCharsIsAnEmojiconOfTheLibrary ()
 		{
 			JavaVm.ClearLog ();

@@ -37,7 +37,7 @@ namespace Java.Interop {
 			// it, but the contents are identical.
 			if (package_developer_semojis_actions_mappings == null) {
 				package_developer_semojis_actions_mappings = new string[]{
-					@"developer/semojis/actions/EmojIconActions:Developer.SEmojis.Actions.EmojIconActions",
+					@"developer/semojis/actions/EmojIconActions:Pellevio.Dradeto.Supernova_emoji_library.Actions.EmojIconActions",
 				};
 			}
 			return Lookup (package_developer_semojis_actions_mappings, klass);
@@ -70,13 +70,13 @@ namespace Java.Interop {
 				// Each entry is "java/name:Managed.Name". An inner Java class written with $ maps
 				// to a nested .NET type written with /.
 				package_developer_semojis_Helper_mappings = new string[]{
-					@"developer/semojis/Helper/EmojiconEditText:Developer.SEmojis.Helper.EmojiconEditText",
+					@"developer/semojis/Helper/EmojiconEditText:Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconEditText",
 					@"developer/semojis/Helper/EmojiconGridView:Developer.SEmojis.Helper.EmojiconGridView",
 					@"developer/semojis/Helper/EmojiconMultiAutoCompleteTextView:Developer.SEmojis.Helper.EmojiconMultiAutoCompleteTextView",
 					@"developer/semojis/Helper/EmojiconRecentsGridView:Developer.SEmojis.Helper.EmojiconRecentsGridView",
 					@"developer/semojis/Helper/EmojiconsPopup:Developer.SEmojis.Helper.EmojiconsPopup",
 					@"developer/semojis/Helper/EmojiconsPopup$RepeatListener:Developer.SEmojis.Helper.EmojiconsPopup/RepeatListener",
-					@"developer/semojis/Helper/EmojiconTextView:Developer.SEmojis.Helper.EmojiconTextView",
+					@"developer/semojis/Helper/EmojiconTextView:Pellevio.Dradeto.Supernova_emoji_library.Helper.EmojiconTextView",
 				};
 			}
 			return Lookup (package_developer_semojis_Helper_mappings, klass);
