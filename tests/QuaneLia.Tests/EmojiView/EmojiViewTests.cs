@@ -102,19 +102,28 @@ namespace QuaneLia.Tests.EmojiView
 
 		sealed class Category : Java.Lang.Object, IStickerCategory
 		{
+			public readonly Sticker Sticker = new Sticker (new Java.Lang.String ("cat.webp"));
 			public Java.Lang.Object CategoryData => null;
 			public void BindView (View view) { }
 			public View GetEmptyView (ViewGroup viewGroup) => null;
-			public Sticker[] GetStickers () => new Sticker [0];
+			public Sticker[] GetStickers () => new [] { Sticker };
 			public View GetView (ViewGroup viewGroup) => null;
 			public bool UseCustomView () => false;
+		}
+
+		sealed class Loader : Java.Lang.Object, IStickerLoader
+		{
+			public (View view, Sticker sticker) Loaded;
+			public void OnLoadSticker (View view, Sticker sticker) => Loaded = (view, sticker);
+			public void OnLoadStickerCategory (View icon, IStickerCategory stickerCategory, bool selected) { }
 		}
 
 		sealed class Provider : Java.Lang.Object, IStickerProvider
 		{
 			public readonly Category Category = new Category ();
+			public readonly Loader StickerLoader = new Loader ();
 			public bool IsRecentEnabled => true;
-			public IStickerLoader Loader => null;
+			public IStickerLoader Loader => StickerLoader;
 			public IStickerCategory[] GetCategories () => new IStickerCategory [] { Category };
 		}
 
@@ -126,7 +135,7 @@ namespace QuaneLia.Tests.EmojiView
 		}
 
 		[Fact]
-		public void StickerViewReadsItsProviderAndAStickerClickReachesTheListener ()
+		public void StickerViewLoadsStickersThroughItsProviderAndAClickReachesTheListener ()
 		{
 			JavaVm.ClearLog ();
 			var provider = new Provider ();
@@ -135,13 +144,19 @@ namespace QuaneLia.Tests.EmojiView
 			Assert.Equal ("stickers", init.Args [1]);
 			Assert.Equal (provider.Handle, init.Args [2]);
 
-			// the Java view asks the provider for its categories
+			// the Java view asks the provider for its categories, each category for its stickers, and the loader loads them
 			var categories = (IntPtr) JavaVm.Invoke (provider.Handle, "getCategories", "()[Lcom/cysaza/emojiview/sticker/StickerCategory;");
-			Assert.Same (provider.Category, JNIEnv.GetArray<IStickerCategory> (categories).Single ());
+			var category = JNIEnv.GetArray<IStickerCategory> (categories).Single ();
+			var stickers = (IntPtr) JavaVm.Invoke (category.Handle, "getStickers", "()[Lcom/cysaza/emojiview/sticker/Sticker;");
+			var sticker = JNIEnv.GetArray<Sticker> (stickers).Single ();
+			var loader = (IntPtr) JavaVm.Invoke (provider.Handle, "getLoader", "()Lcom/cysaza/emojiview/sticker/StickerLoader;");
+			JavaVm.Invoke (loader, "onLoadSticker", "(Landroid/view/View;Lcom/cysaza/emojiview/sticker/Sticker;)V", view.Handle, sticker.Handle);
+			Assert.Same (provider.Category.Sticker, sticker);
+			Assert.Equal ((view, sticker), ((AXStickerView) provider.StickerLoader.Loaded.view, provider.StickerLoader.Loaded.sticker));
 
+			// a click on it reaches the listener set on the view
 			var actions = new StickerActions ();
 			view.SetOnStickerActionsListener (actions);
-			var sticker = new Sticker (new Java.Lang.String ("cat.webp"));
 			var listener = (IntPtr) JavaVm.Field (view.Handle, "onStickerActionsListener");
 			JavaVm.Invoke (listener, "onClick", "(Landroid/view/View;Lcom/cysaza/emojiview/sticker/Sticker;Z)V", view.Handle, sticker.Handle, true);
 
