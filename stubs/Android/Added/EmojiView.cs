@@ -28,14 +28,14 @@ namespace AndroidX.RecyclerView.Widget
 		public RecyclerView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$OnScrollListener", DoNotGenerateAcw = true)]
-		public partial class OnScrollListener : global::Java.Lang.Object
+		public abstract partial class OnScrollListener : global::Java.Lang.Object
 		{
 			protected OnScrollListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 			protected OnScrollListener () { }
 		}
 
 		[Register ("androidx/recyclerview/widget/RecyclerView$ItemDecoration", DoNotGenerateAcw = true)]
-		public partial class ItemDecoration : global::Java.Lang.Object
+		public abstract partial class ItemDecoration : global::Java.Lang.Object
 		{
 			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 			protected ItemDecoration () { }
