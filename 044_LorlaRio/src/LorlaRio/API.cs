@@ -305,6 +305,7 @@ namespace LorlaRio
 		}
 	}
 
+#if LORLARIO_044_PIXELFORMAT // built from 043 LorlaRio.VideoPixelFormat.cs (it has the constants)
 	/// <summary>
 	/// Java enum of pixel formats; only ValueOf and Values are bound here, with no constants
 	/// exposed as properties.
@@ -359,6 +360,7 @@ namespace LorlaRio
 		}
 
 	}
+#endif
 
 	/// <summary>
 	/// Java enum of scale modes for drawing video; each constant is fetched from the Java static

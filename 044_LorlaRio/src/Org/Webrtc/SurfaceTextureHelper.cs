@@ -1,0 +1,26 @@
+using System;
+using Android.Runtime;
+
+namespace Org.Webrtc {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='org.webrtc']/class[@name='SurfaceTextureHelper']"
+	[global::Android.Runtime.Register ("org/webrtc/SurfaceTextureHelper", DoNotGenerateAcw=true)]
+	public class SurfaceTextureHelper : global::Java.Lang.Object {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("org/webrtc/SurfaceTextureHelper", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (SurfaceTextureHelper); }
+		}
+
+		protected SurfaceTextureHelper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
