@@ -272,6 +272,144 @@ namespace LorlaRio
 			return new IListenerImplementor (this);
 		}
 
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler<global::LorlaRio.Participant.AudioTrackAddedEventArgs> AudioTrackAdded {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackAddedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackAddedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.AudioTrackDisabledEventArgs> AudioTrackDisabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackDisabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackDisabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.AudioTrackEnabledEventArgs> AudioTrackEnabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackEnabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackEnabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.AudioTrackRemovedEventArgs> AudioTrackRemoved {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnAudioTrackRemovedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnAudioTrackRemovedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.VideoTrackAddedEventArgs> VideoTrackAdded {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackAddedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackAddedHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.VideoTrackDisabledEventArgs> VideoTrackDisabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackDisabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackDisabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.VideoTrackEnabledEventArgs> VideoTrackEnabled {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackEnabledHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackEnabledHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.Participant.VideoTrackRemovedEventArgs> VideoTrackRemoved {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIListenerImplementor,
+						SetListener,
+						__h => __h.OnVideoTrackRemovedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.Participant.IListener, global::LorlaRio.Participant.IListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.Participant.IListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnVideoTrackRemovedHandler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Wraps a Java object implementing Participant$Listener that has no managed peer. Calls
 		/// made on it from managed code are forwarded to Java.

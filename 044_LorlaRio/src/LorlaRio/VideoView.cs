@@ -316,5 +316,41 @@ namespace LorlaRio {
 		{
 			return new global::LorlaRio.IVideoRendererListenerImplementor (this);
 		}
+
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler FirstFrame {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.IVideoRendererListener, global::LorlaRio.IVideoRendererListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIVideoRendererListenerImplementor,
+						SetListener,
+						__h => __h.OnFirstFrameHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.IVideoRendererListener, global::LorlaRio.IVideoRendererListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.IVideoRendererListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnFirstFrameHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::LorlaRio.FrameDimensionsChangedEventArgs> FrameDimensionsChanged {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::LorlaRio.IVideoRendererListener, global::LorlaRio.IVideoRendererListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateIVideoRendererListenerImplementor,
+						SetListener,
+						__h => __h.OnFrameDimensionsChangedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::LorlaRio.IVideoRendererListener, global::LorlaRio.IVideoRendererListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::LorlaRio.IVideoRendererListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.OnFrameDimensionsChangedHandler -= value);
+			}
+		}
 	}
 }
