@@ -74,8 +74,8 @@ namespace QuaneLia.Tests.EmojiView
 		{
 			readonly AXEmojiEditText target;
 			public InputOnClick (AXEmojiEditText target) { this.target = target; }
-			public void OnClick (View view, Emoji emoji, bool fromRecent, bool fromVariant) => target.Input (emoji);
-			public bool OnLongClick (View view, Emoji emoji, bool fromRecent, bool fromVariant) => false;
+			public void OnClick (View view, global::Cysaza.EmojiView.Emojis.Emoji emoji, bool fromRecent, bool fromVariant) => target.Input (emoji);
+			public bool OnLongClick (View view, global::Cysaza.EmojiView.Emojis.Emoji emoji, bool fromRecent, bool fromVariant) => false;
 		}
 
 		[Fact]
