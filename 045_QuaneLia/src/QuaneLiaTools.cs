@@ -11,10 +11,7 @@ namespace QuaneLia
         public static void ChangeMenuIconColor(IMenu menu, Color color)
         {
             for (int i = 0; i < menu.Size(); i++)
-            {
-                var drawable = menu.GetItem(i).Icon;
-                drawable?.Mutate()?.SetColorFilter(new PorterDuffColorFilter(color, PorterDuff.Mode.SrcAtop));
-            }
+                menu.GetItem(i).Icon?.SetTint(color);
         }
     }
 }

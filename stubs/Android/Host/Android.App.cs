@@ -1,6 +1,7 @@
 // Part of the Android host stand-in (see VM/JavaVm.cs): activities, dialogs and fragments, recorded so a screen can be read back.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -83,8 +84,24 @@ namespace Android.App
 		public Dialog (Context context, int themeResId) : this (context) { }
 		public Context Context { get; }
 		public bool IsShowing { get; private set; }
-		public virtual void Show () { IsShowing = true; }
-		public virtual void Dismiss () { IsShowing = false; }
+
+		public virtual void Show ()
+		{
+			IsShowing = true;
+			lock (AppHost.Shown)
+				AppHost.Shown.Add ("dialog: " + Describe ());
+		}
+
+		public virtual void Dismiss ()
+		{
+			if (!IsShowing)
+				return;
+			IsShowing = false;
+			lock (AppHost.Shown)
+				AppHost.Shown.Add ("dialog dismissed: " + Describe ());
+		}
+
+		protected virtual string Describe () => GetType ().Name;
 		public virtual void SetOnShowListener (IDialogInterfaceOnShowListener listener) { }
 		public virtual View FindViewById (int id) => null;
 		public virtual void SetContentView (View view) { }
@@ -97,8 +114,38 @@ namespace Android.App
 		public AlertDialog (Context context) : base (context) { }
 		public string Message { get; protected set; }
 		public bool Cancelable { get; protected set; } = true;
+		public string Title { get; protected set; }
+		public string PositiveText { get; protected set; }
 		public void SetMessage (string message) { Message = message; }
 		public void SetCancelable (bool flag) { Cancelable = flag; }
+		protected override string Describe () => string.Join (" | ", new [] { Title, Message, PositiveText }.Where (s => s != null));
+
+		public class Builder : Java.Lang.Object
+		{
+			readonly AlertDialog dialog;
+			public Builder (Context context) { dialog = new AlertDialog (context); }
+			public Builder SetTitle (string title) { dialog.Title = title; return this; }
+			public Builder SetMessage (string message) { dialog.Message = message; return this; }
+			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.PositiveText = text; return this; }
+			public AlertDialog Show () { dialog.Show (); return dialog; }
+		}
+	}
+
+	public class DialogClickEventArgs : EventArgs
+	{
+		public DialogClickEventArgs (int which) { Which = which; }
+		public int Which { get; }
+	}
+
+	/// <summary>The running app: its context is the first activity's, as the launcher starts it.</summary>
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public partial class Application : ContextWrapper
+	{
+		public Application () { }
+		public Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		static Context context;
+		public static Context Context { get => context ??= new Application (); set => context = value; }
+		public virtual void OnCreate () { }
 	}
 
 	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]

@@ -13,6 +13,7 @@ namespace Android.Content
 	{
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string InputMethodService = "input_method";
+		public const string ConnectivityService = "connectivity";
 
 		public Context () { }
 
@@ -28,6 +29,7 @@ namespace Android.Content
 		public virtual Java.Lang.Object GetSystemService (string name) => name switch {
 			LayoutInflaterService => new Android.Views.LayoutInflater (this),
 			InputMethodService => new Android.Views.InputMethods.InputMethodManager (),
+			ConnectivityService => new Android.Net.ConnectivityManager (),
 			_ => null,
 		};
 	}

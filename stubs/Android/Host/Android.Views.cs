@@ -172,20 +172,28 @@ namespace Android.Views
 		public WindowManagerBadTokenException (string message) : base (message) { }
 	}
 
+	[Flags]
+	public enum WindowManagerFlags { Fullscreen = 1024, KeepScreenOn = 128 }
+
 	public partial class Window : Java.Lang.Object
 	{
 		public SoftInput SoftInputMode { get; private set; }
+		public WindowManagerFlags Flags { get; private set; }
 		public void SetSoftInputMode (SoftInput mode) { SoftInputMode = mode; }
+		public void AddFlags (WindowManagerFlags flags) { Flags |= flags; }
 	}
 
 	public partial interface IMenu : IJavaObject
 	{
 		IMenuItem FindItem (int id);
+		IMenuItem GetItem (int index);
+		int Size ();
 	}
 
 	public partial interface IMenuItem : IJavaObject
 	{
 		View ActionView { get; }
+		Android.Graphics.Drawables.Drawable Icon { get; }
 	}
 
 	public partial class LayoutInflater : Java.Lang.Object
@@ -217,6 +225,8 @@ namespace Android.Views
 		public List<MenuItem> Items { get; } = new List<MenuItem> ();
 		internal void Add (MenuItem item) => Items.Add (item);
 		public IMenuItem FindItem (int id) => Items.FirstOrDefault (i => i.ItemId == id);
+		public IMenuItem GetItem (int index) => Items [index];
+		public int Size () => Items.Count;
 	}
 
 	public sealed class MenuItem : Java.Lang.Object, IMenuItem
@@ -225,6 +235,7 @@ namespace Android.Views
 		public int ItemId { get; }
 		public string Title { get; }
 		public View ActionView { get; }
+		public Android.Graphics.Drawables.Drawable Icon { get; set; }
 	}
 
 	public partial class View
@@ -241,5 +252,19 @@ namespace Android.Views
 	public partial class MenuInflater
 	{
 		public void Inflate (int menuRes, IMenu menu) => Android.App.AppHost.InflateMenu (Context, menuRes, menu);
+	}
+}
+
+namespace Android
+{
+	public partial class Resource
+	{
+		public partial class Color
+		{
+			public const int HoloBlueLight = 17170450;
+			public const int HoloGreenLight = 17170452;
+			public const int HoloOrangeLight = 17170456;
+			public const int HoloRedLight = 17170454;
+		}
 	}
 }

@@ -195,6 +195,9 @@ namespace Android.App
 				Describe (extra, sb, depth + 1);
 		}
 
+		/// <summary>The rows a list view shows, bound from its adapter.</summary>
+		public static IEnumerable<View> Rows (View list) => list.DescribeRows ();
+
 		/// <summary>Finds a view on the top screen by its id name.</summary>
 		public static View Find (string idName)
 		{

@@ -1,0 +1,7 @@
+namespace QuaneLia.Activities.NativePost.Post
+{
+    public enum PostModelType
+    {
+        PollPost,
+    }
+}
