@@ -99,3 +99,90 @@ namespace Android.Support.V7.Widget
 		}
 	}
 }
+
+namespace AndroidX.RecyclerView.Widget
+{
+	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
+	public partial class RecyclerView : ViewGroup
+	{
+		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
+		Adapter adapter;
+		LayoutManager layout;
+
+		public RecyclerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public RecyclerView (Context context) : base (context) { }
+		public RecyclerView (Context context, IAttributeSet attrs) : base (context, attrs) { }
+		public RecyclerView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
+
+		public bool HasFixedSize { get; set; }
+		public int ItemViewCacheSize { get; private set; } = 2;
+		public IReadOnlyList<ItemDecoration> ItemDecorations => decorations;
+
+		public Adapter GetAdapter () => adapter;
+		public LayoutManager GetLayoutManager () => layout;
+		public void SetAdapter (Adapter adapter) { this.adapter = adapter; }
+		public void SetLayoutManager (LayoutManager layout) { this.layout = layout; }
+		public void SetItemViewCacheSize (int size) { ItemViewCacheSize = size; }
+		public void AddItemDecoration (ItemDecoration decor) { decorations.Add (decor); }
+
+		/// <summary>A list's rows: the adapter makes and binds a view holder for each position.</summary>
+		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
+		public abstract partial class Adapter : Java.Lang.Object
+		{
+			protected Adapter () { }
+			protected Adapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public abstract int ItemCount { get; }
+			public abstract ViewHolder OnCreateViewHolder (ViewGroup parent, int viewType);
+			public abstract void OnBindViewHolder (ViewHolder holder, int position);
+			public virtual int GetItemViewType (int position) => 0;
+			public void NotifyDataSetChanged () { }
+		}
+
+		[Register ("androidx/recyclerview/widget/RecyclerView$ViewHolder", DoNotGenerateAcw = true)]
+		public abstract partial class ViewHolder : Java.Lang.Object
+		{
+			protected ViewHolder (View itemView) { ItemView = itemView; }
+			protected ViewHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+			public View ItemView { get; }
+		}
+
+		[Register ("androidx/recyclerview/widget/RecyclerView$LayoutManager", DoNotGenerateAcw = true)]
+		public abstract partial class LayoutManager : Java.Lang.Object
+		{
+			protected LayoutManager () { }
+			protected LayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
+
+		[Register ("androidx/recyclerview/widget/RecyclerView$ItemDecoration", DoNotGenerateAcw = true)]
+		public abstract partial class ItemDecoration : Java.Lang.Object
+		{
+			protected ItemDecoration () { }
+			protected ItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
+
+		[Register ("androidx/recyclerview/widget/RecyclerView$OnScrollListener", DoNotGenerateAcw = true)]
+		public abstract partial class OnScrollListener : Java.Lang.Object
+		{
+			protected OnScrollListener () { }
+			protected OnScrollListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
+	}
+
+	[Register ("androidx/recyclerview/widget/LinearLayoutManager", DoNotGenerateAcw = true)]
+	public partial class LinearLayoutManager : RecyclerView.LayoutManager
+	{
+		public LinearLayoutManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public LinearLayoutManager (Context context) { }
+		public bool ItemPrefetchEnabled { get; set; } = true;
+	}
+
+	[Register ("androidx/recyclerview/widget/DividerItemDecoration", DoNotGenerateAcw = true)]
+	public partial class DividerItemDecoration : RecyclerView.ItemDecoration
+	{
+		public const int Horizontal = 0;
+		public const int Vertical = 1;
+		public DividerItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public DividerItemDecoration (Context context, int orientation) { Orientation = orientation; }
+		public int Orientation { get; }
+	}
+}
