@@ -105,7 +105,6 @@ namespace AndroidX.RecyclerView.Widget
 	[Register ("androidx/recyclerview/widget/RecyclerView", DoNotGenerateAcw = true)]
 	public partial class RecyclerView : ViewGroup
 	{
-		readonly List<ItemDecoration> decorations = new List<ItemDecoration> ();
 		Adapter adapter;
 		LayoutManager layout;
 
@@ -115,15 +114,12 @@ namespace AndroidX.RecyclerView.Widget
 		public RecyclerView (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 
 		public bool HasFixedSize { get; set; }
-		public int ItemViewCacheSize { get; private set; } = 2;
-		public IReadOnlyList<ItemDecoration> ItemDecorations => decorations;
-
 		public Adapter GetAdapter () => adapter;
 		public LayoutManager GetLayoutManager () => layout;
 		public void SetAdapter (Adapter adapter) { this.adapter = adapter; }
 		public void SetLayoutManager (LayoutManager layout) { this.layout = layout; }
-		public void SetItemViewCacheSize (int size) { ItemViewCacheSize = size; }
-		public void AddItemDecoration (ItemDecoration decor) { decorations.Add (decor); }
+		public void SetItemViewCacheSize (int size) { }
+		public void AddItemDecoration (ItemDecoration decor) { }
 
 		/// <summary>A list's rows: the adapter makes and binds a view holder for each position.</summary>
 		[Register ("androidx/recyclerview/widget/RecyclerView$Adapter", DoNotGenerateAcw = true)]
@@ -182,7 +178,6 @@ namespace AndroidX.RecyclerView.Widget
 		public const int Horizontal = 0;
 		public const int Vertical = 1;
 		public DividerItemDecoration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public DividerItemDecoration (Context context, int orientation) { Orientation = orientation; }
-		public int Orientation { get; }
+		public DividerItemDecoration (Context context, int orientation) { }
 	}
 }
