@@ -55,14 +55,12 @@ namespace Android.Support.V4.App
 	[Register ("android/support/v4/app/Fragment", DoNotGenerateAcw = true)]
 	public partial class Fragment : Java.Lang.Object
 	{
-		public Fragment () { }
 		public Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("android/support/v4/app/DialogFragment", DoNotGenerateAcw = true)]
 	public partial class DialogFragment : Fragment
 	{
-		public DialogFragment () { }
 		public DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }

@@ -38,6 +38,8 @@ namespace QuaneLia.Tests.Dialogs
 			void MaterialDialog.IInputCallback.OnInput (MaterialDialog p0, ICharSequence p1) { Dialog = p0; Log.Add ("input " + p1); }
 		}
 
+		sealed class CheckedChange : Java.Lang.Object, CompoundButton.IOnCheckedChangeListener { }
+
 		/// <summary>A builder subclass whose title override Java reaches.</summary>
 		sealed class ShoutingBuilder : MaterialDialog.Builder
 		{
@@ -123,10 +125,11 @@ namespace QuaneLia.Tests.Dialogs
 			JavaVm.ClearLog ();
 			var ctx = new Activity ();
 			var view = new LinearLayout (ctx);
-			new MaterialDialog.Builder (ctx).CustomView (view, true).CheckBoxPrompt ("Don't ask again", true, null).Build ();
+			var checkedChange = new CheckedChange ();
+			new MaterialDialog.Builder (ctx).CustomView (view, true).CheckBoxPrompt ("Don't ask again", true, checkedChange).Build ();
 
 			Assert.Equal (new object [] { view.Handle, true }, JavaVm.CallsTo ("customView").Single ().Args);
-			Assert.Equal (new object [] { "Don't ask again", true, IntPtr.Zero }, JavaVm.CallsTo ("checkBoxPrompt").Single ().Args);
+			Assert.Equal (new object [] { "Don't ask again", true, checkedChange.Handle }, JavaVm.CallsTo ("checkBoxPrompt").Single ().Args);
 		}
 
 		[Fact]
