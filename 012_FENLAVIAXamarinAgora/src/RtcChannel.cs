@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 
 using FENLAVIA.Xamarin.Agora.Live;
-using FENLAVIA.Xamarin.Agora.MediaIO;
+using IO.Agora.Rtc.Mediaio;
 using FENLAVIA.Xamarin.Agora.Models;
 using FENLAVIA.Xamarin.Agora.Video;
 
@@ -14,7 +14,7 @@ namespace FENLAVIA.Xamarin.Agora
     /// Agora class.
     /// </summary>
     [Register ("io/agora/rtc/RtcChannel", DoNotGenerateAcw=true)]
-    public abstract class RtcChannel : Java.Lang.Object
+    public abstract partial class RtcChannel : Java.Lang.Object
     {
         /// <summary>
         /// Shared JNI member cache for the Java class io/agora/rtc/RtcChannel. Every method ID and

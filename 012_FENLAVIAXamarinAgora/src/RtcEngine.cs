@@ -13,7 +13,7 @@ namespace FENLAVIA.Xamarin.Agora {
 	/// binding.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/agora/rtc/RtcEngine", DoNotGenerateAcw=true)]
-	public abstract class RtcEngine : Java.Lang.Object {
+	public abstract partial class RtcEngine : Java.Lang.Object {
 
 		/// <summary>
 		/// One JniPeerMembers instance caches the Java class reference and every method ID this
@@ -71,7 +71,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public RtcEngine () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RtcEngine () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Handle is already non-zero when the Java object existed first and the runtime built
 			// this managed peer around it. Returning here keeps one wrapper tied to exactly one
@@ -2783,7 +2783,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		static int n_SetLocalVideoRenderer_Lio_agora_rtc_mediaio_IVideoSink_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::FENLAVIA.Xamarin.Agora.RtcEngine __this = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.RtcEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink p0 = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::IO.Agora.Rtc.Mediaio.IVideoSink p0 = global::Java.Lang.Object.GetObject<global::IO.Agora.Rtc.Mediaio.IVideoSink> (native_p0, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.SetLocalVideoRenderer (p0);
 			return __ret;
 		}
@@ -2793,7 +2793,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		/// "(Lio/agora/rtc/mediaio/IVideoSink;)I" takes one sink object.
 		/// </summary>
 		[Register ("setLocalVideoRenderer", "(Lio/agora/rtc/mediaio/IVideoSink;)I", "GetSetLocalVideoRenderer_Lio_agora_rtc_mediaio_IVideoSink_Handler")]
-		public abstract int SetLocalVideoRenderer (global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink? p0);
+		public abstract int SetLocalVideoRenderer (global::IO.Agora.Rtc.Mediaio.IVideoSink? p0);
 
 		static Delegate cb_setLocalVoiceChanger_I;
 #pragma warning disable 0169
@@ -3228,7 +3228,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		static int n_SetRemoteVideoRenderer_ILio_agora_rtc_mediaio_IVideoSink_ (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1)
 		{
 			global::FENLAVIA.Xamarin.Agora.RtcEngine __this = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.RtcEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink p1 = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::IO.Agora.Rtc.Mediaio.IVideoSink p1 = global::Java.Lang.Object.GetObject<global::IO.Agora.Rtc.Mediaio.IVideoSink> (native_p1, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.SetRemoteVideoRenderer (p0, p1);
 			return __ret;
 		}
@@ -3238,7 +3238,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		/// "(ILio/agora/rtc/mediaio/IVideoSink;)I" means an int then a sink object.
 		/// </summary>
 		[Register ("setRemoteVideoRenderer", "(ILio/agora/rtc/mediaio/IVideoSink;)I", "GetSetRemoteVideoRenderer_ILio_agora_rtc_mediaio_IVideoSink_Handler")]
-		public abstract int SetRemoteVideoRenderer (int p0, global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink? p1);
+		public abstract int SetRemoteVideoRenderer (int p0, global::IO.Agora.Rtc.Mediaio.IVideoSink? p1);
 
 		static Delegate cb_setRemoteVideoStreamType_II;
 #pragma warning disable 0169
@@ -3392,7 +3392,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		static int n_SetVideoSource_Lio_agora_rtc_mediaio_IVideoSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::FENLAVIA.Xamarin.Agora.RtcEngine __this = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.RtcEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSource p0 = global::Java.Lang.Object.GetObject<global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSource> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::IO.Agora.Rtc.Mediaio.IVideoSource p0 = global::Java.Lang.Object.GetObject<global::IO.Agora.Rtc.Mediaio.IVideoSource> (native_p0, JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.SetVideoSource (p0);
 			return __ret;
 		}
@@ -3402,7 +3402,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		/// "(Lio/agora/rtc/mediaio/IVideoSource;)I" takes one source object.
 		/// </summary>
 		[Register ("setVideoSource", "(Lio/agora/rtc/mediaio/IVideoSource;)I", "GetSetVideoSource_Lio_agora_rtc_mediaio_IVideoSource_Handler")]
-		public abstract int SetVideoSource (global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSource? p0);
+		public abstract int SetVideoSource (global::IO.Agora.Rtc.Mediaio.IVideoSource? p0);
 
 		static Delegate cb_setupLocalVideo_Lio_agora_rtc_video_VideoCanvas_;
 #pragma warning disable 0169

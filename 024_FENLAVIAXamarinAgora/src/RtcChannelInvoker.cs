@@ -499,7 +499,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[global::Android.Runtime.Register ("setRemoteVideoRenderer", "(ILio/agora/rtc/mediaio/IVideoSink;)I", "GetSetRemoteVideoRenderer_ILio_agora_rtc_mediaio_IVideoSink_Handler")]
-		public override unsafe int SetRemoteVideoRenderer (int uid, global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink? render)
+		public override unsafe int SetRemoteVideoRenderer (int uid, global::IO.Agora.Rtc.Mediaio.IVideoSink? render)
 		{
 			const string __id = "setRemoteVideoRenderer.(ILio/agora/rtc/mediaio/IVideoSink;)I";
 			try {

@@ -56,7 +56,7 @@ namespace FENLAVIA.Xamarin.Agora
         }
 
         [Register(".ctor", "()V", "")]
-        public RtcEngineConfig() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe RtcEngineConfig() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle is already set when the Java side created the object and the runtime built
             // this managed peer for it. Creating a second Java object here would leave that one
@@ -215,7 +215,7 @@ namespace FENLAVIA.Xamarin.Agora
             }
 
             [Register(".ctor", "()V", "")]
-            public LogConfig() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe LogConfig() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // Same construction steps and order as the outer class's default constructor.
                 if (Handle != IntPtr.Zero)

@@ -1778,7 +1778,7 @@ namespace FENLAVIA.Xamarin.Agora {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc']/class[@name='RtcEngine']/method[@name='setLocalVideoRenderer' and count(parameter)=1 and parameter[1][@type='io.agora.rtc.mediaio.IVideoSink']]"
 		[global::Android.Runtime.Register ("setLocalVideoRenderer", "(Lio/agora/rtc/mediaio/IVideoSink;)I", "GetSetLocalVideoRenderer_Lio_agora_rtc_mediaio_IVideoSink_Handler")]
-		public override unsafe int SetLocalVideoRenderer (global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink render)
+		public override unsafe int SetLocalVideoRenderer (global::IO.Agora.Rtc.Mediaio.IVideoSink render)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -2033,7 +2033,7 @@ namespace FENLAVIA.Xamarin.Agora {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc']/class[@name='RtcEngine']/method[@name='setRemoteVideoRenderer' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='io.agora.rtc.mediaio.IVideoSink']]"
 		[global::Android.Runtime.Register ("setRemoteVideoRenderer", "(ILio/agora/rtc/mediaio/IVideoSink;)I", "GetSetRemoteVideoRenderer_ILio_agora_rtc_mediaio_IVideoSink_Handler")]
-		public override unsafe int SetRemoteVideoRenderer (int uid, global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSink render)
+		public override unsafe int SetRemoteVideoRenderer (int uid, global::IO.Agora.Rtc.Mediaio.IVideoSink render)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -2127,7 +2127,7 @@ namespace FENLAVIA.Xamarin.Agora {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc']/class[@name='RtcEngine']/method[@name='setVideoSource' and count(parameter)=1 and parameter[1][@type='io.agora.rtc.mediaio.IVideoSource']]"
 		[global::Android.Runtime.Register ("setVideoSource", "(Lio/agora/rtc/mediaio/IVideoSource;)I", "GetSetVideoSource_Lio_agora_rtc_mediaio_IVideoSource_Handler")]
-		public override unsafe int SetVideoSource (global::FENLAVIA.Xamarin.Agora.MediaIO.IVideoSource source)
+		public override unsafe int SetVideoSource (global::IO.Agora.Rtc.Mediaio.IVideoSource source)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

@@ -46,7 +46,7 @@ namespace FENLAVIA.Xamarin.Agora.Video
         }
 
         [Register(".ctor", "()V", "")]
-        public AgoraImage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AgoraImage() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Same construction steps as the other bindings. Skipped when the runtime already
             // bound a Java instance to this peer.

@@ -48,7 +48,7 @@ namespace FENLAVIA.Xamarin.Agora.Video
         }
 
         [Register(".ctor", "()V", "")]
-        public AgoraVideoFrame() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe AgoraVideoFrame() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -52,7 +52,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		/// </summary>
 		protected  Marshallable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		static IntPtr id_ctor;
+		protected static IntPtr id_ctor;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/constructor[@name='Marshallable' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public Marshallable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -90,7 +90,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		/// The delegate is kept in a static field so that it stays reachable, and is not collected,
 		/// while Java can still call through it.
 		/// </summary>
-		static Delegate cb_getBuffer;
+		protected static Delegate cb_getBuffer;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate on first request and returns the same one afterwards. The runtime
@@ -115,7 +115,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_getBuffer;
+		protected static IntPtr id_getBuffer;
 		public virtual unsafe global::Java.Nio.ByteBuffer Buffer {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='getBuffer' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getBuffer", "()Ljava/nio/ByteBuffer;", "GetGetBufferHandler")]
@@ -136,7 +136,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_clear;
+		protected static Delegate cb_clear;
 #pragma warning disable 0169
 		static Delegate GetClearHandler ()
 		{
@@ -154,7 +154,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_clear;
+		protected static IntPtr id_clear;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='clear' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("clear", "()V", "GetClearHandler")]
 		public virtual unsafe void Clear ()
@@ -169,7 +169,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clear", "()V"));
 		}
 
-		static Delegate cb_marshall;
+		protected static Delegate cb_marshall;
 #pragma warning disable 0169
 		static Delegate GetMarshallHandler ()
 		{
@@ -186,7 +186,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_marshall;
+		protected static IntPtr id_marshall;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='marshall' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("marshall", "()[B", "GetMarshallHandler")]
 		public virtual unsafe byte[] Marshall ()
@@ -202,7 +202,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "marshall", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static Delegate cb_marshall_Ljava_nio_ByteBuffer_;
+		protected static Delegate cb_marshall_Ljava_nio_ByteBuffer_;
 #pragma warning disable 0169
 		static Delegate GetMarshall_Ljava_nio_ByteBuffer_Handler ()
 		{
@@ -221,7 +221,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_marshall_Ljava_nio_ByteBuffer_;
+		protected static IntPtr id_marshall_Ljava_nio_ByteBuffer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='marshall' and count(parameter)=1 and parameter[1][@type='java.nio.ByteBuffer']]"
 		[global::Android.Runtime.Register ("marshall", "(Ljava/nio/ByteBuffer;)V", "GetMarshall_Ljava_nio_ByteBuffer_Handler")]
 		public virtual unsafe void Marshall (global::Java.Nio.ByteBuffer p0)
@@ -238,7 +238,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "marshall", "(Ljava/nio/ByteBuffer;)V"), __args);
 		}
 
-		static Delegate cb_popAll;
+		protected static Delegate cb_popAll;
 #pragma warning disable 0169
 		static Delegate GetPopAllHandler ()
 		{
@@ -253,7 +253,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popAll;
+		protected static IntPtr id_popAll;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popAll' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popAll", "()[B", "GetPopAllHandler")]
 		public virtual unsafe byte[] PopAll ()
@@ -267,7 +267,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popAll", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static Delegate cb_popBool;
+		protected static Delegate cb_popBool;
 #pragma warning disable 0169
 		static Delegate GetPopBoolHandler ()
 		{
@@ -283,7 +283,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popBool;
+		protected static IntPtr id_popBool;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popBool' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popBool", "()Ljava/lang/Boolean;", "GetPopBoolHandler")]
 		public virtual unsafe global::Java.Lang.Boolean PopBool ()
@@ -298,7 +298,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popBool", "()Ljava/lang/Boolean;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_popByte;
+		protected static Delegate cb_popByte;
 #pragma warning disable 0169
 		static Delegate GetPopByteHandler ()
 		{
@@ -313,7 +313,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popByte;
+		protected static IntPtr id_popByte;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popByte' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popByte", "()B", "GetPopByteHandler")]
 		public virtual unsafe sbyte PopByte ()
@@ -328,7 +328,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return JNIEnv.CallNonvirtualByteMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popByte", "()B"));
 		}
 
-		static Delegate cb_popBytes;
+		protected static Delegate cb_popBytes;
 #pragma warning disable 0169
 		static Delegate GetPopBytesHandler ()
 		{
@@ -343,7 +343,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popBytes;
+		protected static IntPtr id_popBytes;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popBytes' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popBytes", "()[B", "GetPopBytesHandler")]
 		public virtual unsafe byte[] PopBytes ()
@@ -358,7 +358,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popBytes", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static Delegate cb_popBytes32;
+		protected static Delegate cb_popBytes32;
 #pragma warning disable 0169
 		static Delegate GetPopBytes32Handler ()
 		{
@@ -373,7 +373,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popBytes32;
+		protected static IntPtr id_popBytes32;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popBytes32' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popBytes32", "()[B", "GetPopBytes32Handler")]
 		public virtual unsafe byte[] PopBytes32 ()
@@ -388,7 +388,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return (byte[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popBytes32", "()[B")), JniHandleOwnership.TransferLocalRef, typeof (byte));
 		}
 
-		static Delegate cb_popInt;
+		protected static Delegate cb_popInt;
 #pragma warning disable 0169
 		static Delegate GetPopIntHandler ()
 		{
@@ -403,7 +403,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popInt;
+		protected static IntPtr id_popInt;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popInt' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popInt", "()I", "GetPopIntHandler")]
 		public virtual unsafe int PopInt ()
@@ -417,7 +417,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popInt", "()I"));
 		}
 
-		static Delegate cb_popInt64;
+		protected static Delegate cb_popInt64;
 #pragma warning disable 0169
 		static Delegate GetPopInt64Handler ()
 		{
@@ -432,7 +432,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popInt64;
+		protected static IntPtr id_popInt64;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popInt64' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popInt64", "()J", "GetPopInt64Handler")]
 		public virtual unsafe long PopInt64 ()
@@ -447,7 +447,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return JNIEnv.CallNonvirtualLongMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popInt64", "()J"));
 		}
 
-		static Delegate cb_popIntArray;
+		protected static Delegate cb_popIntArray;
 #pragma warning disable 0169
 		static Delegate GetPopIntArrayHandler ()
 		{
@@ -462,7 +462,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popIntArray;
+		protected static IntPtr id_popIntArray;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popIntArray' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popIntArray", "()[I", "GetPopIntArrayHandler")]
 		public virtual unsafe int[] PopIntArray ()
@@ -477,7 +477,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return (int[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popIntArray", "()[I")), JniHandleOwnership.TransferLocalRef, typeof (int));
 		}
 
-		static Delegate cb_popShort;
+		protected static Delegate cb_popShort;
 #pragma warning disable 0169
 		static Delegate GetPopShortHandler ()
 		{
@@ -492,7 +492,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popShort;
+		protected static IntPtr id_popShort;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popShort' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popShort", "()S", "GetPopShortHandler")]
 		public virtual unsafe short PopShort ()
@@ -506,7 +506,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return JNIEnv.CallNonvirtualShortMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popShort", "()S"));
 		}
 
-		static Delegate cb_popShortArray;
+		protected static Delegate cb_popShortArray;
 #pragma warning disable 0169
 		static Delegate GetPopShortArrayHandler ()
 		{
@@ -521,7 +521,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popShortArray;
+		protected static IntPtr id_popShortArray;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popShortArray' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popShortArray", "()[S", "GetPopShortArrayHandler")]
 		public virtual unsafe short[] PopShortArray ()
@@ -536,7 +536,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return (short[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popShortArray", "()[S")), JniHandleOwnership.TransferLocalRef, typeof (short));
 		}
 
-		static Delegate cb_popString16;
+		protected static Delegate cb_popString16;
 #pragma warning disable 0169
 		static Delegate GetPopString16Handler ()
 		{
@@ -553,7 +553,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popString16;
+		protected static IntPtr id_popString16;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popString16' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popString16", "()Ljava/lang/String;", "GetPopString16Handler")]
 		public virtual unsafe string PopString16 ()
@@ -568,7 +568,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popString16", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_popString16UTF8;
+		protected static Delegate cb_popString16UTF8;
 #pragma warning disable 0169
 		static Delegate GetPopString16UTF8Handler ()
 		{
@@ -583,7 +583,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_popString16UTF8;
+		protected static IntPtr id_popString16UTF8;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='popString16UTF8' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("popString16UTF8", "()Ljava/lang/String;", "GetPopString16UTF8Handler")]
 		public virtual unsafe string PopString16UTF8 ()
@@ -598,7 +598,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "popString16UTF8", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_pushBool_Ljava_lang_Boolean_;
+		protected static Delegate cb_pushBool_Ljava_lang_Boolean_;
 #pragma warning disable 0169
 		static Delegate GetPushBool_Ljava_lang_Boolean_Handler ()
 		{
@@ -616,7 +616,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushBool_Ljava_lang_Boolean_;
+		protected static IntPtr id_pushBool_Ljava_lang_Boolean_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushBool' and count(parameter)=1 and parameter[1][@type='java.lang.Boolean']]"
 		[global::Android.Runtime.Register ("pushBool", "(Ljava/lang/Boolean;)V", "GetPushBool_Ljava_lang_Boolean_Handler")]
 		public virtual unsafe void PushBool (global::Java.Lang.Boolean p0)
@@ -633,7 +633,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushBool", "(Ljava/lang/Boolean;)V"), __args);
 		}
 
-		static Delegate cb_pushByte_B;
+		protected static Delegate cb_pushByte_B;
 #pragma warning disable 0169
 		static Delegate GetPushByte_BHandler ()
 		{
@@ -649,7 +649,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushByte_B;
+		protected static IntPtr id_pushByte_B;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushByte' and count(parameter)=1 and parameter[1][@type='byte']]"
 		[global::Android.Runtime.Register ("pushByte", "(B)V", "GetPushByte_BHandler")]
 		public virtual unsafe void PushByte (sbyte p0)
@@ -666,7 +666,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushByte", "(B)V"), __args);
 		}
 
-		static Delegate cb_pushBytes32_arrayB;
+		protected static Delegate cb_pushBytes32_arrayB;
 #pragma warning disable 0169
 		static Delegate GetPushBytes32_arrayBHandler ()
 		{
@@ -675,7 +675,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			return cb_pushBytes32_arrayB;
 		}
 
-		static void n_PushBytes32_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		protected static void n_PushBytes32_arrayB (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			FENLAVIA.Xamarin.Agora.Internal.Marshallable __this = global::Java.Lang.Object.GetObject<FENLAVIA.Xamarin.Agora.Internal.Marshallable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java array is copied into a managed one for the override. Afterwards the managed
@@ -688,7 +688,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushBytes32_arrayB;
+		protected static IntPtr id_pushBytes32_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushBytes32' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("pushBytes32", "([B)V", "GetPushBytes32_arrayBHandler")]
 		public virtual unsafe void PushBytes32 (byte[] p0)
@@ -716,7 +716,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_pushBytes_arrayB;
+		protected static Delegate cb_pushBytes_arrayB;
 #pragma warning disable 0169
 		static Delegate GetPushBytes_arrayBHandler ()
 		{
@@ -737,7 +737,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushBytes_arrayB;
+		protected static IntPtr id_pushBytes_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushBytes' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("pushBytes", "([B)V", "GetPushBytes_arrayBHandler")]
 		public virtual unsafe void PushBytes (byte[] p0)
@@ -762,7 +762,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_pushDouble_D;
+		protected static Delegate cb_pushDouble_D;
 #pragma warning disable 0169
 		static Delegate GetPushDouble_DHandler ()
 		{
@@ -778,7 +778,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushDouble_D;
+		protected static IntPtr id_pushDouble_D;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushDouble' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("pushDouble", "(D)V", "GetPushDouble_DHandler")]
 		public virtual unsafe void PushDouble (double p0)
@@ -794,7 +794,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushDouble", "(D)V"), __args);
 		}
 
-		static Delegate cb_pushInt64_J;
+		protected static Delegate cb_pushInt64_J;
 #pragma warning disable 0169
 		static Delegate GetPushInt64_JHandler ()
 		{
@@ -810,7 +810,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushInt64_J;
+		protected static IntPtr id_pushInt64_J;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushInt64' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::Android.Runtime.Register ("pushInt64", "(J)V", "GetPushInt64_JHandler")]
 		public virtual unsafe void PushInt64 (long p0)
@@ -826,7 +826,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushInt64", "(J)V"), __args);
 		}
 
-		static Delegate cb_pushInt_I;
+		protected static Delegate cb_pushInt_I;
 #pragma warning disable 0169
 		static Delegate GetPushInt_IHandler ()
 		{
@@ -842,7 +842,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushInt_I;
+		protected static IntPtr id_pushInt_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushInt' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("pushInt", "(I)V", "GetPushInt_IHandler")]
 		public virtual unsafe void PushInt (int p0)
@@ -858,7 +858,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushInt", "(I)V"), __args);
 		}
 
-		static Delegate cb_pushIntArray_arrayI;
+		protected static Delegate cb_pushIntArray_arrayI;
 #pragma warning disable 0169
 		static Delegate GetPushIntArray_arrayIHandler ()
 		{
@@ -879,7 +879,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushIntArray_arrayI;
+		protected static IntPtr id_pushIntArray_arrayI;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushIntArray' and count(parameter)=1 and parameter[1][@type='int[]']]"
 		[global::Android.Runtime.Register ("pushIntArray", "([I)V", "GetPushIntArray_arrayIHandler")]
 		public virtual unsafe void PushIntArray (int[] p0)
@@ -904,7 +904,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_pushIntArray_arrayLjava_lang_Integer_;
+		protected static Delegate cb_pushIntArray_arrayLjava_lang_Integer_;
 #pragma warning disable 0169
 		static Delegate GetPushIntArray_arrayLjava_lang_Integer_Handler ()
 		{
@@ -925,7 +925,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushIntArray_arrayLjava_lang_Integer_;
+		protected static IntPtr id_pushIntArray_arrayLjava_lang_Integer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushIntArray' and count(parameter)=1 and parameter[1][@type='java.lang.Integer[]']]"
 		[global::Android.Runtime.Register ("pushIntArray", "([Ljava/lang/Integer;)V", "GetPushIntArray_arrayLjava_lang_Integer_Handler")]
 		public virtual unsafe void PushIntArray (global::Java.Lang.Integer[] p0)
@@ -952,7 +952,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_pushShort_S;
+		protected static Delegate cb_pushShort_S;
 #pragma warning disable 0169
 		static Delegate GetPushShort_SHandler ()
 		{
@@ -968,7 +968,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushShort_S;
+		protected static IntPtr id_pushShort_S;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushShort' and count(parameter)=1 and parameter[1][@type='short']]"
 		[global::Android.Runtime.Register ("pushShort", "(S)V", "GetPushShort_SHandler")]
 		public virtual unsafe void PushShort (short p0)
@@ -984,7 +984,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushShort", "(S)V"), __args);
 		}
 
-		static Delegate cb_pushShortArray_arrayS;
+		protected static Delegate cb_pushShortArray_arrayS;
 #pragma warning disable 0169
 		static Delegate GetPushShortArray_arraySHandler ()
 		{
@@ -1004,7 +1004,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushShortArray_arrayS;
+		protected static IntPtr id_pushShortArray_arrayS;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushShortArray' and count(parameter)=1 and parameter[1][@type='short[]']]"
 		[global::Android.Runtime.Register ("pushShortArray", "([S)V", "GetPushShortArray_arraySHandler")]
 		public virtual unsafe void PushShortArray (short[] p0)
@@ -1029,7 +1029,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_pushString16_Ljava_lang_String_;
+		protected static Delegate cb_pushString16_Ljava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetPushString16_Ljava_lang_String_Handler ()
 		{
@@ -1048,7 +1048,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushString16_Ljava_lang_String_;
+		protected static IntPtr id_pushString16_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushString16' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("pushString16", "(Ljava/lang/String;)V", "GetPushString16_Ljava_lang_String_Handler")]
 		public virtual unsafe void PushString16 (string p0)
@@ -1070,7 +1070,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_pushStringArray_Ljava_util_ArrayList_;
+		protected static Delegate cb_pushStringArray_Ljava_util_ArrayList_;
 #pragma warning disable 0169
 		static Delegate GetPushStringArray_Ljava_util_ArrayList_Handler ()
 		{
@@ -1089,7 +1089,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_pushStringArray_Ljava_util_ArrayList_;
+		protected static IntPtr id_pushStringArray_Ljava_util_ArrayList_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='pushStringArray' and count(parameter)=1 and parameter[1][@type='java.util.ArrayList&lt;java.lang.String&gt;']]"
 		[global::Android.Runtime.Register ("pushStringArray", "(Ljava/util/ArrayList;)V", "GetPushStringArray_Ljava_util_ArrayList_Handler")]
 		public virtual unsafe void PushStringArray (global::System.Collections.Generic.IList<string> p0)
@@ -1112,7 +1112,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_unmarshall_arrayB;
+		protected static Delegate cb_unmarshall_arrayB;
 #pragma warning disable 0169
 		static Delegate GetUnmarshall_arrayBHandler ()
 		{
@@ -1133,7 +1133,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_unmarshall_arrayB;
+		protected static IntPtr id_unmarshall_arrayB;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='unmarshall' and count(parameter)=1 and parameter[1][@type='byte[]']]"
 		[global::Android.Runtime.Register ("unmarshall", "([B)V", "GetUnmarshall_arrayBHandler")]
 		public virtual unsafe void Unmarshall (byte[] p0)
@@ -1158,7 +1158,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			}
 		}
 
-		static Delegate cb_unmarshall_Ljava_nio_ByteBuffer_;
+		protected static Delegate cb_unmarshall_Ljava_nio_ByteBuffer_;
 #pragma warning disable 0169
 		static Delegate GetUnmarshall_Ljava_nio_ByteBuffer_Handler ()
 		{
@@ -1176,7 +1176,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		}
 #pragma warning restore 0169
 
-		static IntPtr id_unmarshall_Ljava_nio_ByteBuffer_;
+		protected static IntPtr id_unmarshall_Ljava_nio_ByteBuffer_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='Marshallable']/method[@name='unmarshall' and count(parameter)=1 and parameter[1][@type='java.nio.ByteBuffer']]"
 		[global::Android.Runtime.Register ("unmarshall", "(Ljava/nio/ByteBuffer;)V", "GetUnmarshall_Ljava_nio_ByteBuffer_Handler")]
 		public virtual unsafe void Unmarshall (global::Java.Nio.ByteBuffer p0)

@@ -659,11 +659,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 			}
 #pragma warning restore 0169
 
-			/// <summary>
-			/// Holds the pushShort handler delegate. GetPushShort_SHandler fills it on first use,
-			/// and afterwards it keeps the delegate reachable for native calls.
-			/// </summary>
-			static Delegate cb_pushShort_S;
 		}
 	}
 }

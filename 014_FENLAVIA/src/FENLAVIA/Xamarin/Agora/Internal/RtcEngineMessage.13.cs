@@ -2,14 +2,12 @@ using System;
 using System.Text;
 
 using Android.Runtime;
-using AndroidInternal = Android.Runtime.InternalAttribute;
 
 namespace FENLAVIA.Xamarin.Agora.Internal {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage']"
 	[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage", DoNotGenerateAcw=true)]
 	public partial class RtcEngineMessage : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage']/class[@name='PMediaResLastmileQuality']"
-		[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage$PMediaResLastmileQuality", DoNotGenerateAcw=true)]
 		public partial class PMediaResLastmileQuality : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage']/class[@name='PMediaResLastmileQuality']/method[@name='popIntArray' and count(parameter)=0]"

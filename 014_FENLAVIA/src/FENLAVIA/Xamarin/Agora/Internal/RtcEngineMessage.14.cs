@@ -3,11 +3,10 @@ using System;
 using System.Text;
 
 namespace FENLAVIA.Xamarin.Agora.Internal {
-	[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage", DoNotGenerateAcw=true)]
 	public partial class RtcEngineMessage : global::Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage$PMediaResNetworkQuality", DoNotGenerateAcw=true)]
-		public partial class PMediaResNetworkQuality : global::Android.Runtime.Marshallable {
+		public partial class PMediaResNetworkQuality : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PMediaResNetworkQuality']/method[@name='popShortArray' and count(parameter)=0]"
 			[Register ("popShortArray", "()[S", "GetPopShortArrayHandler")]

@@ -5,7 +5,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 {
 	public partial class RtcEngineMessage
 	{
-		public partial class PMediaResTransportQuality : global::Android.Runtime.Marshallable {
+		public partial class PMediaResTransportQuality : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 
 			static short n_PopShort (IntPtr jnienv, IntPtr native__this)
 			{

@@ -13,6 +13,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 			/// Java value and each set writes straight into the Java object. Nothing is cached in
 			/// the property itself.
 			/// </summary>
+			static IntPtr stats_jfieldId;
 			[global::Android.Runtime.Register ("stats")]
 			public global::FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler.RemoteVideoStats Stats {
 				get {

@@ -7,7 +7,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
     public partial class RtcEngineMessage : global::Java.Lang.Object
     {
         // Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PMediaResAudioEffectFinished']"
-        public partial class PMediaResAudioEffectFinished : global::FENLAVIA.Xamarin.Agora.Internal.RtcEngineMessage.Marshallable
+        public partial class PMediaResAudioEffectFinished : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable
         {
             /// <summary>
             /// Register ties this override to the Java method name, its JNI signature ((S)V means
@@ -209,7 +209,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
         }
         // Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PFirstRemoteAudioFrame']"
         [global::Android.Runtime.Register("io/agora/rtc/internal/RtcEngineMessage$PFirstRemoteAudioFrame", DoNotGenerateAcw = true)]
-        public partial class PFirstRemoteAudioFrame : global::FENLAVIA.Xamarin.Agora.Internal.RtcEngineMessage.Marshallable
+        public partial class PFirstRemoteAudioFrame : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable
         {
 
             private static Delegate cb_pushStringArray_Ljava_util_ArrayList_;

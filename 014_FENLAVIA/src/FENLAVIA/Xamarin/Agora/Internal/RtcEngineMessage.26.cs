@@ -4,12 +4,10 @@ using Android.Runtime;
 namespace FENLAVIA.Xamarin.Agora.Internal {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage']"
-	[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage", DoNotGenerateAcw=true)]
 	public partial class RtcEngineMessage : global::Java.Lang.Object {
 
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage']/class[@name='PHostInRequest']"
-		[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage$PHostInRequest", DoNotGenerateAcw=true)]
 		public partial class PHostInRequest : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 			// Metadata.xml XPath method reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage']/class[@name='PHostInRequest']/method[@name='popIntArray' and count(parameter)=0]"
 #pragma warning disable 0169

@@ -7,7 +7,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 
 	public partial class RtcEngineMessage {
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PHostInResponse']"
-		public partial class PHostInResponse
+		public partial class PHostInResponse : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable
 		{
 			/// <summary>
 			/// The delegate is created once and kept in a static field. Java can call it at any

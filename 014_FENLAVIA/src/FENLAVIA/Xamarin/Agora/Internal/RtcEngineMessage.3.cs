@@ -8,6 +8,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 		public  partial class PApiCallExecuted : Marshallable
 		{
 
+			static IntPtr api_jfieldId;
 			[global::Android.Runtime.Register ("api")]
 			public  string Api {
 				get {
@@ -38,6 +39,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
+			static IntPtr error_jfieldId;
 			[global::Android.Runtime.Register ("error")]
 			public  int Error {
 				get {
@@ -54,6 +56,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
+			static IntPtr result_jfieldId;
 			[global::Android.Runtime.Register ("result")]
 			public  string Result {
 				get {

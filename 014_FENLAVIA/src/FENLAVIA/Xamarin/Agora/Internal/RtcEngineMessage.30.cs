@@ -5,7 +5,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 {
 	public partial class RtcEngineMessage : global::Java.Lang.Object {
 		
-		public partial class PStreamUnPublished : global::FENLAVIA.Xamarin.Agora.Internal.RtcEngineMessage.Marshallable {
+		public partial class PStreamUnPublished : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 			/// <summary>
 			/// Each JNI method ID is looked up once and kept in a static field for all later calls.
 			/// Two threads racing here at worst do the lookup twice and store the same value.

@@ -7,7 +7,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PError']"
-		public partial class PError : global::FENLAVIA.Xamarin.Agora.Internal.RtcEngineMessage.Marshallable {
+		public partial class PError : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 			/// <summary>
 			/// Returns the Java class handle for PError. Every method below compares the runtime
 			/// type with ThresholdType to pick between a virtual call and a nonvirtual call on this

@@ -6,7 +6,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 	public partial class RtcEngineMessage {
 
 		[global::Android.Runtime.RegisterAttribute ("io/agora/rtc/internal/RtcEngineMessage$MediaNetworkInfo", DoNotGenerateAcw=true)]
-		public partial class MediaNetworkInfo : global::Android.Runtime.Marshallable {
+		public partial class MediaNetworkInfo : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 
 			/// <summary>
 			/// Binds the Java MediaNetworkInfo message so managed code can push typed values, pack

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace FENLAVIA.Xamarin.Agora.Internal {
 	public partial class RtcEngineMessage {
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PHostInStopped']"
-		public partial class PHostInStopped : global::FENLAVIA.Xamarin.Agora.Internal.RtcEngineMessage.Marshallable {
+		public partial class PHostInStopped : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 #pragma warning disable 0169
 			/// <summary>
 			/// Binding for the Java class RtcEngineMessage.PHostInStopped. Each Java method has

@@ -8,7 +8,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.agora.rtc.internal']/class[@name='RtcEngineMessage.PLiveTranscoding']"
 		[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage$PLiveTranscoding", DoNotGenerateAcw=true)]
-		public partial class PLiveTranscoding : global::FENLAVIA.Xamarin.Agora.Internal.RtcEngineMessage.Marshallable {
+		public partial class PLiveTranscoding : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 			/// <summary>
 			/// PLiveTranscoding wraps an existing Java class that packs transcoding settings into
 			/// bytes and reads typed values back. Every member forwards to the Java method named in

@@ -6,7 +6,7 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 {
 	public partial class RtcEngineMessage
 	{
-		public partial class PMediaResRtcStats
+		public partial class PMediaResRtcStats : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable
 		{
 			/// <summary>
 			/// Each Java method has three parts: a handler getter, a static n_ callback that Java

@@ -14,7 +14,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			/// type. Method IDs stay valid while the Java class is loaded, so one cached ID serves
 			/// all instances.
 			/// </summary>
-			static IntPtr id_popString16UTF8;
 			/// <summary>
 			/// The JNI name and signature in this attribute must stay identical to the strings
 			/// passed to GetMethodID below, or the lookup fails at runtime instead of at build
@@ -39,8 +38,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			/// The delegate is kept in a static so it stays reachable for as long as Java may call
 			/// it. If it were collected, the registered native callback would point at freed code.
 			/// </summary>
-			static Delegate cb_pushBool_Ljava_lang_Boolean_;
-			static IntPtr id_pushBool_Ljava_lang_Boolean_;
 			static Delegate GetPushBool_Ljava_lang_Boolean_Handler ()
 			{
 				if (cb_pushBool_Ljava_lang_Boolean_ == null)
@@ -79,8 +76,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushBool", "(Ljava/lang/Boolean;)V"), __args);
 			}
 
-			static Delegate cb_pushByte_B;
-			static IntPtr id_pushByte_B;
 			static Delegate GetPushByte_BHandler ()
 			{
 				if (cb_pushByte_B == null)
@@ -111,8 +106,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushByte", "(B)V"), __args);
 			}
 
-			static Delegate cb_pushBytes32_arrayB;
-			static IntPtr id_pushBytes32_arrayB;
 			static Delegate GetPushBytes32_arrayBHandler ()
 			{
 				if (cb_pushBytes32_arrayB == null)
@@ -160,8 +153,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
-			static Delegate cb_pushBytes_arrayB;
-			static IntPtr id_pushBytes_arrayB;
 			static Delegate GetPushBytes_arrayBHandler ()
 			{
 				if (cb_pushBytes_arrayB == null)
@@ -201,8 +192,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
-			static Delegate cb_pushDouble_D;
-			static IntPtr id_pushDouble_D;
 			static Delegate GetPushDouble_DHandler ()
 			{
 				if (cb_pushDouble_D == null)
@@ -233,8 +222,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			/// J is the JNI code for a 64-bit long. The managed long has the same range, so no
 			/// value is narrowed.
 			/// </summary>
-			static Delegate cb_pushInt64_J;
-			static IntPtr id_pushInt64_J;
 			static Delegate GetPushInt64_JHandler ()
 			{
 				if (cb_pushInt64_J == null)
@@ -265,8 +252,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushInt64", "(J)V"), __args);
 			}
 
-			static Delegate cb_pushInt_I;
-			static IntPtr id_pushInt_I;
 			static Delegate GetPushInt_IHandler ()
 			{
 				if (cb_pushInt_I == null)
@@ -293,8 +278,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushInt", "(I)V"), __args);
 			}
 
-			static Delegate cb_pushIntArray_arrayI;
-			static IntPtr id_pushIntArray_arrayI;
 			static Delegate GetPushIntArray_arrayIHandler ()
 			{
 				if (cb_pushIntArray_arrayI == null)
@@ -337,8 +320,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 			/// differ only in JNI signature, and sharing one method ID would invoke the wrong Java
 			/// method.
 			/// </summary>
-			static Delegate cb_pushIntArray_arrayLjava_lang_Integer_;
-			static IntPtr id_pushIntArray_arrayLjava_lang_Integer_;
 			static Delegate GetPushIntArray_arrayLjava_lang_Integer_Handler ()
 			{
 				if (cb_pushIntArray_arrayLjava_lang_Integer_ == null)
@@ -380,8 +361,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
-			static Delegate cb_pushShort_S;
-			static IntPtr id_pushShort_S;
 			static Delegate GetPushShort_SHandler ()
 			{
 				if (cb_pushShort_S == null)
@@ -412,8 +391,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushShort", "(S)V"), __args);
 			}
 
-			static Delegate cb_pushShortArray_arrayS;
-			static IntPtr id_pushShortArray_arrayS;
 			static Delegate GetPushShortArray_arraySHandler ()
 			{
 				if (cb_pushShortArray_arrayS == null)
@@ -452,8 +429,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
-			static Delegate cb_pushString16_Ljava_lang_String_;
-			static IntPtr id_pushString16_Ljava_lang_String_;
 			static Delegate GetPushString16_Ljava_lang_String_Handler ()
 			{
 				if (cb_pushString16_Ljava_lang_String_ == null)
@@ -491,8 +466,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
-			static Delegate cb_unmarshall_arrayB;
-			static IntPtr id_unmarshall_arrayB;
 			static Delegate GetUnmarshall_arrayBHandler ()
 			{
 				if (cb_unmarshall_arrayB == null)
@@ -532,8 +505,6 @@ namespace FENLAVIA.Xamarin.Agora.Internal
 				}
 			}
 
-			static Delegate cb_unmarshall_Ljava_nio_ByteBuffer_;
-			static IntPtr id_unmarshall_Ljava_nio_ByteBuffer_;
 			static Delegate GetUnmarshall_Ljava_nio_ByteBuffer_Handler ()
 			{
 				if (cb_unmarshall_Ljava_nio_ByteBuffer_ == null)

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace FENLAVIA.Xamarin.Agora.Internal {
 	public partial class RtcEngineMessage {
-		public partial class PVideoSizeChanged {
+		public partial class PVideoSizeChanged : global::FENLAVIA.Xamarin.Agora.Internal.Marshallable {
 			/// <summary>
 			/// PVideoSizeChanged forwards each typed push, pop and marshall override to the Java
 			/// method of the same name. The Register name and JNI signature must match the Java

@@ -4,7 +4,6 @@ using Android.Runtime;
 
 namespace FENLAVIA.Xamarin.Agora.Internal {
 
-	[global::Android.Runtime.Register ("io/agora/rtc/internal/RtcEngineMessage", DoNotGenerateAcw=true)]
 	public partial class RtcEngineMessage : global::Java.Lang.Object {
 
 		/// <summary>
