@@ -12,7 +12,7 @@ namespace Java.Interop {
 		/// <summary>
 		/// One table per Java package, left null until the first lookup in that package. Each entry
 		/// is a Java class name in slash form, a colon, then the managed type name, e.g.
-		/// "io/agora/rtc/RtcEngine:DT.Xamarin.Agora.RtcEngine".
+		/// "io/agora/rtc/RtcEngine:FENLAVIA.Xamarin.Agora.RtcEngine".
 		/// </summary>
 		static string[] package_com_coloros_ocs_base_common_api_mappings;
 		static string[] package_com_coloros_ocs_base_mappings;
@@ -132,12 +132,12 @@ namespace Java.Interop {
 			if (package_io_agora_rtc_audio_mappings == null) {
 				package_io_agora_rtc_audio_mappings = new string [] {
 					"io/agora/rtc/audio/AgoraAudioFrame:DT.Xamarin.Agora.Audio.AgoraAudioFrame",
-					"io/agora/rtc/audio/AgoraRhythmPlayerConfig:DT.Xamarin.Agora.Audio.AgoraRhythmPlayerConfig",
-					"io/agora/rtc/audio/AudioParams:DT.Xamarin.Agora.Audio.AudioParams",
-					"io/agora/rtc/audio/AudioRecordingConfiguration:DT.Xamarin.Agora.Audio.AudioRecordingConfiguration",
+					"io/agora/rtc/audio/AgoraRhythmPlayerConfig:FENLAVIA.Xamarin.Agora.Audio.AgoraRhythmPlayerConfig",
+					"io/agora/rtc/audio/AudioParams:FENLAVIA.Xamarin.Agora.Audio.AudioParams",
+					"io/agora/rtc/audio/AudioRecordingConfiguration:FENLAVIA.Xamarin.Agora.Audio.AudioRecordingConfiguration",
 					"io/agora/rtc/audio/HardwareEarbackController:DT.Xamarin.Agora.Audio.HardwareEarbackController",
-					"io/agora/rtc/audio/MediaCodecAudioDecoder:DT.Xamarin.Agora.Audio.MediaCodecAudioDecoder",
-					"io/agora/rtc/audio/MediaCodecAudioEncoder:DT.Xamarin.Agora.Audio.MediaCodecAudioEncoder",
+					"io/agora/rtc/audio/MediaCodecAudioDecoder:FENLAVIA.Xamarin.Agora.Audio.MediaCodecAudioDecoder",
+					"io/agora/rtc/audio/MediaCodecAudioEncoder:FENLAVIA.Xamarin.Agora.Audio.MediaCodecAudioEncoder",
 					"io/agora/rtc/audio/OppoHardwareEarback:DT.Xamarin.Agora.Audio.OppoHardwareEarback",
 					"io/agora/rtc/audio/ReflectUtils:DT.Xamarin.Agora.Audio.ReflectUtils"
 				};
@@ -153,43 +153,43 @@ namespace Java.Interop {
 		{
 			if (package_io_agora_rtc_mappings == null) {
 				package_io_agora_rtc_mappings = new string [] {
-					"io/agora/rtc/AudioFrame:DT.Xamarin.Agora.AudioFrame",
-					"io/agora/rtc/Constants:DT.Xamarin.Agora.Constants",
-					"io/agora/rtc/Constants$AudioProfile:DT.Xamarin.Agora.Constants/AudioProfile",
-					"io/agora/rtc/Constants$AudioScenario:DT.Xamarin.Agora.Constants/AudioScenario",
+					"io/agora/rtc/AudioFrame:FENLAVIA.Xamarin.Agora.AudioFrame",
+					"io/agora/rtc/Constants:FENLAVIA.Xamarin.Agora.Constants",
+					"io/agora/rtc/Constants$AudioProfile:FENLAVIA.Xamarin.Agora.Constants/AudioProfile",
+					"io/agora/rtc/Constants$AudioScenario:FENLAVIA.Xamarin.Agora.Constants/AudioScenario",
 					"io/agora/rtc/Constants$LogLevel:DT.Xamarin.Agora.Constants/LogLevel",
-					"io/agora/rtc/Constants$MediaType:DT.Xamarin.Agora.Constants/MediaType",
-					"io/agora/rtc/IRtcChannelEventHandler:DT.Xamarin.Agora.IRtcChannelEventHandler",
-					"io/agora/rtc/IRtcEngineEventHandler:DT.Xamarin.Agora.IRtcEngineEventHandler",
-					"io/agora/rtc/IRtcEngineEventHandler$AgoraFacePositionInfo:DT.Xamarin.Agora.IRtcEngineEventHandler/AgoraFacePositionInfo",
-					"io/agora/rtc/IRtcEngineEventHandler$AudioVolumeInfo:DT.Xamarin.Agora.IRtcEngineEventHandler/AudioVolumeInfo",
+					"io/agora/rtc/Constants$MediaType:FENLAVIA.Xamarin.Agora.Constants/MediaType",
+					"io/agora/rtc/IRtcChannelEventHandler:FENLAVIA.Xamarin.Agora.IRtcChannelEventHandler",
+					"io/agora/rtc/IRtcEngineEventHandler:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler",
+					"io/agora/rtc/IRtcEngineEventHandler$AgoraFacePositionInfo:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/AgoraFacePositionInfo",
+					"io/agora/rtc/IRtcEngineEventHandler$AudioVolumeInfo:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/AudioVolumeInfo",
 					"io/agora/rtc/IRtcEngineEventHandler$ClientRole:DT.Xamarin.Agora.IRtcEngineEventHandler/ClientRole",
 					"io/agora/rtc/IRtcEngineEventHandler$ErrorCode:DT.Xamarin.Agora.IRtcEngineEventHandler/ErrorCode",
 					"io/agora/rtc/IRtcEngineEventHandler$ExperiencePoorReason:DT.Xamarin.Agora.IRtcEngineEventHandler/ExperiencePoorReason",
 					"io/agora/rtc/IRtcEngineEventHandler$ExperienceQuality:DT.Xamarin.Agora.IRtcEngineEventHandler/ExperienceQuality",
-					"io/agora/rtc/IRtcEngineEventHandler$LastmileProbeResult:DT.Xamarin.Agora.IRtcEngineEventHandler/LastmileProbeResult",
-					"io/agora/rtc/IRtcEngineEventHandler$LastmileProbeResult$LastmileProbeOneWayResult:DT.Xamarin.Agora.IRtcEngineEventHandler/LastmileProbeResult/LastmileProbeOneWayResult",
-					"io/agora/rtc/IRtcEngineEventHandler$LocalAudioStats:DT.Xamarin.Agora.IRtcEngineEventHandler/LocalAudioStats",
-					"io/agora/rtc/IRtcEngineEventHandler$LocalVideoStats:DT.Xamarin.Agora.IRtcEngineEventHandler/LocalVideoStats",
+					"io/agora/rtc/IRtcEngineEventHandler$LastmileProbeResult:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/LastmileProbeResult",
+					"io/agora/rtc/IRtcEngineEventHandler$LastmileProbeResult$LastmileProbeOneWayResult:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/LastmileProbeResult/LastmileProbeOneWayResult",
+					"io/agora/rtc/IRtcEngineEventHandler$LocalAudioStats:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/LocalAudioStats",
+					"io/agora/rtc/IRtcEngineEventHandler$LocalVideoStats:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/LocalVideoStats",
 					"io/agora/rtc/IRtcEngineEventHandler$Quality:DT.Xamarin.Agora.IRtcEngineEventHandler/Quality",
-					"io/agora/rtc/IRtcEngineEventHandler$RemoteAudioStats:DT.Xamarin.Agora.IRtcEngineEventHandler/RemoteAudioStats",
-					"io/agora/rtc/IRtcEngineEventHandler$RemoteVideoStats:DT.Xamarin.Agora.IRtcEngineEventHandler/RemoteVideoStats",
-					"io/agora/rtc/IRtcEngineEventHandler$RtcStats:DT.Xamarin.Agora.IRtcEngineEventHandler/RtcStats",
+					"io/agora/rtc/IRtcEngineEventHandler$RemoteAudioStats:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/RemoteAudioStats",
+					"io/agora/rtc/IRtcEngineEventHandler$RemoteVideoStats:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/RemoteVideoStats",
+					"io/agora/rtc/IRtcEngineEventHandler$RtcStats:FENLAVIA.Xamarin.Agora.IRtcEngineEventHandler/RtcStats",
 					"io/agora/rtc/IRtcEngineEventHandler$UploadErrorReason:DT.Xamarin.Agora.IRtcEngineEventHandler/UploadErrorReason",
 					"io/agora/rtc/IRtcEngineEventHandler$UserOfflineReason:DT.Xamarin.Agora.IRtcEngineEventHandler/UserOfflineReason",
 					"io/agora/rtc/IRtcEngineEventHandler$VideoProfile:DT.Xamarin.Agora.IRtcEngineEventHandler/VideoProfile",
 					"io/agora/rtc/IRtcEngineEventHandler$WarnCode:DT.Xamarin.Agora.IRtcEngineEventHandler/WarnCode",
 					"io/agora/rtc/IRtcEngineEventHandlerEx:DT.Xamarin.Agora.IRtcEngineEventHandlerEx",
-					"io/agora/rtc/IVideoFrameObserver:DT.Xamarin.Agora.IVideoFrameObserver",
-					"io/agora/rtc/IVideoFrameObserver$VideoFrame:DT.Xamarin.Agora.IVideoFrameObserver/VideoFrame",
-					"io/agora/rtc/PublisherParameters:DT.Xamarin.Agora.PublisherParameters",
-					"io/agora/rtc/RtcChannel:DT.Xamarin.Agora.RtcChannel",
-					"io/agora/rtc/RtcEngine:DT.Xamarin.Agora.RtcEngine",
-					"io/agora/rtc/RtcEngineConfig:DT.Xamarin.Agora.RtcEngineConfig",
+					"io/agora/rtc/IVideoFrameObserver:FENLAVIA.Xamarin.Agora.IVideoFrameObserver",
+					"io/agora/rtc/IVideoFrameObserver$VideoFrame:FENLAVIA.Xamarin.Agora.IVideoFrameObserver/VideoFrame",
+					"io/agora/rtc/PublisherParameters:FENLAVIA.Xamarin.Agora.PublisherParameters",
+					"io/agora/rtc/RtcChannel:FENLAVIA.Xamarin.Agora.RtcChannel",
+					"io/agora/rtc/RtcEngine:FENLAVIA.Xamarin.Agora.RtcEngine",
+					"io/agora/rtc/RtcEngineConfig:FENLAVIA.Xamarin.Agora.RtcEngineConfig",
 					"io/agora/rtc/RtcEngineConfig$AreaCode:DT.Xamarin.Agora.RtcEngineConfig/AreaCode",
-					"io/agora/rtc/RtcEngineConfig$LogConfig:DT.Xamarin.Agora.RtcEngineConfig/LogConfig",
+					"io/agora/rtc/RtcEngineConfig$LogConfig:FENLAVIA.Xamarin.Agora.RtcEngineConfig/LogConfig",
 					"io/agora/rtc/RtcEngineEx:DT.Xamarin.Agora.RtcEngineEx",
-					"io/agora/rtc/VideoEncodedFrame:DT.Xamarin.Agora.VideoEncodedFrame"
+					"io/agora/rtc/VideoEncodedFrame:FENLAVIA.Xamarin.Agora.VideoEncodedFrame"
 				};
 			}
 			return Lookup (package_io_agora_rtc_mappings, klass);
@@ -240,7 +240,7 @@ namespace Java.Interop {
 					"io/agora/rtc/gl/TextureBufferPool$PoolMode:DT.Xamarin.Agora.GL.TextureBufferPool/PoolMode",
 					"io/agora/rtc/gl/TextureConverter:DT.Xamarin.Agora.GL.TextureConverter",
 					"io/agora/rtc/gl/TextureTransformer:DT.Xamarin.Agora.GL.TextureTransformer",
-					"io/agora/rtc/gl/VideoFrame:DT.Xamarin.Agora.GL.VideoFrame",
+					"io/agora/rtc/gl/VideoFrame:IO.Agora.Rtc.GL.VideoFrame",
 					"io/agora/rtc/gl/VideoFrame$TextureBuffer$Type:DT.Xamarin.Agora.GL.VideoFrame/TextureBufferType",
 					"io/agora/rtc/gl/VideoFrameDrawer:DT.Xamarin.Agora.GL.VideoFrameDrawer",
 					"io/agora/rtc/gl/YuvConverter:DT.Xamarin.Agora.GL.YuvConverter"
@@ -256,9 +256,9 @@ namespace Java.Interop {
 		{
 			if (package_io_agora_rtc_live_mappings == null) {
 				package_io_agora_rtc_live_mappings = new string [] {
-					"io/agora/rtc/live/LiveInjectStreamConfig:DT.Xamarin.Agora.Live.LiveInjectStreamConfig",
+					"io/agora/rtc/live/LiveInjectStreamConfig:FENLAVIA.Xamarin.Agora.Live.LiveInjectStreamConfig",
 					"io/agora/rtc/live/LiveInjectStreamConfig$AudioSampleRateType:DT.Xamarin.Agora.Live.LiveInjectStreamConfig/AudioSampleRateType",
-					"io/agora/rtc/live/LiveTranscoding:DT.Xamarin.Agora.Live.LiveTranscoding",
+					"io/agora/rtc/live/LiveTranscoding:FENLAVIA.Xamarin.Agora.Live.LiveTranscoding",
 					"io/agora/rtc/live/LiveTranscoding$AudioCodecProfileType:DT.Xamarin.Agora.Live.LiveTranscoding/AudioCodecProfileType",
 					"io/agora/rtc/live/LiveTranscoding$AudioSampleRateType:DT.Xamarin.Agora.Live.LiveTranscoding/AudioSampleRateType",
 					"io/agora/rtc/live/LiveTranscoding$TranscodingUser:DT.Xamarin.Agora.Live.LiveTranscoding/TranscodingUser",
@@ -277,21 +277,21 @@ namespace Java.Interop {
 			if (package_io_agora_rtc_mediaio_mappings == null) {
 				package_io_agora_rtc_mediaio_mappings = new string [] {
 					"io/agora/rtc/mediaio/AgoraBufferedCamera2:DT.Xamarin.Agora.MediaIO.AgoraBufferedCamera2",
-					"io/agora/rtc/mediaio/AgoraDefaultRender:DT.Xamarin.Agora.MediaIO.AgoraDefaultRender",
-					"io/agora/rtc/mediaio/AgoraDefaultSource:DT.Xamarin.Agora.MediaIO.AgoraDefaultSource",
-					"io/agora/rtc/mediaio/AgoraSurfaceView:DT.Xamarin.Agora.MediaIO.AgoraSurfaceView",
-					"io/agora/rtc/mediaio/AgoraTextureCamera:DT.Xamarin.Agora.MediaIO.AgoraTextureCamera",
+					"io/agora/rtc/mediaio/AgoraDefaultRender:IO.Agora.Rtc.Mediaio.AgoraDefaultRender",
+					"io/agora/rtc/mediaio/AgoraDefaultSource:IO.Agora.Rtc.Mediaio.AgoraDefaultSource",
+					"io/agora/rtc/mediaio/AgoraSurfaceView:IO.Agora.Rtc.Mediaio.AgoraSurfaceView",
+					"io/agora/rtc/mediaio/AgoraTextureCamera:IO.Agora.Rtc.Mediaio.AgoraTextureCamera",
 					"io/agora/rtc/mediaio/AgoraTextureView:DT.Xamarin.Agora.MediaIO.AgoraTextureView",
 					"io/agora/rtc/mediaio/BaseVideoRenderer:DT.Xamarin.Agora.MediaIO.BaseVideoRenderer",
 					"io/agora/rtc/mediaio/CameraSource:DT.Xamarin.Agora.MediaIO.CameraSource",
 					"io/agora/rtc/mediaio/CaptureParameters:DT.Xamarin.Agora.MediaIO.CaptureParameters",
-					"io/agora/rtc/mediaio/MediaIO:DT.Xamarin.Agora.MediaIO.MediaIO",
-					"io/agora/rtc/mediaio/MediaIO$BufferType:DT.Xamarin.Agora.MediaIO.MediaIO/BufferType",
+					"io/agora/rtc/mediaio/MediaIO:IO.Agora.Rtc.Mediaio.MediaIO",
+					"io/agora/rtc/mediaio/MediaIO$BufferType:IO.Agora.Rtc.Mediaio.MediaIO/BufferType",
 					"io/agora/rtc/mediaio/MediaIO$CaptureType:DT.Xamarin.Agora.MediaIO.MediaIO/CaptureType",
 					"io/agora/rtc/mediaio/MediaIO$ContentHint:DT.Xamarin.Agora.MediaIO.MediaIO/ContentHint",
-					"io/agora/rtc/mediaio/MediaIO$PixelFormat:DT.Xamarin.Agora.MediaIO.MediaIO/PixelFormat",
-					"io/agora/rtc/mediaio/SurfaceTextureHelper:DT.Xamarin.Agora.MediaIO.SurfaceTextureHelper",
-					"io/agora/rtc/mediaio/TextureSource:DT.Xamarin.Agora.MediaIO.TextureSource",
+					"io/agora/rtc/mediaio/MediaIO$PixelFormat:IO.Agora.Rtc.Mediaio.MediaIO/PixelFormat",
+					"io/agora/rtc/mediaio/SurfaceTextureHelper:IO.Agora.Rtc.Mediaio.SurfaceTextureHelper",
+					"io/agora/rtc/mediaio/TextureSource:IO.Agora.Rtc.Mediaio.TextureSource",
 					"io/agora/rtc/mediaio/VideoFrameConsumerImpl:DT.Xamarin.Agora.MediaIO.VideoFrameConsumerImpl"
 				};
 			}
@@ -301,10 +301,10 @@ namespace Java.Interop {
 		{
 			if (package_io_agora_rtc_models_mappings == null) {
 				package_io_agora_rtc_models_mappings = new string [] {
-					"io/agora/rtc/models/ChannelMediaOptions:DT.Xamarin.Agora.Models.ChannelMediaOptions",
-					"io/agora/rtc/models/ClientRoleOptions:DT.Xamarin.Agora.Models.ClientRoleOptions",
-					"io/agora/rtc/models/DataStreamConfig:DT.Xamarin.Agora.Models.DataStreamConfig",
-					"io/agora/rtc/models/UserInfo:DT.Xamarin.Agora.Models.UserInfo"
+					"io/agora/rtc/models/ChannelMediaOptions:FENLAVIA.Xamarin.Agora.Models.ChannelMediaOptions",
+					"io/agora/rtc/models/ClientRoleOptions:FENLAVIA.Xamarin.Agora.Models.ClientRoleOptions",
+					"io/agora/rtc/models/DataStreamConfig:FENLAVIA.Xamarin.Agora.Models.DataStreamConfig",
+					"io/agora/rtc/models/UserInfo:FENLAVIA.Xamarin.Agora.Models.UserInfo"
 				};
 			}
 			return Lookup (package_io_agora_rtc_models_mappings, klass);
@@ -313,7 +313,7 @@ namespace Java.Interop {
 		{
 			if (package_io_agora_rtc_utils_mappings == null) {
 				package_io_agora_rtc_utils_mappings = new string [] {
-					"io/agora/rtc/utils/AgoraUtils:DT.Xamarin.Agora.Utils.AgoraUtils",
+					"io/agora/rtc/utils/AgoraUtils:IO.Agora.Rtc.Utils.AgoraUtils",
 					"io/agora/rtc/utils/ThreadUtils:DT.Xamarin.Agora.Utils.ThreadUtils",
 					"io/agora/rtc/utils/ThreadUtils$ThreadChecker:DT.Xamarin.Agora.Utils.ThreadUtils/ThreadChecker",
 					"io/agora/rtc/utils/YuvUtils:DT.Xamarin.Agora.Utils.YuvUtils"
@@ -330,21 +330,21 @@ namespace Java.Interop {
 		{
 			if (package_io_agora_rtc_video_mappings == null) {
 				package_io_agora_rtc_video_mappings = new string [] {
-					"io/agora/rtc/video/AgoraImage:DT.Xamarin.Agora.Video.AgoraImage",
+					"io/agora/rtc/video/AgoraImage:FENLAVIA.Xamarin.Agora.Video.AgoraImage",
 					"io/agora/rtc/video/AgoraVideoDebugger:DT.Xamarin.Agora.Video.AgoraVideoDebugger",
-					"io/agora/rtc/video/AgoraVideoFrame:DT.Xamarin.Agora.Video.AgoraVideoFrame",
+					"io/agora/rtc/video/AgoraVideoFrame:FENLAVIA.Xamarin.Agora.Video.AgoraVideoFrame",
 					"io/agora/rtc/video/AGraphicBufferEx:DT.Xamarin.Agora.Video.AGraphicBufferEx",
-					"io/agora/rtc/video/BeautyOptions:DT.Xamarin.Agora.Video.BeautyOptions",
-					"io/agora/rtc/video/CameraCapturerConfiguration:DT.Xamarin.Agora.Video.CameraCapturerConfiguration",
-					"io/agora/rtc/video/CameraCapturerConfiguration$CAMERA_DIRECTION:DT.Xamarin.Agora.Video.CameraCapturerConfiguration/CAMERA_DIRECTION",
-					"io/agora/rtc/video/CameraCapturerConfiguration$CaptureDimensions:DT.Xamarin.Agora.Video.CameraCapturerConfiguration/CaptureDimensions",
-					"io/agora/rtc/video/CameraCapturerConfiguration$CAPTURER_OUTPUT_PREFERENCE:DT.Xamarin.Agora.Video.CameraCapturerConfiguration/CAPTURER_OUTPUT_PREFERENCE",
+					"io/agora/rtc/video/BeautyOptions:FENLAVIA.Xamarin.Agora.Video.BeautyOptions",
+					"io/agora/rtc/video/CameraCapturerConfiguration:FENLAVIA.Xamarin.Agora.Video.CameraCapturerConfiguration",
+					"io/agora/rtc/video/CameraCapturerConfiguration$CAMERA_DIRECTION:FENLAVIA.Xamarin.Agora.Video.CameraCapturerConfiguration/CAMERA_DIRECTION",
+					"io/agora/rtc/video/CameraCapturerConfiguration$CaptureDimensions:FENLAVIA.Xamarin.Agora.Video.CameraCapturerConfiguration/CaptureDimensions",
+					"io/agora/rtc/video/CameraCapturerConfiguration$CAPTURER_OUTPUT_PREFERENCE:FENLAVIA.Xamarin.Agora.Video.CameraCapturerConfiguration/CAPTURER_OUTPUT_PREFERENCE",
 					"io/agora/rtc/video/CameraHelper:DT.Xamarin.Agora.Video.CameraHelper",
 					"io/agora/rtc/video/CameraHelper$Capability:DT.Xamarin.Agora.Video.CameraHelper/Capability",
 					"io/agora/rtc/video/CameraUtil:DT.Xamarin.Agora.Video.CameraUtil",
 					"io/agora/rtc/video/CaptureCapabilityAndroid:DT.Xamarin.Agora.Video.CaptureCapabilityAndroid",
 					"io/agora/rtc/video/ChannelMediaInfo:DT.Xamarin.Agora.Video.ChannelMediaInfo",
-					"io/agora/rtc/video/ChannelMediaRelayConfiguration:DT.Xamarin.Agora.Video.ChannelMediaRelayConfiguration",
+					"io/agora/rtc/video/ChannelMediaRelayConfiguration:FENLAVIA.Xamarin.Agora.Video.ChannelMediaRelayConfiguration",
 					"io/agora/rtc/video/CoordinatesTransform:DT.Xamarin.Agora.Video.CoordinatesTransform",
 					"io/agora/rtc/video/GLTextureView:DT.Xamarin.Agora.Video.GLTextureView",
 					"io/agora/rtc/video/MediaCodecBase:DT.Xamarin.Agora.Video.MediaCodecBase",
@@ -357,15 +357,15 @@ namespace Java.Interop {
 					"io/agora/rtc/video/TextureRenderer:DT.Xamarin.Agora.Video.TextureRenderer",
 					"io/agora/rtc/video/TextureRendererHelper:DT.Xamarin.Agora.Video.TextureRendererHelper",
 					"io/agora/rtc/video/TextureRendererHelper$TextureFrame:DT.Xamarin.Agora.Video.TextureRendererHelper/TextureFrame",
-					"io/agora/rtc/video/VideoCanvas:DT.Xamarin.Agora.Video.VideoCanvas",
-					"io/agora/rtc/video/VideoCapture:DT.Xamarin.Agora.Video.VideoCapture",
+					"io/agora/rtc/video/VideoCanvas:FENLAVIA.Xamarin.Agora.Video.VideoCanvas",
+					"io/agora/rtc/video/VideoCapture:FENLAVIA.Xamarin.Agora.Video.VideoCapture",
 					"io/agora/rtc/video/VideoCapture$RawBuffer:DT.Xamarin.Agora.Video.VideoCapture/RawBuffer",
 					"io/agora/rtc/video/VideoCapture$TexBuffer:DT.Xamarin.Agora.Video.VideoCapture/TexBuffer",
 					"io/agora/rtc/video/VideoCapture$TextureAndRawBufferSynchronizer:DT.Xamarin.Agora.Video.VideoCapture/TextureAndRawBufferSynchronizer",
-					"io/agora/rtc/video/VideoCaptureCamera:DT.Xamarin.Agora.Video.VideoCaptureCamera",
+					"io/agora/rtc/video/VideoCaptureCamera:FENLAVIA.Xamarin.Agora.Video.VideoCaptureCamera",
 					"io/agora/rtc/video/VideoCaptureCamera2:DT.Xamarin.Agora.Video.VideoCaptureCamera2",
-					"io/agora/rtc/video/VideoCaptureFactory:DT.Xamarin.Agora.Video.VideoCaptureFactory",
-					"io/agora/rtc/video/VideoEncoderConfiguration:DT.Xamarin.Agora.Video.VideoEncoderConfiguration",
+					"io/agora/rtc/video/VideoCaptureFactory:FENLAVIA.Xamarin.Agora.Video.VideoCaptureFactory",
+					"io/agora/rtc/video/VideoEncoderConfiguration:FENLAVIA.Xamarin.Agora.Video.VideoEncoderConfiguration",
 					"io/agora/rtc/video/VideoEncoderConfiguration$DEGRADATION_PREFERENCE:DT.Xamarin.Agora.Video.VideoEncoderConfiguration/DEGRADATION_PREFERENCE",
 					"io/agora/rtc/video/VideoEncoderConfiguration$FRAME_RATE:DT.Xamarin.Agora.Video.VideoEncoderConfiguration/FRAME_RATE",
 					"io/agora/rtc/video/VideoEncoderConfiguration$ORIENTATION_MODE:DT.Xamarin.Agora.Video.VideoEncoderConfiguration/ORIENTATION_MODE",
@@ -375,8 +375,8 @@ namespace Java.Interop {
 					"io/agora/rtc/video/ViEAndroidGLES20:DT.Xamarin.Agora.Video.ViEAndroidGLES20",
 					"io/agora/rtc/video/ViESurfaceRenderer:DT.Xamarin.Agora.Video.ViESurfaceRenderer",
 					"io/agora/rtc/video/ViETextureView:DT.Xamarin.Agora.Video.ViETextureView",
-					"io/agora/rtc/video/WatermarkOptions:DT.Xamarin.Agora.Video.WatermarkOptions",
-					"io/agora/rtc/video/WatermarkOptions$Rectangle:DT.Xamarin.Agora.Video.WatermarkOptions/Rectangle"
+					"io/agora/rtc/video/WatermarkOptions:FENLAVIA.Xamarin.Agora.Video.WatermarkOptions",
+					"io/agora/rtc/video/WatermarkOptions$Rectangle:FENLAVIA.Xamarin.Agora.Video.WatermarkOptions/Rectangle"
 				};
 			}
 			return Lookup (package_io_agora_rtc_video_mappings, klass);
