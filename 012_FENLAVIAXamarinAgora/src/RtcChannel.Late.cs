@@ -24,7 +24,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[Register ("createDataStream", "(Lio/agora/rtc/models/DataStreamConfig;)I", "GetCreateDataStream_Lio_agora_rtc_models_DataStreamConfig_Handler")]
-				public abstract int CreateDataStream (global::FENLAVIA.Xamarin.Agora.Models.DataStreamConfig? config);
+		public abstract int CreateDataStream (global::FENLAVIA.Xamarin.Agora.Models.DataStreamConfig? config);
 
 		static Delegate cb_enableRemoteSuperResolution_IZ;
 		static Delegate GetEnableRemoteSuperResolution_IZHandler ()
@@ -41,7 +41,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[Register ("enableRemoteSuperResolution", "(IZ)I", "GetEnableRemoteSuperResolution_IZHandler")]
-				public abstract int EnableRemoteSuperResolution (int uid, bool enable);
+		public abstract int EnableRemoteSuperResolution (int uid, bool enable);
 
 		static Delegate cb_muteLocalAudioStream_Z;
 		static Delegate GetMuteLocalAudioStream_ZHandler ()
@@ -58,7 +58,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[Register ("muteLocalAudioStream", "(Z)I", "GetMuteLocalAudioStream_ZHandler")]
-				public abstract int MuteLocalAudioStream (bool muted);
+		public abstract int MuteLocalAudioStream (bool muted);
 
 		static Delegate cb_muteLocalVideoStream_Z;
 		static Delegate GetMuteLocalVideoStream_ZHandler ()
@@ -75,7 +75,7 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[Register ("muteLocalVideoStream", "(Z)I", "GetMuteLocalVideoStream_ZHandler")]
-				public abstract int MuteLocalVideoStream (bool muted);
+		public abstract int MuteLocalVideoStream (bool muted);
 
 		static Delegate cb_setClientRole_ILio_agora_rtc_models_ClientRoleOptions_;
 		static Delegate GetSetClientRole_ILio_agora_rtc_models_ClientRoleOptions_Handler ()
@@ -93,6 +93,6 @@ namespace FENLAVIA.Xamarin.Agora {
 		}
 
 		[Register ("setClientRole", "(ILio/agora/rtc/models/ClientRoleOptions;)I", "GetSetClientRole_ILio_agora_rtc_models_ClientRoleOptions_Handler")]
-				public abstract int SetClientRole (int role, global::FENLAVIA.Xamarin.Agora.Models.ClientRoleOptions? options);
+		public abstract int SetClientRole (int role, global::FENLAVIA.Xamarin.Agora.Models.ClientRoleOptions? options);
 	}
 }
