@@ -10,6 +10,12 @@ using Android.Views;
 namespace Android.App
 {
 	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ApplicationAttribute : Attribute
+	{
+		public string Label { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }

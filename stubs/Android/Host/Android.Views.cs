@@ -192,6 +192,7 @@ namespace Android.Views
 
 	public partial interface IMenuItem : IJavaObject
 	{
+		int ItemId { get; }
 		View ActionView { get; }
 		Android.Graphics.Drawables.Drawable Icon { get; }
 	}
@@ -265,6 +266,11 @@ namespace Android
 			public const int HoloGreenLight = 17170452;
 			public const int HoloOrangeLight = 17170456;
 			public const int HoloRedLight = 17170454;
+		}
+
+		public partial class Id
+		{
+			public const int Home = 16908332;
 		}
 	}
 }

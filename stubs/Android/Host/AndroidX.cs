@@ -166,3 +166,20 @@ namespace AndroidX.SwipeRefreshLayout.Widget
 		public void SetProgressBackgroundColorSchemeColor (int color) { ProgressBackgroundColor = color; }
 	}
 }
+
+namespace AndroidX.RecyclerView.Widget
+{
+	public partial class RecyclerView
+	{
+		/// <summary>Every row of the adapter, created and bound as the list would show it.</summary>
+		internal override IEnumerable<View> DescribeRows ()
+		{
+			var adapter = GetAdapter ();
+			for (int i = 0; adapter != null && i < adapter.ItemCount; i++) {
+				var holder = adapter.OnCreateViewHolder (this, adapter.GetItemViewType (i));
+				adapter.OnBindViewHolder (holder, i);
+				yield return holder.ItemView;
+			}
+		}
+	}
+}

@@ -115,7 +115,9 @@ namespace Android.App
 			}
 			if (type == null)
 				throw new InvalidOperationException ("Unknown view element " + element);
-			return (View) Activator.CreateInstance (type, context);
+			var view = (View) Activator.CreateInstance (type, context);
+			view.Context ??= context;
+			return view;
 		}
 
 		/// <summary>Fills a menu from the app's menu XML; an item's action view is made from its actionViewClass.</summary>
