@@ -105,6 +105,18 @@ namespace Norrotia.Spacenavigation {
 
 		IntPtr id_onItemClick_ILjava_lang_String_;
 
+		public unsafe void OnItemClick (int p0, string p1)
+		{
+			if (id_onItemClick_ILjava_lang_String_ == IntPtr.Zero)
+				id_onItemClick_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onItemClick", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_onItemClick_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		static Delegate cb_onItemReselected_ILjava_lang_String_;
 #pragma warning disable 0169
 		static Delegate GetOnItemReselected_ILjava_lang_String_Handler ()
@@ -123,6 +135,18 @@ namespace Norrotia.Spacenavigation {
 #pragma warning restore 0169
 
 		IntPtr id_onItemReselected_ILjava_lang_String_;
+
+		public unsafe void OnItemReselected (int p0, string p1)
+		{
+			if (id_onItemReselected_ILjava_lang_String_ == IntPtr.Zero)
+				id_onItemReselected_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onItemReselected", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_onItemReselected_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/norrotia/spacenavigation/SpaceOnClickListener");
 	}

@@ -21,13 +21,22 @@ namespace Norrotia.Spacenavigation
         private string p1;
 
         /// <summary>
-        /// p0 and p1 are kept in private fields only, so handlers cannot read the item index or
-        /// name from these args.
+        /// p0 and p1 are the item index and name; handlers read them as P0 and P1.
         /// </summary>
         public ItemClickEventArgs(int p0, string p1)
         {
             this.p0 = p0;
             this.p1 = p1;
+        }
+
+        public int P0
+        {
+            get { return p0; }
+        }
+
+        public string P1
+        {
+            get { return p1; }
         }
     }
 
@@ -41,6 +50,16 @@ namespace Norrotia.Spacenavigation
         {
             this.p0 = p0;
             this.p1 = p1;
+        }
+
+        public int P0
+        {
+            get { return p0; }
+        }
+
+        public string P1
+        {
+            get { return p1; }
         }
     }
 }

@@ -98,6 +98,18 @@ namespace Norrotia.Spacenavigation {
 
 		IntPtr id_onItemLongClick_ILjava_lang_String_;
 
+		public unsafe void OnItemLongClick (int p0, string p1)
+		{
+			if (id_onItemLongClick_ILjava_lang_String_ == IntPtr.Zero)
+				id_onItemLongClick_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onItemLongClick", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (Handle, id_onItemLongClick_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/norrotia/spacenavigation/SpaceOnLongClickListener");
 	}
 

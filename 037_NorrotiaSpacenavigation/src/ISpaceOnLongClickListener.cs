@@ -20,12 +20,22 @@ namespace Norrotia.Spacenavigation
         private string p1;
 
         /// <summary>
-        /// The values are stored privately and are not exposed to handlers.
+        /// Handlers read the item index and name as P0 and P1.
         /// </summary>
         public ItemLongClickEventArgs(int p0, string p1)
         {
             this.p0 = p0;
             this.p1 = p1;
+        }
+
+        public int P0
+        {
+            get { return p0; }
+        }
+
+        public string P1
+        {
+            get { return p1; }
         }
     }
 }

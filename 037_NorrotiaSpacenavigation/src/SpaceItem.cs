@@ -56,7 +56,7 @@ namespace Norrotia.Spacenavigation {
 			SetHandle (
 					JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_I, new JValue (JNIEnv.NewString (title)), new JValue (resIcon)),
 					JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, id_ctor_Ljava_lang_String_I, new JValue (JNIEnv.NewString (title)), new JValue (resIcon));
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_I, new JValue (JNIEnv.NewString (title)), new JValue (resIcon));
 		}
 	}
 }

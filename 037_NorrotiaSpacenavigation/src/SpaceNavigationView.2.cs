@@ -115,6 +115,95 @@ namespace Norrotia.Spacenavigation
 		{
 		}
 
+		[global::Android.Runtime.Register(".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe SpaceNavigationView(global::Android.Content.Context p0) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() != typeof(SpaceNavigationView))
+				{
+					SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			}
+			finally
+			{
+				GC.KeepAlive(p0);
+			}
+		}
+
+		[global::Android.Runtime.Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public unsafe SpaceNavigationView(global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try
+			{
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				if (GetType() != typeof(SpaceNavigationView))
+				{
+					SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+			}
+			finally
+			{
+				GC.KeepAlive(p0);
+				GC.KeepAlive(p1);
+			}
+		}
+
+		[global::Android.Runtime.Register(".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", "")]
+		public unsafe SpaceNavigationView(global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1, int p2) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() != typeof(SpaceNavigationView))
+				{
+					SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance(Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;I)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I = JNIEnv.GetMethodID(class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;I)V");
+				SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args);
+			}
+			finally
+			{
+				GC.KeepAlive(p0);
+				GC.KeepAlive(p1);
+			}
+		}
+
 		/// <summary>
         /// Gets class ref property
         /// </summary>
@@ -175,6 +264,25 @@ namespace Norrotia.Spacenavigation
             SpaceItem p0 = global::Java.Lang.Object.GetObject<SpaceItem>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.AddSpaceItem(p0);
 		}
+
+		[global::Android.Runtime.Register("addSpaceItem", "(Lcom/norrotia/spacenavigation/SpaceItem;)V", "GetAddSpaceItem_Lcom_norrotia_spacenavigation_SpaceItem_Handler")]
+		public virtual unsafe void AddSpaceItem(global::Norrotia.Spacenavigation.SpaceItem p0)
+		{
+			if (id_addSpaceItem_Lcom_norrotia_spacenavigation_SpaceItem_ == IntPtr.Zero)
+				id_addSpaceItem_Lcom_norrotia_spacenavigation_SpaceItem_ = JNIEnv.GetMethodID(class_ref, "addSpaceItem", "(Lcom/norrotia/spacenavigation/SpaceItem;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_addSpaceItem_Lcom_norrotia_spacenavigation_SpaceItem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "addSpaceItem", "(Lcom/norrotia/spacenavigation/SpaceItem;)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods ChangeBadgeTextAtIndex
@@ -202,6 +310,26 @@ namespace Norrotia.Spacenavigation
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeBadgeTextAtIndex(p0, p1);
 		}
+
+		[global::Android.Runtime.Register("changeBadgeTextAtIndex", "(II)V", "GetChangeBadgeTextAtIndex_IIHandler")]
+		public virtual unsafe void ChangeBadgeTextAtIndex(int p0, int p1)
+		{
+			if (id_changeBadgeTextAtIndex_II == IntPtr.Zero)
+				id_changeBadgeTextAtIndex_II = JNIEnv.GetMethodID(class_ref, "changeBadgeTextAtIndex", "(II)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_changeBadgeTextAtIndex_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "changeBadgeTextAtIndex", "(II)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods ChangeCenterButtonIcon
@@ -227,6 +355,25 @@ namespace Norrotia.Spacenavigation
 		{
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeCenterButtonIcon(p0);
+		}
+
+		[global::Android.Runtime.Register("changeCenterButtonIcon", "(I)V", "GetChangeCenterButtonIcon_IHandler")]
+		public virtual unsafe void ChangeCenterButtonIcon(int p0)
+		{
+			if (id_changeCenterButtonIcon_I == IntPtr.Zero)
+				id_changeCenterButtonIcon_I = JNIEnv.GetMethodID(class_ref, "changeCenterButtonIcon", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_changeCenterButtonIcon_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "changeCenterButtonIcon", "(I)V"), __args);
+			}
+			finally
+			{
+			}
 		}
         #endregion
 
@@ -254,6 +401,25 @@ namespace Norrotia.Spacenavigation
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeCurrentItem(p0);
 		}
+
+		[global::Android.Runtime.Register("changeCurrentItem", "(I)V", "GetChangeCurrentItem_IHandler")]
+		public virtual unsafe void ChangeCurrentItem(int p0)
+		{
+			if (id_changeCurrentItem_I == IntPtr.Zero)
+				id_changeCurrentItem_I = JNIEnv.GetMethodID(class_ref, "changeCurrentItem", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_changeCurrentItem_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "changeCurrentItem", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods ChangeItemIconAtPosition
@@ -280,6 +446,26 @@ namespace Norrotia.Spacenavigation
 		{
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeItemIconAtPosition(p0, p1);
+		}
+
+		[global::Android.Runtime.Register("changeItemIconAtPosition", "(II)V", "GetChangeItemIconAtPosition_IIHandler")]
+		public virtual unsafe void ChangeItemIconAtPosition(int p0, int p1)
+		{
+			if (id_changeItemIconAtPosition_II == IntPtr.Zero)
+				id_changeItemIconAtPosition_II = JNIEnv.GetMethodID(class_ref, "changeItemIconAtPosition", "(II)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_changeItemIconAtPosition_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "changeItemIconAtPosition", "(II)V"), __args);
+			}
+			finally
+			{
+			}
 		}
         #endregion
 
@@ -311,6 +497,28 @@ namespace Norrotia.Spacenavigation
 			string p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeItemTextAtPosition(p0, p1);
 		}
+
+		[global::Android.Runtime.Register("changeItemTextAtPosition", "(ILjava/lang/String;)V", "GetChangeItemTextAtPosition_ILjava_lang_String_Handler")]
+		public virtual unsafe void ChangeItemTextAtPosition(int p0, string p1)
+		{
+			if (id_changeItemTextAtPosition_ILjava_lang_String_ == IntPtr.Zero)
+				id_changeItemTextAtPosition_ILjava_lang_String_ = JNIEnv.GetMethodID(class_ref, "changeItemTextAtPosition", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString(p1);
+			try
+			{
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(native_p1);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_changeItemTextAtPosition_ILjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "changeItemTextAtPosition", "(ILjava/lang/String;)V"), __args);
+			}
+			finally
+			{
+				JNIEnv.DeleteLocalRef(native_p1);
+			}
+		}
         #endregion
 
         #region java methods ChangeSpaceBackgroundColor
@@ -336,6 +544,25 @@ namespace Norrotia.Spacenavigation
 		{
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ChangeSpaceBackgroundColor(p0);
+		}
+
+		[global::Android.Runtime.Register("changeSpaceBackgroundColor", "(I)V", "GetChangeSpaceBackgroundColor_IHandler")]
+		public virtual unsafe void ChangeSpaceBackgroundColor(int p0)
+		{
+			if (id_changeSpaceBackgroundColor_I == IntPtr.Zero)
+				id_changeSpaceBackgroundColor_I = JNIEnv.GetMethodID(class_ref, "changeSpaceBackgroundColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_changeSpaceBackgroundColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "changeSpaceBackgroundColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
 		}
         #endregion
 
@@ -462,6 +689,25 @@ namespace Norrotia.Spacenavigation
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.HideBadgeAtIndex(p0);
 		}
+
+		[global::Android.Runtime.Register("hideBadgeAtIndex", "(I)V", "GetHideBadgeAtIndex_IHandler")]
+		public virtual unsafe void HideBadgeAtIndex(int p0)
+		{
+			if (id_hideBadgeAtIndex_I == IntPtr.Zero)
+				id_hideBadgeAtIndex_I = JNIEnv.GetMethodID(class_ref, "hideBadgeAtIndex", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_hideBadgeAtIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "hideBadgeAtIndex", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods HideBudgeAtIndex
@@ -488,6 +734,25 @@ namespace Norrotia.Spacenavigation
 		{
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.HideBudgeAtIndex(p0);
+		}
+
+		[global::Android.Runtime.Register("hideBudgeAtIndex", "(I)V", "GetHideBudgeAtIndex_IHandler")]
+		public virtual unsafe void HideBudgeAtIndex(int p0)
+		{
+			if (id_hideBudgeAtIndex_I == IntPtr.Zero)
+				id_hideBudgeAtIndex_I = JNIEnv.GetMethodID(class_ref, "hideBudgeAtIndex", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_hideBudgeAtIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "hideBudgeAtIndex", "(I)V"), __args);
+			}
+			finally
+			{
+			}
 		}
         #endregion
 
@@ -518,6 +783,25 @@ namespace Norrotia.Spacenavigation
 			global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.InitWithSaveInstanceState(p0);
 		}
+
+		[global::Android.Runtime.Register("initWithSaveInstanceState", "(Landroid/os/Bundle;)V", "GetInitWithSaveInstanceState_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void InitWithSaveInstanceState(global::Android.OS.Bundle p0)
+		{
+			if (id_initWithSaveInstanceState_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_initWithSaveInstanceState_Landroid_os_Bundle_ = JNIEnv.GetMethodID(class_ref, "initWithSaveInstanceState", "(Landroid/os/Bundle;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_initWithSaveInstanceState_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "initWithSaveInstanceState", "(Landroid/os/Bundle;)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods OnSaveInstanceState
@@ -546,6 +830,25 @@ namespace Norrotia.Spacenavigation
 			global::Android.OS.Bundle p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Bundle>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnSaveInstanceState(p0);
 		}
+
+		[global::Android.Runtime.Register("onSaveInstanceState", "(Landroid/os/Bundle;)V", "GetOnSaveInstanceState_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnSaveInstanceState(global::Android.OS.Bundle p0)
+		{
+			if (id_onSaveInstanceState_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onSaveInstanceState_Landroid_os_Bundle_ = JNIEnv.GetMethodID(class_ref, "onSaveInstanceState", "(Landroid/os/Bundle;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_onSaveInstanceState_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onSaveInstanceState", "(Landroid/os/Bundle;)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetActiveCentreButtonBackgroundColor
@@ -572,6 +875,25 @@ namespace Norrotia.Spacenavigation
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetActiveCentreButtonBackgroundColor(p0);
 		}
+
+		[global::Android.Runtime.Register("setActiveCentreButtonBackgroundColor", "(I)V", "GetSetActiveCentreButtonBackgroundColor_IHandler")]
+		public virtual unsafe void SetActiveCentreButtonBackgroundColor(int p0)
+		{
+			if (id_setActiveCentreButtonBackgroundColor_I == IntPtr.Zero)
+				id_setActiveCentreButtonBackgroundColor_I = JNIEnv.GetMethodID(class_ref, "setActiveCentreButtonBackgroundColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setActiveCentreButtonBackgroundColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setActiveCentreButtonBackgroundColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetActiveCentreButtonIconColor
@@ -597,6 +919,25 @@ namespace Norrotia.Spacenavigation
 		{
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetActiveCentreButtonIconColor(p0);
+		}
+
+		[global::Android.Runtime.Register("setActiveCentreButtonIconColor", "(I)V", "GetSetActiveCentreButtonIconColor_IHandler")]
+		public virtual unsafe void SetActiveCentreButtonIconColor(int p0)
+		{
+			if (id_setActiveCentreButtonIconColor_I == IntPtr.Zero)
+				id_setActiveCentreButtonIconColor_I = JNIEnv.GetMethodID(class_ref, "setActiveCentreButtonIconColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setActiveCentreButtonIconColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setActiveCentreButtonIconColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
 		}
         #endregion
 
@@ -626,6 +967,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetActiveSpaceItemColor(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setActiveSpaceItemColor", "(I)V", "GetSetActiveSpaceItemColor_IHandler")]
+		public virtual unsafe void SetActiveSpaceItemColor(int p0)
+		{
+			if (id_setActiveSpaceItemColor_I == IntPtr.Zero)
+				id_setActiveSpaceItemColor_I = JNIEnv.GetMethodID(class_ref, "setActiveSpaceItemColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setActiveSpaceItemColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setActiveSpaceItemColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetCentreButtonColor
@@ -651,6 +1011,25 @@ namespace Norrotia.Spacenavigation
 		{
 			var __this = global::Java.Lang.Object.GetObject<SpaceNavigationView>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetCentreButtonColor(p0);
+		}
+
+		[global::Android.Runtime.Register("setCentreButtonColor", "(I)V", "GetSetCentreButtonColor_IHandler")]
+		public virtual unsafe void SetCentreButtonColor(int p0)
+		{
+			if (id_setCentreButtonColor_I == IntPtr.Zero)
+				id_setCentreButtonColor_I = JNIEnv.GetMethodID(class_ref, "setCentreButtonColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setCentreButtonColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCentreButtonColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
 		}
         #endregion
 
@@ -680,6 +1059,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetCentreButtonIcon(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setCentreButtonIcon", "(I)V", "GetSetCentreButtonIcon_IHandler")]
+		public virtual unsafe void SetCentreButtonIcon(int p0)
+		{
+			if (id_setCentreButtonIcon_I == IntPtr.Zero)
+				id_setCentreButtonIcon_I = JNIEnv.GetMethodID(class_ref, "setCentreButtonIcon", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setCentreButtonIcon_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCentreButtonIcon", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetCentreButtonIconColorFilterEnabled
@@ -710,6 +1108,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetCentreButtonIconColorFilterEnabled(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setCentreButtonIconColorFilterEnabled", "(Z)V", "GetSetCentreButtonIconColorFilterEnabled_ZHandler")]
+		public virtual unsafe void SetCentreButtonIconColorFilterEnabled(bool p0)
+		{
+			if (id_setCentreButtonIconColorFilterEnabled_Z == IntPtr.Zero)
+				id_setCentreButtonIconColorFilterEnabled_Z = JNIEnv.GetMethodID(class_ref, "setCentreButtonIconColorFilterEnabled", "(Z)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setCentreButtonIconColorFilterEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCentreButtonIconColorFilterEnabled", "(Z)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetCentreButtonRippleColor
@@ -738,6 +1155,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetCentreButtonRippleColor(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setCentreButtonRippleColor", "(I)V", "GetSetCentreButtonRippleColor_IHandler")]
+		public virtual unsafe void SetCentreButtonRippleColor(int p0)
+		{
+			if (id_setCentreButtonRippleColor_I == IntPtr.Zero)
+				id_setCentreButtonRippleColor_I = JNIEnv.GetMethodID(class_ref, "setCentreButtonRippleColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setCentreButtonRippleColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCentreButtonRippleColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetCentreButtonSelectable
@@ -765,6 +1201,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetCentreButtonSelectable(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setCentreButtonSelectable", "(Z)V", "GetSetCentreButtonSelectable_ZHandler")]
+		public virtual unsafe void SetCentreButtonSelectable(bool p0)
+		{
+			if (id_setCentreButtonSelectable_Z == IntPtr.Zero)
+				id_setCentreButtonSelectable_Z = JNIEnv.GetMethodID(class_ref, "setCentreButtonSelectable", "(Z)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setCentreButtonSelectable_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCentreButtonSelectable", "(Z)V"), __args);
+			}
+			finally
+			{
+			}
+		}
         #endregion
 
         #region java methods SetCentreButtonSelected
@@ -838,6 +1293,25 @@ namespace Norrotia.Spacenavigation
 			global::Android.Graphics.Typeface p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetFont(p0);
 		}
+
+		[global::Android.Runtime.Register("setFont", "(Landroid/graphics/Typeface;)V", "GetSetFont_Landroid_graphics_Typeface_Handler")]
+		public virtual unsafe void SetFont(global::Android.Graphics.Typeface p0)
+		{
+			if (id_setFont_Landroid_graphics_Typeface_ == IntPtr.Zero)
+				id_setFont_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID(class_ref, "setFont", "(Landroid/graphics/Typeface;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setFont_Landroid_graphics_Typeface_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setFont", "(Landroid/graphics/Typeface;)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		
 		#region java methods SetInActiveCentreButtonIconColor
@@ -866,6 +1340,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetInActiveCentreButtonIconColor(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setInActiveCentreButtonIconColor", "(I)V", "GetSetInActiveCentreButtonIconColor_IHandler")]
+		public virtual unsafe void SetInActiveCentreButtonIconColor(int p0)
+		{
+			if (id_setInActiveCentreButtonIconColor_I == IntPtr.Zero)
+				id_setInActiveCentreButtonIconColor_I = JNIEnv.GetMethodID(class_ref, "setInActiveCentreButtonIconColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setInActiveCentreButtonIconColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setInActiveCentreButtonIconColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 
 		#region java methods SetInActiveSpaceItemColor
@@ -893,6 +1386,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetInActiveSpaceItemColor(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setInActiveSpaceItemColor", "(I)V", "GetSetInActiveSpaceItemColor_IHandler")]
+		public virtual unsafe void SetInActiveSpaceItemColor(int p0)
+		{
+			if (id_setInActiveSpaceItemColor_I == IntPtr.Zero)
+				id_setInActiveSpaceItemColor_I = JNIEnv.GetMethodID(class_ref, "setInActiveSpaceItemColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setInActiveSpaceItemColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setInActiveSpaceItemColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods SetSpaceBackgroundColor
 
@@ -920,6 +1432,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetSpaceBackgroundColor(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setSpaceBackgroundColor", "(I)V", "GetSetSpaceBackgroundColor_IHandler")]
+		public virtual unsafe void SetSpaceBackgroundColor(int p0)
+		{
+			if (id_setSpaceBackgroundColor_I == IntPtr.Zero)
+				id_setSpaceBackgroundColor_I = JNIEnv.GetMethodID(class_ref, "setSpaceBackgroundColor", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setSpaceBackgroundColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSpaceBackgroundColor", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods SetSpaceItemIconSize
 
@@ -947,6 +1478,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetSpaceItemIconSize(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setSpaceItemIconSize", "(I)V", "GetSetSpaceItemIconSize_IHandler")]
+		public virtual unsafe void SetSpaceItemIconSize(int p0)
+		{
+			if (id_setSpaceItemIconSize_I == IntPtr.Zero)
+				id_setSpaceItemIconSize_I = JNIEnv.GetMethodID(class_ref, "setSpaceItemIconSize", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setSpaceItemIconSize_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSpaceItemIconSize", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods SetSpaceItemIconSizeInOnlyIconMode
 
@@ -974,6 +1524,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetSpaceItemIconSizeInOnlyIconMode(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setSpaceItemIconSizeInOnlyIconMode", "(I)V", "GetSetSpaceItemIconSizeInOnlyIconMode_IHandler")]
+		public virtual unsafe void SetSpaceItemIconSizeInOnlyIconMode(int p0)
+		{
+			if (id_setSpaceItemIconSizeInOnlyIconMode_I == IntPtr.Zero)
+				id_setSpaceItemIconSizeInOnlyIconMode_I = JNIEnv.GetMethodID(class_ref, "setSpaceItemIconSizeInOnlyIconMode", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setSpaceItemIconSizeInOnlyIconMode_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSpaceItemIconSizeInOnlyIconMode", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods SetSpaceItemTextSize
 
@@ -1001,6 +1570,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetSpaceItemTextSize(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setSpaceItemTextSize", "(I)V", "GetSetSpaceItemTextSize_IHandler")]
+		public virtual unsafe void SetSpaceItemTextSize(int p0)
+		{
+			if (id_setSpaceItemTextSize_I == IntPtr.Zero)
+				id_setSpaceItemTextSize_I = JNIEnv.GetMethodID(class_ref, "setSpaceItemTextSize", "(I)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setSpaceItemTextSize_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSpaceItemTextSize", "(I)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods SetSpaceOnClickListener
 
@@ -1031,6 +1619,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetSpaceOnClickListener(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setSpaceOnClickListener", "(Lcom/norrotia/spacenavigation/SpaceOnClickListener;)V", "GetSetSpaceOnClickListener_Lcom_norrotia_spacenavigation_SpaceOnClickListener_Handler")]
+		public virtual unsafe void SetSpaceOnClickListener(global::Norrotia.Spacenavigation.ISpaceOnClickListener p0)
+		{
+			if (id_setSpaceOnClickListener_Lcom_norrotia_spacenavigation_SpaceOnClickListener_ == IntPtr.Zero)
+				id_setSpaceOnClickListener_Lcom_norrotia_spacenavigation_SpaceOnClickListener_ = JNIEnv.GetMethodID(class_ref, "setSpaceOnClickListener", "(Lcom/norrotia/spacenavigation/SpaceOnClickListener;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setSpaceOnClickListener_Lcom_norrotia_spacenavigation_SpaceOnClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSpaceOnClickListener", "(Lcom/norrotia/spacenavigation/SpaceOnClickListener;)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods SetSpaceOnLongClickListener
 
@@ -1059,6 +1666,25 @@ namespace Norrotia.Spacenavigation
 			__this.SetSpaceOnLongClickListener(p0);
 		}
 
+
+		[global::Android.Runtime.Register("setSpaceOnLongClickListener", "(Lcom/norrotia/spacenavigation/SpaceOnLongClickListener;)V", "GetSetSpaceOnLongClickListener_Lcom_norrotia_spacenavigation_SpaceOnLongClickListener_Handler")]
+		public virtual unsafe void SetSpaceOnLongClickListener(global::Norrotia.Spacenavigation.ISpaceOnLongClickListener p0)
+		{
+			if (id_setSpaceOnLongClickListener_Lcom_norrotia_spacenavigation_SpaceOnLongClickListener_ == IntPtr.Zero)
+				id_setSpaceOnLongClickListener_Lcom_norrotia_spacenavigation_SpaceOnLongClickListener_ = JNIEnv.GetMethodID(class_ref, "setSpaceOnLongClickListener", "(Lcom/norrotia/spacenavigation/SpaceOnLongClickListener;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setSpaceOnLongClickListener_Lcom_norrotia_spacenavigation_SpaceOnLongClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSpaceOnLongClickListener", "(Lcom/norrotia/spacenavigation/SpaceOnLongClickListener;)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods ShouldShowFullBadgeText
 
@@ -1086,6 +1712,25 @@ namespace Norrotia.Spacenavigation
 			__this.ShouldShowFullBadgeText(p0);
 		}
 
+
+		[global::Android.Runtime.Register("shouldShowFullBadgeText", "(Z)V", "GetShouldShowFullBadgeText_ZHandler")]
+		public virtual unsafe void ShouldShowFullBadgeText(bool p0)
+		{
+			if (id_shouldShowFullBadgeText_Z == IntPtr.Zero)
+				id_shouldShowFullBadgeText_Z = JNIEnv.GetMethodID(class_ref, "shouldShowFullBadgeText", "(Z)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_shouldShowFullBadgeText_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "shouldShowFullBadgeText", "(Z)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods ShowBadgeAtIndex
 
@@ -1116,6 +1761,27 @@ namespace Norrotia.Spacenavigation
 			__this.ShowBadgeAtIndex(p0, p1, p2);
 		}
 
+
+		[global::Android.Runtime.Register("showBadgeAtIndex", "(III)V", "GetShowBadgeAtIndex_IIIHandler")]
+		public virtual unsafe void ShowBadgeAtIndex(int p0, int p1, int p2)
+		{
+			if (id_showBadgeAtIndex_III == IntPtr.Zero)
+				id_showBadgeAtIndex_III = JNIEnv.GetMethodID(class_ref, "showBadgeAtIndex", "(III)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_showBadgeAtIndex_III, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "showBadgeAtIndex", "(III)V"), __args);
+			}
+			finally
+			{
+			}
+		}
 		#endregion
 		#region java methods ShowIconOnly
 
