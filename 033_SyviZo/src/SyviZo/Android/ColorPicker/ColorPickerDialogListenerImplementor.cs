@@ -1,7 +1,7 @@
 namespace SyviZo.Android.ColorPicker
 {
     using System;
-    using Android.Runtime;
+    using global::Android.Runtime;
     using Java.Interop;
 
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.syvizo.android.colorpicker']/interface[@name='ColorPickerDialogListener']"

@@ -3,8 +3,7 @@ namespace SyviZo.Android.ColorPicker
     using System;
 
     /// <summary>
-    /// Carries the dialog id and picked color; the fields have no public getters, so handlers
-    /// cannot read them back from this type.
+    /// Carries the dialog id and picked color.
     /// </summary>
     public class ColorSelectedEventArgs : System.EventArgs
     {
@@ -15,6 +14,16 @@ namespace SyviZo.Android.ColorPicker
         {
             this.dialogId = dialogId;
             this.color = color;
+        }
+
+        public int DialogId
+        {
+            get { return dialogId; }
+        }
+
+        public int Color
+        {
+            get { return color; }
         }
     }
 }

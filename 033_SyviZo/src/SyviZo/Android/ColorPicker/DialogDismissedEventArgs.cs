@@ -3,7 +3,7 @@ namespace SyviZo.Android.ColorPicker
     using System;
 
     /// <summary>
-    /// Carries only the id of the dismissed dialog, held in a private field with no accessor.
+    /// Carries only the id of the dismissed dialog.
     /// </summary>
     public class DialogDismissedEventArgs : System.EventArgs
     {
@@ -12,6 +12,11 @@ namespace SyviZo.Android.ColorPicker
         public DialogDismissedEventArgs(int dialogId)
         {
             this.dialogId = dialogId;
+        }
+
+        public int DialogId
+        {
+            get { return dialogId; }
         }
     }
 }

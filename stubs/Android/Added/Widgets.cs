@@ -1,0 +1,48 @@
+// Part of the Android host stand-in (see VM/JavaVm.cs): what the widget libraries (colour picker, tab-bar
+// behaviour, space navigation, progress drawables) use of the host: AndroidX fragments, the support
+// library's CoordinatorLayout and its Behavior. They keep no state of their own and render nothing.
+using System;
+using Android.Content;
+using Android.Runtime;
+using Android.Views;
+
+namespace AndroidX.Fragment.App
+{
+	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw = true)]
+	public partial class FragmentActivity : Android.App.Activity
+	{
+		public FragmentActivity () { }
+		public FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
+	public partial class Fragment : Java.Lang.Object
+	{
+		public Fragment () { }
+		public Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+
+	[Register ("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
+	public partial class DialogFragment : Fragment
+	{
+		public DialogFragment () { }
+		public DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.Support.Design.Widget
+{
+	[Register ("android/support/design/widget/CoordinatorLayout", DoNotGenerateAcw = true)]
+	public partial class CoordinatorLayout : ViewGroup
+	{
+		public CoordinatorLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public CoordinatorLayout (Context context) : base (context) { }
+
+		[Register ("android/support/design/widget/CoordinatorLayout$Behavior", DoNotGenerateAcw = true)]
+		public partial class Behavior : Java.Lang.Object
+		{
+			public Behavior () { }
+			public Behavior (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
+	}
+}
