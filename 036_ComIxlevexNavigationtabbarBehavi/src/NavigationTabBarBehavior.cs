@@ -71,6 +71,49 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 		{
 		}
 
+		[Register(".ctor", "(Z)V", "")]
+		public unsafe NavigationTabBarBehavior(bool p0) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() != typeof(NavigationTabBarBehavior))
+				{
+					SetHandle(JNIEnv.StartCreateInstance(GetType(), "(Z)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance(Handle, "(Z)V", __args);
+					return;
+				}
+
+				if (id_ctor_Z == IntPtr.Zero)
+					id_ctor_Z = JNIEnv.GetMethodID(class_ref, "<init>", "(Z)V");
+				SetHandle(JNIEnv.StartCreateInstance(class_ref, id_ctor_Z, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance(Handle, class_ref, id_ctor_Z, __args);
+			}
+			finally
+			{
+			}
+		}
+
+		[Register("from", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;)Lcom/ixlevex/navigationtabbar/behavior/NavigationTabBarBehavior;", "")]
+		public static unsafe NavigationTabBarBehavior From(NavigationTabBar p0)
+		{
+			if (id_from_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_ == IntPtr.Zero)
+				id_from_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_ = JNIEnv.GetStaticMethodID(class_ref, "from", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;)Lcom/ixlevex/navigationtabbar/behavior/NavigationTabBarBehavior;");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				return Java.Lang.Object.GetObject<NavigationTabBarBehavior>(JNIEnv.CallStaticObjectMethod(class_ref, id_from_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_, __args), JniHandleOwnership.TransferLocalRef);
+			}
+			finally
+			{
+			}
+		}
+
 		internal static IntPtr class_ref
 		{
 			get
@@ -217,6 +260,27 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			__this.HideView(p0, p1, p2);
 		}
 
+		[Register("hideView", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;IZ)V", "GetHideView_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_IZHandler")]
+		public virtual unsafe void HideView(NavigationTabBar p0, int p1, bool p2)
+		{
+			if (id_hideView_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_IZ == IntPtr.Zero)
+				id_hideView_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_IZ = JNIEnv.GetMethodID(class_ref, "hideView", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;IZ)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_hideView_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_IZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "hideView", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;IZ)V"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetLayoutDependsOn_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Handler()
 		{
 			if (cb_layoutDependsOn_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ == null)
@@ -239,6 +303,26 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			return __ret;
 		}
 
+		[Register("layoutDependsOn", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)Z", "GetLayoutDependsOn_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Handler")]
+		public virtual unsafe bool LayoutDependsOn(CoordinatorLayout p0, NavigationTabBar p1, View p2)
+		{
+			if (id_layoutDependsOn_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ == IntPtr.Zero)
+				id_layoutDependsOn_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ = JNIEnv.GetMethodID(class_ref, "layoutDependsOn", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)Z");
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() == ThresholdType)
+					return JNIEnv.CallBooleanMethod(Handle, id_layoutDependsOn_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_, __args);
+				return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "layoutDependsOn", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)Z"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetOnDependentViewChanged_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Handler()
 		{
 			if (cb_onDependentViewChanged_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ == null)
@@ -258,6 +342,26 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			return __ret;
 		}
 
+		[Register("onDependentViewChanged", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)Z", "GetOnDependentViewChanged_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Handler")]
+		public virtual unsafe bool OnDependentViewChanged(CoordinatorLayout p0, NavigationTabBar p1, View p2)
+		{
+			if (id_onDependentViewChanged_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ == IntPtr.Zero)
+				id_onDependentViewChanged_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ = JNIEnv.GetMethodID(class_ref, "onDependentViewChanged", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)Z");
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() == ThresholdType)
+					return JNIEnv.CallBooleanMethod(Handle, id_onDependentViewChanged_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_, __args);
+				return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDependentViewChanged", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)Z"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetOnDependentViewRemoved_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Handler()
 		{
 			if (cb_onDependentViewRemoved_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ == null)
@@ -274,6 +378,27 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			NavigationTabBar p1 = Java.Lang.Object.GetObject<NavigationTabBar>(native_p1, JniHandleOwnership.DoNotTransfer);
 			View p2 = Java.Lang.Object.GetObject<View>(native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.OnDependentViewRemoved(p0, p1, p2);
+		}
+
+		[Register("onDependentViewRemoved", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)V", "GetOnDependentViewRemoved_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Handler")]
+		public virtual unsafe void OnDependentViewRemoved(CoordinatorLayout p0, NavigationTabBar p1, View p2)
+		{
+			if (id_onDependentViewRemoved_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ == IntPtr.Zero)
+				id_onDependentViewRemoved_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_ = JNIEnv.GetMethodID(class_ref, "onDependentViewRemoved", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_onDependentViewRemoved_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onDependentViewRemoved", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;)V"), __args);
+			}
+			finally
+			{
+			}
 		}
 
 		private static Delegate GetOnDirectionNestedPreScrollHandler()
@@ -335,6 +460,26 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			return __ret;
 		}
 
+		[Register("onLayoutChild", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;I)Z", "GetOnLayoutChild_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_IHandler")]
+		public virtual unsafe bool OnLayoutChild(CoordinatorLayout p0, NavigationTabBar p1, int p2)
+		{
+			if (id_onLayoutChild_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_I == IntPtr.Zero)
+				id_onLayoutChild_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_I = JNIEnv.GetMethodID(class_ref, "onLayoutChild", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;I)Z");
+			try
+			{
+				JValue* __args = stackalloc JValue[3];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				if (GetType() == ThresholdType)
+					return JNIEnv.CallBooleanMethod(Handle, id_onLayoutChild_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_I, __args);
+				return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onLayoutChild", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;I)Z"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetOnNestedDirectionFlingHandler()
 		{
 			if (cb_onNestedDirectionFling == null)
@@ -387,6 +532,31 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			__this.OnNestedScroll(p0, p1, p2, p3, p4, p5, p6);
 		}
 
+		[Register("onNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Landroid/view/View;Landroid/view/View;IIII)V", "GetOnNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_IIIIHandler")]
+		public virtual unsafe void OnNestedScroll(CoordinatorLayout p0, View p1, View p2, int p3, int p4, int p5, int p6)
+		{
+			if (id_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_IIII == IntPtr.Zero)
+				id_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_IIII = JNIEnv.GetMethodID(class_ref, "onNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Landroid/view/View;Landroid/view/View;IIII)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[7];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				__args[3] = new JValue(p3);
+				__args[4] = new JValue(p4);
+				__args[5] = new JValue(p5);
+				__args[6] = new JValue(p6);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_IIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Landroid/view/View;Landroid/view/View;IIII)V"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetOnNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_IIIIHandler()
 		{
 			if (cb_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_IIII == null)
@@ -410,6 +580,31 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			NavigationTabBar p1 = Java.Lang.Object.GetObject<NavigationTabBar>(native_p1, JniHandleOwnership.DoNotTransfer);
 			View p2 = Java.Lang.Object.GetObject<View>(native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.OnNestedScroll(p0, p1, p2, p3, p4, p5, p6);
+		}
+
+		[Register("onNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;IIII)V", "GetOnNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_IIIIHandler")]
+		public virtual unsafe void OnNestedScroll(CoordinatorLayout p0, NavigationTabBar p1, View p2, int p3, int p4, int p5, int p6)
+		{
+			if (id_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_IIII == IntPtr.Zero)
+				id_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_IIII = JNIEnv.GetMethodID(class_ref, "onNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;IIII)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[7];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				__args[3] = new JValue(p3);
+				__args[4] = new JValue(p4);
+				__args[5] = new JValue(p5);
+				__args[6] = new JValue(p6);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_onNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_IIII, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;IIII)V"), __args);
+			}
+			finally
+			{
+			}
 		}
 
 		private static Delegate GetOnNestedVerticalOverScrollHandler()
@@ -469,6 +664,28 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			return __ret;
 		}
 
+		[Register("onStartNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Landroid/view/View;Landroid/view/View;Landroid/view/View;I)Z", "GetOnStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_Landroid_view_View_IHandler")]
+		public virtual unsafe bool OnStartNestedScroll(CoordinatorLayout p0, View p1, View p2, View p3, int p4)
+		{
+			if (id_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_Landroid_view_View_I == IntPtr.Zero)
+				id_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_Landroid_view_View_I = JNIEnv.GetMethodID(class_ref, "onStartNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Landroid/view/View;Landroid/view/View;Landroid/view/View;I)Z");
+			try
+			{
+				JValue* __args = stackalloc JValue[5];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				__args[3] = new JValue(p3);
+				__args[4] = new JValue(p4);
+				if (GetType() == ThresholdType)
+					return JNIEnv.CallBooleanMethod(Handle, id_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Landroid_view_View_Landroid_view_View_Landroid_view_View_I, __args);
+				return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onStartNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Landroid/view/View;Landroid/view/View;Landroid/view/View;I)Z"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetOnStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Landroid_view_View_IHandler()
 		{
 			if (cb_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Landroid_view_View_I == null)
@@ -493,6 +710,28 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			return __ret;
 		}
 
+		[Register("onStartNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;Landroid/view/View;I)Z", "GetOnStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Landroid_view_View_IHandler")]
+		public virtual unsafe bool OnStartNestedScroll(CoordinatorLayout p0, NavigationTabBar p1, View p2, View p3, int p4)
+		{
+			if (id_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Landroid_view_View_I == IntPtr.Zero)
+				id_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Landroid_view_View_I = JNIEnv.GetMethodID(class_ref, "onStartNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;Landroid/view/View;I)Z");
+			try
+			{
+				JValue* __args = stackalloc JValue[5];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				__args[2] = new JValue(p2);
+				__args[3] = new JValue(p3);
+				__args[4] = new JValue(p4);
+				if (GetType() == ThresholdType)
+					return JNIEnv.CallBooleanMethod(Handle, id_onStartNestedScroll_Landroid_support_design_widget_CoordinatorLayout_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Landroid_view_View_Landroid_view_View_I, __args);
+				return JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "onStartNestedScroll", "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;Landroid/view/View;I)Z"), __args);
+			}
+			finally
+			{
+			}
+		}
+
 		private static Delegate GetResetOffset_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_ZHandler()
 		{
 			if (cb_resetOffset_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Z == null)
@@ -507,6 +746,26 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 			NavigationTabBarBehavior __this = Java.Lang.Object.GetObject<NavigationTabBarBehavior>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			NavigationTabBar p0 = Java.Lang.Object.GetObject<NavigationTabBar>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.ResetOffset(p0, p1);
+		}
+
+		[Register("resetOffset", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Z)V", "GetResetOffset_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_ZHandler")]
+		public virtual unsafe void ResetOffset(NavigationTabBar p0, bool p1)
+		{
+			if (id_resetOffset_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Z == IntPtr.Zero)
+				id_resetOffset_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Z = JNIEnv.GetMethodID(class_ref, "resetOffset", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Z)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[2];
+				__args[0] = new JValue(p0);
+				__args[1] = new JValue(p1);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_resetOffset_Lcom_ixlevex_navigationtabbar_ntb_NavigationTabBar_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "resetOffset", "(Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Z)V"), __args);
+			}
+			finally
+			{
+			}
 		}
 
 		private static Delegate GetSetBehaviorTranslationEnabled_ZHandler()
@@ -525,6 +784,25 @@ namespace Com.Ixlevex.Navigationtabbar.Behavior
 		{
 			NavigationTabBarBehavior __this = Java.Lang.Object.GetObject<NavigationTabBarBehavior>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetBehaviorTranslationEnabled(p0);
+		}
+
+		[Register("setBehaviorTranslationEnabled", "(Z)V", "GetSetBehaviorTranslationEnabled_ZHandler")]
+		public virtual unsafe void SetBehaviorTranslationEnabled(bool p0)
+		{
+			if (id_setBehaviorTranslationEnabled_Z == IntPtr.Zero)
+				id_setBehaviorTranslationEnabled_Z = JNIEnv.GetMethodID(class_ref, "setBehaviorTranslationEnabled", "(Z)V");
+			try
+			{
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(p0);
+				if (GetType() == ThresholdType)
+					JNIEnv.CallVoidMethod(Handle, id_setBehaviorTranslationEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setBehaviorTranslationEnabled", "(Z)V"), __args);
+			}
+			finally
+			{
+			}
 		}
 	}
 }
