@@ -42,5 +42,24 @@ namespace QuaneLia.Tests.Widgets
 
 			Assert.Equal (lines, layout.FlexLines);
 		}
-	}
+	
+		class RecordingLayout : FlexboxLayout
+		{
+			public RecordingLayout (Android.Content.Context context) : base (context) { }
+			public FlexLine Added;
+			public override void OnNewFlexLineAdded (FlexLine flexLine) { Added = flexLine; }
+		}
+
+		[Fact]
+		public void JavaLayoutPassHandsANewFlexLineToAManagedOverride ()
+		{
+			var layout = new RecordingLayout (new Activity ());
+			var line = JavaVm.NewObject ("com/google/android/flexbox/FlexLine");
+
+			JavaVm.Invoke (layout.Handle, "onNewFlexLineAdded", "(Lcom/google/android/flexbox/FlexLine;)V", line);
+
+			Assert.IsType<FlexLine> (layout.Added);
+			Assert.Equal (line, layout.Added.Handle);
+		}
+}
 }

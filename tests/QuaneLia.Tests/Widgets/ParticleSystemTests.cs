@@ -36,5 +36,24 @@ namespace QuaneLia.Tests.Widgets
 				JavaVm.Calls.Select (c => c.Name).Where (n => n == "oneShot" || n == "emit" || n == "stopEmitting"));
 			Assert.Equal (new object [] { anchor.Handle, 40 }, JavaVm.CallsTo ("oneShot").Single ().Args);
 		}
-	}
+	
+		class TrackingSystem : ParticleSystem
+		{
+			public TrackingSystem (Activity activity) : base (activity, 10, new ShapeDrawable (), 500L) { }
+			public IParticleModifier Got;
+			public override ParticleSystem AddModifier (IParticleModifier p0) { Got = p0; return this; }
+		}
+
+		[Fact]
+		public void AJavaModifierHandedToAManagedSubclassArrivesThroughItsInvoker ()
+		{
+			var particles = new TrackingSystem (new Activity ());
+			var modifier = JavaVm.NewObject ("com/solromex/leonids/modifiers/AlphaModifier");
+
+			var returned = JavaVm.Invoke (particles.Handle, "addModifier", "(Lcom/solromex/leonids/modifiers/ParticleModifier;)Lcom/solromex/leonids/ParticleSystem;", modifier);
+
+			Assert.Equal (modifier, particles.Got.Handle);
+			Assert.Equal (particles.Handle, returned);
+		}
+}
 }

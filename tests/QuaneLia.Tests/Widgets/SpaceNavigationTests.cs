@@ -45,5 +45,24 @@ namespace QuaneLia.Tests.Widgets
 
 			Assert.Equal (new [] { "centre", "click 1 Search", "reselect 0 Home", "long 1 Search" }, got);
 		}
-	}
+	
+		[Fact]
+		public void ClickListenerIsClearedOnlyWhenItsLastEventHandlerGoesAndLeavesTheLongClickOne ()
+		{
+			JavaVm.ClearLog ();
+			var nav = new SpaceNavigationView (new Activity ());
+			System.EventHandler centre = (s, e) => { };
+			System.EventHandler<ItemClickEventArgs> item = (s, e) => { };
+			nav.CentreButtonClick += centre;
+			nav.ItemClick += item;
+			nav.ItemLongClick += (s, e) => { };
+
+			nav.ItemClick -= item;
+			Assert.NotEqual (System.IntPtr.Zero, Listener ("setSpaceOnClickListener"));
+			nav.CentreButtonClick -= centre;
+
+			Assert.Equal (new [] { false, true }, JavaVm.CallsTo ("setSpaceOnClickListener").Select (c => (System.IntPtr) c.Args [0] == System.IntPtr.Zero));
+			Assert.NotEqual (System.IntPtr.Zero, Listener ("setSpaceOnLongClickListener"));
+		}
+}
 }
