@@ -2,7 +2,6 @@
 // behaviour, space navigation, progress drawables) use of the host: AndroidX fragments, the support
 // library's CoordinatorLayout and its Behavior. They keep no state of their own and render nothing.
 using System;
-using Android.Content;
 using Android.Runtime;
 using Android.Views;
 
@@ -18,14 +17,12 @@ namespace AndroidX.Fragment.App
 	[Register ("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
 	public partial class Fragment : Java.Lang.Object
 	{
-		public Fragment () { }
 		public Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 
 	[Register ("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
 	public partial class DialogFragment : Fragment
 	{
-		public DialogFragment () { }
 		public DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
@@ -36,12 +33,10 @@ namespace Android.Support.Design.Widget
 	public partial class CoordinatorLayout : ViewGroup
 	{
 		public CoordinatorLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public CoordinatorLayout (Context context) : base (context) { }
 
 		[Register ("android/support/design/widget/CoordinatorLayout$Behavior", DoNotGenerateAcw = true)]
 		public partial class Behavior : Java.Lang.Object
 		{
-			public Behavior () { }
 			public Behavior (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		}
 	}

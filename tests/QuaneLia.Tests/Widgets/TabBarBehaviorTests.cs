@@ -14,15 +14,20 @@ namespace QuaneLia.Tests.Widgets
 	{
 		const string NestedScrollOnTabBar = "(Landroid/support/design/widget/CoordinatorLayout;Lcom/ixlevex/navigationtabbar/ntb/NavigationTabBar;Landroid/view/View;IIII)V";
 
-		static NavigationTabBar InflatedTabBar () =>
-			Java.Lang.Object.GetObject<NavigationTabBar> (JavaVm.NewObject ("com/ixlevex/navigationtabbar/ntb/NavigationTabBar"), JniHandleOwnership.DoNotTransfer);
+		// views as layout inflation makes them, on the Java side
+		static T Inflated<T> (string javaClass) where T : Java.Lang.Object =>
+			Java.Lang.Object.GetObject<T> (JavaVm.NewObject (javaClass), JniHandleOwnership.DoNotTransfer);
+
+		static NavigationTabBar InflatedTabBar () => Inflated<NavigationTabBar> ("com/ixlevex/navigationtabbar/ntb/NavigationTabBar");
+
+		static CoordinatorLayout InflatedParent () => Inflated<CoordinatorLayout> ("android/support/design/widget/CoordinatorLayout");
 
 		[Fact]
 		public void HidesAndShowsOnNestedScrollResetsOffsetAndTogglesTranslation ()
 		{
 			JavaVm.ClearLog ();
 			var activity = new Activity ();
-			var parent = new CoordinatorLayout (activity);
+			var parent = InflatedParent ();
 			var list = new View (activity);
 			var bar = InflatedTabBar ();
 			var behavior = new NavigationTabBarBehavior (true);
@@ -60,7 +65,7 @@ namespace QuaneLia.Tests.Widgets
 		{
 			JavaVm.ClearLog ();
 			var activity = new Activity ();
-			var parent = new CoordinatorLayout (activity);
+			var parent = InflatedParent ();
 			var list = new View (activity);
 			var bar = InflatedTabBar ();
 			var behavior = new HidingBehavior ();
