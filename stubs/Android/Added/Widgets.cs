@@ -1,5 +1,5 @@
 // Part of the Android host stand-in (see VM/JavaVm.cs): what the widget libraries (colour picker, tab-bar
-// behaviour, space navigation, progress drawables) use of the host: AndroidX fragments, the support
+// behaviour, space navigation, progress drawables) use of the host beyond the rest of it: the support
 // library's CoordinatorLayout and its Behavior. They keep no state of their own and render nothing.
 using System;
 using Android.Runtime;
