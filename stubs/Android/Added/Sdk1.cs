@@ -12,3 +12,26 @@ namespace Java.Lang.Reflect
 		public Modifier (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 	}
 }
+
+// 039 Checkout.Open and PaymentData.Data name org.json.JSONObject: a Java-side object whose names keep their values.
+namespace Org.Json
+{
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public partial class JSONObject : global::Java.Lang.Object
+	{
+		public JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		public JSONObject () { }
+
+		public virtual JSONObject Put (string name, global::Java.Lang.Object value)
+		{
+			global::Java.Interop.JavaVm.SetField (Handle, name, value);
+			return this;
+		}
+
+		public virtual JSONObject Put (string name, int value)
+		{
+			global::Java.Interop.JavaVm.SetField (Handle, name, value);
+			return this;
+		}
+	}
+}
