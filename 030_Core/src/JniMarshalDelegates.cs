@@ -17,3 +17,4 @@ delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
 delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
 delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
 delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+delegate void _JniMarshal_PPLILIIIL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, int p1, IntPtr p2, int p3, int p4, int p5, IntPtr p6);
