@@ -13,7 +13,7 @@ namespace Com.Google.Ads.Interactivemedia.V3.Api {
 	/// subclass exists. DoNotGenerateAcw stops a Java callable wrapper being generated, since the
 	/// Java type already exists.
 	/// </summary>
-	[Android.Runtime.Register ("com/google/ads/interactivemedia/v3/api/BaseDisplayContainer", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("com/google/ads/interactivemedia/v3/api/BaseDisplayContainer", DoNotGenerateAcw=true)]
 	internal class IBaseDisplayContainerInvoker : global::Java.Lang.Object, global::Com.Google.Ads.Interactivemedia.V3.Api.IBaseDisplayContainer {
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }

@@ -1,0 +1,9 @@
+using Android.Runtime;
+
+namespace Com.Google.Ads.Interactivemedia.V3.Api.Player {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.ads.interactivemedia.v3.api.player']/interface[@name='VideoStreamPlayer']"
+	[global::Android.Runtime.Register ("com/google/ads/interactivemedia/v3/api/player/VideoStreamPlayer", "", "Com.Google.Ads.Interactivemedia.V3.Api.Player.IVideoStreamPlayerInvoker")]
+	public interface IVideoStreamPlayer : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Google.Ads.Interactivemedia.V3.Api {
+
+	[global::Android.Runtime.Register ("com/google/ads/interactivemedia/v3/api/Ad", DoNotGenerateAcw=true)]
+	internal partial class IAdInvoker : global::Java.Lang.Object, global::Com.Google.Ads.Interactivemedia.V3.Api.IAd {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		IntPtr class_ref;
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public static global::Com.Google.Ads.Interactivemedia.V3.Api.IAd GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Google.Ads.Interactivemedia.V3.Api.IAd> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.ads.interactivemedia.v3.api.Ad"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IAdInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_isSkippable;
+#pragma warning disable 0169
+		static Delegate GetIsSkippableHandler ()
+		{
+			if (cb_isSkippable == null)
+				cb_isSkippable = JNINativeWrapper.CreateDelegate (new _JniMarshal_PP_Z (n_IsSkippable));
+			return cb_isSkippable;
+		}
+
+		static bool n_IsSkippable (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Google.Ads.Interactivemedia.V3.Api.IAd> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsSkippable;
+		}
+#pragma warning restore 0169
+
+		IntPtr id_isSkippable;
+		public unsafe bool IsSkippable {
+			get {
+				if (id_isSkippable == IntPtr.Zero)
+					id_isSkippable = JNIEnv.GetMethodID (class_ref, "isSkippable", "()Z");
+				var __ret = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_isSkippable);
+				return __ret;
+			}
+		}
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/ads/interactivemedia/v3/api/Ad", typeof (IAdInvoker));
+	}
+}
