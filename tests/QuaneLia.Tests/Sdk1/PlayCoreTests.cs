@@ -68,6 +68,33 @@ namespace QuaneLia.Tests.Sdk1
 			Assert.Null (check.Info);
 		}
 
+		class Starter : Java.Lang.Object, Com.Google.Android.Play.Core.Common.IIntentSenderForResultStarter
+		{
+			public Android.Content.IntentSender Sender;
+			public int RequestCode = -1;
+			public void StartIntentSenderForResult (Android.Content.IntentSender p0, int p1, Android.Content.Intent p2, int p3, int p4, int p5, Android.OS.Bundle p6)
+			{
+				Sender = p0;
+				RequestCode = p1;
+			}
+		}
+
+		[Fact]
+		public void AnUpdateFlowStartedThroughAStarterAsksItToStartTheStoresIntent ()
+		{
+			JavaVm.ClearLog ();
+			var manager = Store<IAppUpdateManager> ("com/google/android/play/core/appupdate/AppUpdateManager");
+			var info = Store<AppUpdateInfo> ("com/google/android/play/core/appupdate/AppUpdateInfo");
+			var starter = new Starter ();
+			manager.StartUpdateFlowForResult (info, 1, starter, 531);
+
+			var handed = (IntPtr) JavaVm.CallsTo ("startUpdateFlowForResult").Single ().Args [2];
+			var sender = JavaVm.NewObject ("android/content/IntentSender");
+			JavaVm.Invoke (handed, "startIntentSenderForResult", "(Landroid/content/IntentSender;ILandroid/content/Intent;IIILandroid/os/Bundle;)V", sender, 531, IntPtr.Zero, 0, 0, 0, IntPtr.Zero);
+			Assert.Equal (sender, starter.Sender.Handle);
+			Assert.Equal (531, starter.RequestCode);
+		}
+
 		class Review : Java.Lang.Object, IOnCompleteListener
 		{
 			readonly IReviewManager manager;

@@ -35,6 +35,7 @@ namespace QuaneLia.Tests.Sdk1
 			relinker.LoadLibrary (ctx, "agora-rtc-sdk", "3.1", listener);
 
 			Assert.IsType<ReLinkerInstance> (relinker);
+			Assert.Equal ("com/alrarex/relinker/ReLinker", JavaVm.CallsTo ("force").Single ().Class);
 			Assert.Single (JavaVm.CallsTo ("recursively"), c => c.Self == relinker.Handle);
 			var load = JavaVm.CallsTo ("loadLibrary").Single ();
 			Assert.Equal (new object [] { ctx.Handle, "agora-rtc-sdk", "3.1", listener.Handle }, load.Args);
