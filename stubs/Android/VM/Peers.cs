@@ -175,8 +175,11 @@ namespace Java.Interop
 			}
 			Delegate found = null;
 			foreach (var t in Hierarchy (type)) {
-				foreach (var (reg, declaring) in Registered (t)) {
+				foreach (var (reg, declaring, method) in Registered (t)) {
 					if (reg.Name != name || reg.Signature != sig || string.IsNullOrEmpty (reg.Connector))
+						continue;
+					// as Java does: only a method the managed class itself implements or overrides is called back
+					if (method != null && !Peers.IsManagedSubclass (Implementation (type, method)?.DeclaringType ?? declaring))
 						continue;
 					var parts = reg.Connector.Split (new [] { ':' }, 2);
 					var holder = parts.Length > 1 ? Peers.TypeByName (parts [1]) ?? declaring : declaring;
@@ -201,19 +204,39 @@ namespace Java.Interop
 				yield return i;
 		}
 
-		static IEnumerable<(RegisterAttribute, Type)> Registered (Type t)
+		static IEnumerable<(RegisterAttribute, Type, MethodInfo)> Registered (Type t)
 		{
 			const BindingFlags all = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
 			foreach (var m in t.GetMethods (all)) {
 				var reg = m.GetCustomAttribute<RegisterAttribute> (false);
 				if (reg != null)
-					yield return (reg, t);
+					yield return (reg, t, m);
 			}
 			foreach (var p in t.GetProperties (all)) {
 				var reg = p.GetCustomAttribute<RegisterAttribute> (false);
 				if (reg != null)
-					yield return (reg, t);
+					yield return (reg, t, p.GetMethod);
 			}
+		}
+
+		/// <summary>The method that runs for the peer's type when the registered method is called on it.</summary>
+		static MethodInfo Implementation (Type type, MethodInfo registered)
+		{
+			if (registered.IsStatic)
+				return registered;
+			if (registered.DeclaringType.IsInterface) {
+				if (!registered.DeclaringType.IsAssignableFrom (type))
+					return null;
+				var map = type.GetInterfaceMap (registered.DeclaringType);
+				int i = Array.IndexOf (map.InterfaceMethods, registered);
+				return i < 0 ? null : map.TargetMethods [i];
+			}
+			var root = registered.GetBaseDefinition ();
+			for (var t = type; t != null; t = t.BaseType)
+				foreach (var m in t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (m.Name == registered.Name && m.GetBaseDefinition () == root)
+						return m;
+			return registered;
 		}
 	}
 }
