@@ -19,7 +19,7 @@ namespace CymeTec
             /// This flag is static, so one result is shared by every Payload and every Tools
             /// instance.
             /// </summary>
-            public static bool IsValid;
+            public static bool IsValid { get => GaldaLia.Tools.BooleanResult.IsCorrect; set => GaldaLia.Tools.BooleanResult.IsCorrect = value; }
 
             public Payload(string data, string secret) => Text = alw(data, secret);
         }
@@ -179,6 +179,11 @@ namespace CymeTec
         public static string API_Get_search;
         public static string API_Get_Activities;
         public static string API_Delete_User;
+        public static string API_Global;
+        public static string API_Social_Login;
+        public static string API_ResetPassword;
+        public static string API_Many_Users_Data;
+        public static string API_Get_ChatUsers;
 
         /// <summary>
         /// This runs before the first access to any member of this class. The addresses are built
@@ -255,6 +260,11 @@ namespace CymeTec
             API_Get_User_Suggestions = Client.WebsiteUrl + "/api/get_suggested_users";
             API_Send_Message = Client.WebsiteUrl + "/api/send-message";
             API_Delete_User = Client.WebsiteUrl + "/api/delete-user";
+            API_Global = Client.WebsiteUrl + "/api/";
+            API_Social_Login = API_SocialLogin;
+            API_ResetPassword = API_Reset_Password_Email;
+            API_Many_Users_Data = API_Get_Many_Users_Data;
+            API_Get_ChatUsers = Client.WebsiteUrl + "/api/get_chats";
 
         }
 

@@ -6,7 +6,7 @@ namespace GaldaLia
     /// Constructing an instance sets process-wide static state, so a later Client replaces the
     /// address and key used by every caller.
     /// </summary>
-    public class Client
+    public partial class Client
     {
         public static string WebsiteUrl { get; private set; }
         public static string ServerKey { get; private set; }

@@ -22,6 +22,11 @@ namespace GaldaLia
         }
 
         /// <summary>
+        /// The licence-validity flag as every request reads it: the one flag D() writes.
+        /// </summary>
+        internal static bool IsValid => BooleanResult.IsCorrect;
+
+        /// <summary>
         /// Returns the input unchanged when it is not valid Base64, so plain text passes through.
         /// </summary>
         public string BinaryData(string value)

@@ -10,8 +10,8 @@ using System.Threading.Tasks;
 using MimeTypes.Core;
 using Newtonsoft.Json;
 using SettingsConnecter;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.User;
 using Encoding = System.Text.Encoding;
 
 namespace CymeTec.Requests

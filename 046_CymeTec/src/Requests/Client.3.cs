@@ -7,9 +7,9 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using MimeTypes.Core;
 using Newtonsoft.Json;
-using CymeTec.Classes.Group;
-using CymeTec.Classes.Product;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Group;
+using GaldaLia.Classes.Product;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {

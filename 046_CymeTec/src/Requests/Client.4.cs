@@ -5,26 +5,26 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.AddUser;
-using CymeTec.Classes.ChatApp;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Message;
-using CymeTec.Classes.Article;
-using CymeTec.Classes.Auth;
-using CymeTec.Classes.Functions;
-using CymeTec.Classes.Market;
-using CymeTec.Classes.Movies;
-using CymeTec.Classes.Mute;
-using CymeTec.Classes.Posts;
-using CymeTec.Classes.SearchForPeople;
-using CymeTec.Classes.Pages;
-using CymeTec.Classes.Products;
-using CymeTec.Classes.SearchForTags;
-using CymeTec.Classes.Sell;
-using CymeTec.Classes.UserSettings;
-using CymeTec.Classes.User;
-using CymeTec.Classes.Users;
-using CymeTec.Classes.Post;
+using GaldaLia.Classes.AddUser;
+using GaldaLia.Classes.ChatApp;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Message;
+using GaldaLia.Classes.Article;
+using GaldaLia.Classes.Auth;
+using GaldaLia.Classes.Functions;
+using GaldaLia.Classes.Market;
+using GaldaLia.Classes.Movies;
+using GaldaLia.Classes.Mute;
+using GaldaLia.Classes.Posts;
+using GaldaLia.Classes.SearchForPeople;
+using GaldaLia.Classes.Pages;
+using GaldaLia.Classes.Products;
+using GaldaLia.Classes.SearchForTags;
+using GaldaLia.Classes.Sell;
+using GaldaLia.Classes.UserSettings;
+using GaldaLia.Classes.User;
+using GaldaLia.Classes.Users;
+using GaldaLia.Classes.Post;
 
 namespace CymeTec.Requests
 {
@@ -71,7 +71,7 @@ namespace CymeTec.Requests
                             return (200, data);
                         }
 
-                        var error = JsonConvert.DeserializeObject<CymeTec.Classes.Global.Error_Object>(result);
+                        var error = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.Error_Object>(result);
                         return (400, error);
                     }
                 }
@@ -128,7 +128,7 @@ namespace CymeTec.Requests
                             return (200, data);
                         }
 
-                        var error = JsonConvert.DeserializeObject<CymeTec.Classes.Global.Error_Object>(result);
+                        var error = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.Error_Object>(result);
                         return (400, error);
                     }
                 }
@@ -212,7 +212,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     }
 
-                    var error = JsonConvert.DeserializeObject<CymeTec.Classes.Global.Error_Object>(result);
+                    var error = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.Error_Object>(result);
                     return (400, error);
                 }
                 catch (Exception e)
@@ -281,7 +281,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     }
 
-                    var error = JsonConvert.DeserializeObject<CymeTec.Classes.Global.Error_Object>(result);
+                    var error = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.Error_Object>(result);
                     return (400, error);
                 }
                 catch (Exception e)
@@ -329,7 +329,7 @@ namespace CymeTec.Requests
                             return (200, data);
                         }
 
-                        var error = JsonConvert.DeserializeObject<CymeTec.Classes.Global.Error_Object>(result);
+                        var error = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.Error_Object>(result);
                         return (400, error);
                     }
                 }

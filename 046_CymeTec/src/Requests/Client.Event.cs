@@ -4,8 +4,8 @@ using System;
 using System.Net.Http;
 using SettingsConnecter;
 using System.Threading.Tasks;
-using CymeTec.Classes.Event;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Event;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using SettingsConnecter;
 using System.Threading.Tasks;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {
@@ -26,17 +26,17 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var (apiStatus, respond) = await RequestsAsync.Authentication.Get_Auth(username, password, timezone, device_id);
+                    var (apiStatus, respond) = await RequestsAsync.Global.Get_Auth(username, password, timezone, device_id);
                     switch (apiStatus)
                     {
                         case 200:
                             // A 200 status whose payload is not the expected type falls through to
                             // the 404 return below.
-                            if (respond is AuthenticationObject result)
+                            if (respond is AuthObject result)
                                 return (200, result);
                             break;
                         default:
-                            if (respond is Error_Object error)
+                            if (respond is ErrorObject error)
                                 return (400, error);
                             break;
                     }
@@ -117,15 +117,15 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var (apiStatus, respond) = await RequestsAsync.Authentication.Get_SocialLogin(access_token, provider, google_key);
+                    var (apiStatus, respond) = await RequestsAsync.Global.Get_SocialLogin(access_token, provider, google_key);
                     switch (apiStatus)
                     {
                         case 200:
-                            if (respond is SocialLoginObject result)
+                            if (respond is AuthObject result)
                                 return (200, result);
                             break;
                         default:
-                            if (respond is Error_Object error)
+                            if (respond is ErrorObject error)
                                 return (400, error);
                             break;
                     }
@@ -147,7 +147,7 @@ namespace CymeTec.Requests
                 await Task.Delay(0);
                 try
                 {
-                    var (apiStatus, respond) = await RequestsAsync.Authentication.Get_Delete_Token();
+                    var (apiStatus, respond) = await RequestsAsync.Global.Get_Delete_Token();
                     switch (apiStatus)
                     {
                         case 200:
@@ -155,7 +155,7 @@ namespace CymeTec.Requests
                                 return (200, result);
                             break;
                         default:
-                            if (respond is Error_Object error)
+                            if (respond is ErrorObject error)
                                 return (400, error);
                             break;
                     }
@@ -180,15 +180,15 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var (apiStatus, respond) = await RequestsAsync.Authentication.Get_Reset_Password_Email(email);
+                    var (apiStatus, respond) = await RequestsAsync.Global.Get_Reset_Password_Email(email);
                     switch (apiStatus)
                     {
                         case 200:
-                            if (respond is ResetPasswordEmailObject result)
+                            if (respond is ResetPassword_Object result)
                                 return (200, result);
                             break;
                         default:
-                            if (respond is Error_Object error)
+                            if (respond is ErrorObject error)
                                 return (400, error);
                             break;
                     }
@@ -212,15 +212,15 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var (apiStatus, respond) = await RequestsAsync.Authentication.Get_Many_Users_Data(user_ids);
+                    var (apiStatus, respond) = await RequestsAsync.Global.Get_Many_Userres_Data(user_ids);
                     switch (apiStatus)
                     {
                         case 200:
-                            if (respond is ManyUsersDataObject result)
+                            if (respond is Users_Data_Object result)
                                 return (200, result);
                             break;
                         default:
-                            if (respond is Error_Object error)
+                            if (respond is ErrorObject error)
                                 return (400, error);
                             break;
                     }
@@ -244,15 +244,15 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var (apiStatus, respond) = await RequestsAsync.Authentication.Follow_Request_Action(user_id, request_action);
+                    var (apiStatus, respond) = await RequestsAsync.Global.Follow_Request_Action(user_id, request_action);
                     switch (apiStatus)
                     {
                         case 200:
-                            if (respond is FollowRequestActionObject result)
+                            if (respond is Follow_Request_Action_Object result)
                                 return (200, result);
                             break;
                         default:
-                            if (respond is Error_Object error)
+                            if (respond is ErrorObject error)
                                 return (400, error);
                             break;
                     }

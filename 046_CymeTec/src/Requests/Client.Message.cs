@@ -6,8 +6,8 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Message;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Message;
 using Exception = System.Exception;
 
 namespace CymeTec.Requests

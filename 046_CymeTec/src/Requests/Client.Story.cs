@@ -7,8 +7,8 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using MimeTypes.Core;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Story;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Story;
 using Current = SettingsConnecter.Current;
 
 namespace CymeTec.Requests

@@ -4,8 +4,8 @@ using System.Net.Http;
 using System.Reflection;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.User;
 using static CymeTec.Current;
 using static CymeTec.Current.URLS;
 

@@ -4,9 +4,9 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Event;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Event;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.User;
 
 namespace CymeTec.Requests
 {

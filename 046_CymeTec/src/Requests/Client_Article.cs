@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.User;
 
 namespace CymeTec.Requests
 {

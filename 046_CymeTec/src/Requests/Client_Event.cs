@@ -7,8 +7,8 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using MimeTypes.Core;
 using Newtonsoft.Json;
-using CymeTec.Classes.Event;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Event;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {

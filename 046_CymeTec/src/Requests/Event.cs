@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Event;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Event;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {

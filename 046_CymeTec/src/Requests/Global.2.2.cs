@@ -4,7 +4,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 using CymeTec.RestHttp;
 
 namespace CymeTec.Requests

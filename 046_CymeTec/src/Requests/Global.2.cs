@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {

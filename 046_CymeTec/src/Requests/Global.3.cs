@@ -4,7 +4,8 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Message;
 
 namespace CymeTec.Requests
 {

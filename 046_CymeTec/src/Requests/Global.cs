@@ -4,9 +4,9 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using SettingsConnecter;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Message;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Message;
+using GaldaLia.Classes.User;
 using File = System.IO.File;
 
 namespace CymeTec.Requests

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Group;
-using CymeTec.Classes.User;
-using CymeTec.Classes.Page;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Group;
+using GaldaLia.Classes.User;
+using GaldaLia.Classes.Page;
 using SettingsConnecter;
 
 namespace CymeTec.Requests

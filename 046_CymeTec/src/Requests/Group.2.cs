@@ -4,8 +4,8 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Group;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Group;
 
 namespace CymeTec.Requests
 {

@@ -4,7 +4,7 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 using CymeTec.RestHttp;
 
 namespace CymeTec.Requests
@@ -70,7 +70,7 @@ namespace CymeTec.Requests
                     var response = await ApiClient.PostAsync(URLS.API_Get_Group_Data + Current.AccessToken, formContent).ConfigureAwait(false);
 
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<CymeTec.Classes.Group.GetGroupDataObject>(respond);
+                    var data = JsonConvert.DeserializeObject<GaldaLia.Classes.Group.GetGroupDataObject>(respond);
                     if (data.Api_status == 200)
                     {
                         if (Client.ObjectResponse == false) throw new Exception(Client.ErrorObjectResponse());
@@ -120,7 +120,7 @@ namespace CymeTec.Requests
                     response.EnsureSuccessStatusCode();
 
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<CymeTec.Classes.Group.UpdateGroupDataObject>(respond);
+                    var data = JsonConvert.DeserializeObject<GaldaLia.Classes.Group.UpdateGroupDataObject>(respond);
                     if (data.Api_status == 200)
                     {
                         if (Client.ObjectResponse == false) throw new Exception(Client.ErrorObjectResponse());
@@ -168,7 +168,7 @@ namespace CymeTec.Requests
                     response.EnsureSuccessStatusCode();
 
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<CymeTec.Classes.Group.UpdateGroupAvatarObject>(respond);
+                    var data = JsonConvert.DeserializeObject<GaldaLia.Classes.Group.UpdateGroupAvatarObject>(respond);
                     // The avatar upload returns success regardless of ObjectResponse.
                     if (data.Api_status == 200)
                     {
@@ -210,7 +210,7 @@ namespace CymeTec.Requests
                     response.EnsureSuccessStatusCode();
 
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<CymeTec.Classes.Group.UpdateGroupCoverObject>(respond);
+                    var data = JsonConvert.DeserializeObject<GaldaLia.Classes.Group.UpdateGroupCoverObject>(respond);
                     if (data.Api_status == 200)
                     {
                         // Unlike the avatar upload, the cover upload turns success into 404 when

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Net.Http;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
 namespace CymeTec.Requests
 {

@@ -6,13 +6,13 @@ using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using CymeTec.Classes.Entities;
-using CymeTec.Classes.Entities.DataSqlite;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Group;
-using CymeTec.Classes.Pages;
-using CymeTec.Classes.Posts;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Entities;
+using GaldaLia.Classes.Entities.DataSqlite;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Group;
+using GaldaLia.Classes.Pages;
+using GaldaLia.Classes.Posts;
+using GaldaLia.Classes.User;
 
 namespace CymeTec.Requests
 {

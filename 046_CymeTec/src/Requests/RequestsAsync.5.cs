@@ -6,10 +6,10 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Movies;
-using CymeTec.Classes.Message;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Movies;
+using GaldaLia.Classes.Message;
+using GaldaLia.Classes.User;
 
 namespace CymeTec.Requests
 {

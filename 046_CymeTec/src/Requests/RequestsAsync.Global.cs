@@ -7,9 +7,9 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using MimeTypes.Core;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Group;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Group;
+using GaldaLia.Classes.User;
 
 namespace CymeTec.Requests
 {

@@ -7,8 +7,8 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Group;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Group;
 
 namespace CymeTec.Requests
 {
@@ -56,7 +56,7 @@ namespace CymeTec.Requests
                     {
                         // The same body is parsed a second time as an error object, so the caller
                         // receives the server's error fields under code 400.
-                        var errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(result);
+                        var errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(result);
                         return (400, errorData);
                     }
                 }
@@ -95,7 +95,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     else
                     {
-                        var errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(result);
+                        var errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(result);
                         return (400, errorData);
                     }
                 }
@@ -130,7 +130,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     else
                     {
-                        var errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(result);
+                        var errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(result);
                         return (400, errorData);
                     }
                 }
@@ -179,7 +179,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     else
                     {
-                        var errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(result);
+                        var errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(result);
                         return (400, errorData);
                     }
                 }
@@ -250,7 +250,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     else
                     {
-                        var errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(result);
+                        var errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(result);
                         return (400, errorData);
                     }
                 }
@@ -309,7 +309,7 @@ namespace CymeTec.Requests
                         return (200, data);
                     else
                     {
-                        var errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(result);
+                        var errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(result);
                         return (400, errorData);
                     }
                 }

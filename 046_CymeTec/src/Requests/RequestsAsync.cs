@@ -6,7 +6,7 @@ using System.Net.Http.Headers;
 using System.IO;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Event;
+using GaldaLia.Classes.Event;
 
 namespace CymeTec.Requests
 {
@@ -51,13 +51,13 @@ namespace CymeTec.Requests
                     HttpResponseMessage httpResponseMessage = response;
                     string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
 
-                    CymeTec.Classes.User.GetUserAlbumsObject obj = JsonConvert.DeserializeObject<CymeTec.Classes.User.GetUserAlbumsObject>(responseString);
+                    GaldaLia.Classes.User.GetUserAlbumsObject obj = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetUserAlbumsObject>(responseString);
                     // A successful reply is recognised by Api_status in the body; the HTTP status
                     // of the response is never read.
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -108,11 +108,11 @@ namespace CymeTec.Requests
                     HttpResponseMessage httpResponseMessage = response;
                     string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
 
-                    CymeTec.Classes.User.GetUsersArticlesObject obj = JsonConvert.DeserializeObject<CymeTec.Classes.User.GetUsersArticlesObject>(responseString);
+                    GaldaLia.Classes.User.GetUsersArticlesObject obj = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetUsersArticlesObject>(responseString);
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -215,7 +215,7 @@ namespace CymeTec.Requests
 
                         // The same body is parsed a second time as an error object. Any non-200
                         // Api_status is reported as 400 whatever the server actually sent.
-                        CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(string_result);
+                        GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(string_result);
                         return (400, errorData);
                     }
                 }
@@ -259,7 +259,7 @@ namespace CymeTec.Requests
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -303,7 +303,7 @@ namespace CymeTec.Requests
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -337,11 +337,11 @@ namespace CymeTec.Requests
                     HttpResponseMessage httpResponseMessage = response;
                     string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
 
-                    CymeTec.Classes.Event.GoToEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.GoToEvent>(responseString);
+                    GaldaLia.Classes.Event.GoToEvent obj = JsonConvert.DeserializeObject<GaldaLia.Classes.Event.GoToEvent>(responseString);
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -375,11 +375,11 @@ namespace CymeTec.Requests
                     HttpResponseMessage httpResponseMessage = response;
                     string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
 
-                    CymeTec.Classes.Event.InterestedEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.InterestedEvent>(responseString);
+                    GaldaLia.Classes.Event.InterestedEvent obj = JsonConvert.DeserializeObject<GaldaLia.Classes.Event.InterestedEvent>(responseString);
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)

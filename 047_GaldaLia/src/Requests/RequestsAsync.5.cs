@@ -6,31 +6,17 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using System.IO;
 using Newtonsoft.Json;
-using GaldaLia.Classes.Chat;
 using GaldaLia.Classes.Common;
 using GaldaLia.Classes.Comments;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Follow;
-using GaldaLia.Classes.Offers;
 using GaldaLia.Classes.Jobs;
 using GaldaLia.Classes.Page;
 using GaldaLia.Classes.Games;
-using GaldaLia.Classes.Live;
 using GaldaLia.Classes.Movies;
 using GaldaLia.Classes.Posts;
-using GaldaLia.Classes.Products;
-using GaldaLia.Classes.Stories;
-using GaldaLia.Classes.Profile;
-using GaldaLia.Classes.Groups;
 using GaldaLia.Classes.Search;
 using GaldaLia.Classes.User;
-using GaldaLia.Functions;
-using GaldaLia.Extras.JobOfferandFindProfessionals;
-using GaldaLia.Extras.LiveShow;
-using GaldaLia.Extras.Moive;
-using GaldaLia.Extras.Stories;
-using GaldaLia.Extras.Wallet;
-using GaldaLia.Library.Anjo.Share;
 
 namespace GaldaLia.Requests
 {
@@ -65,7 +51,7 @@ namespace GaldaLia.Requests
                     // The access token is added straight onto the endpoint URL, so
                     // Current.AccessToken must already be set. The same holds for every call below
                     // that appends it.
-                    var response = await Client.Client.PostAsync(WebService.GamesApi + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GamesApi + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     // If the body cannot be parsed into this type, or parses to null, the
                     // exception or null dereference ends in the catch and comes back as 404. This
@@ -126,7 +112,7 @@ namespace GaldaLia.Requests
 
                     // Sign-in posts to GetAuth without an access token, because none exists before
                     // login.
-                    var response = await Client.Client.PostAsync(WebService.GetAuth, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GetAuth, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UserLogin>(sourceResponse);
 
@@ -161,7 +147,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("device_id", deviceId),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.GetSocialLogin, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GetSocialLogin, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UserLogin>(sourceResponse);
 
@@ -195,7 +181,7 @@ namespace GaldaLia.Requests
 
                     // The response is not read or checked. Any reply from the server gives (200,
                     // null), and only a thrown exception gives 404.
-                    var response = await Client.Client.PostAsync(WebService.DeleteToken + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.DeleteToken + Current.AccessToken, bundle).ConfigureAwait(false);
 
                     return (200, null);
                 }
@@ -219,7 +205,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("email", email),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.ResetPassword, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.ResetPassword, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<ResetPasswordObject>(sourceResponse);
 
@@ -249,7 +235,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_ids", userId)
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.GetUserMultiData + Current.AccessToken, formContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GetUserMultiData + Current.AccessToken, formContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.User.GetUserDataObject.RootObject>(sourceResponse);
 
@@ -282,7 +268,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string,string>("action", requestAction ? "accept" : "decline")
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.FollowRequestAction + Current.AccessToken, formContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.FollowRequestAction + Current.AccessToken, formContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<RequestFollowAction>(sourceResponse);
 
@@ -318,7 +304,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("privacy", privacyType),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.PostAction + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.PostAction + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
                     var ApiStatus = JsonConvert.DeserializeObject<PostActionObject>(sourceResponse);
 
@@ -354,7 +340,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("fetch", fetch)
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.FetchPostData + Current.AccessToken, bundle);
+                    var response = await Client.HttpClient.PostAsync(WebService.FetchPostData + Current.AccessToken, bundle);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.Posts.GetPostDataObject.RootObject>(sourceResponse);
 
@@ -384,7 +370,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.DeleteConversation + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.DeleteConversation + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     // The reply is parsed as CreateUser, and only its ApiStatus is checked.
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<CreateUser>(sourceResponse);
@@ -439,7 +425,7 @@ namespace GaldaLia.Requests
                         });
                     }
 
-                    var response = await Client.Client.PostAsync(WebService.FetchData + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.FetchData + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<GetGeneralDataObject>(sourceResponse);
 
@@ -492,7 +478,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("last_ip_address", WebsiteUrlUtils.GetMyIpNetwork()),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.CreateAccount + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.CreateAccount + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<CreateUser>(sourceResponse);
 
@@ -528,7 +514,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("fetch", fetch),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.FetchUserProfile + Current.AccessToken, bundle);
+                    var response = await Client.HttpClient.PostAsync(WebService.FetchUserProfile + Current.AccessToken, bundle);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.User.GetUserDataObject.RootObject>(sourceResponse);
 
@@ -559,7 +545,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id", userId),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.FollowUser + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.FollowUser + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FollowUser>(sourceResponse);
 
@@ -592,7 +578,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("action", blockAction ? "block" : "unblock"),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.BlockUser + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.BlockUser + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FollowUser>(sourceResponse);
 
@@ -625,7 +611,7 @@ namespace GaldaLia.Requests
 
                     var bundle = new FormUrlEncodedContent(userSettings);
 
-                    var response = await Client.Client.PostAsync(WebService.UpdateUserData + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
 
@@ -710,7 +696,7 @@ namespace GaldaLia.Requests
                     imageContent.Add(streamContent);
                     stringContent.Add(imageContent);
 
-                    var response = await Client.Client.PostAsync(WebService.UpdateUserData + Current.AccessToken, stringContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, stringContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
 
@@ -788,7 +774,7 @@ namespace GaldaLia.Requests
                     imageContent.Add(streamContent);
                     stringContent.Add(imageContent);
 
-                    var response = await Client.Client.PostAsync(WebService.UpdateUserData + Current.AccessToken, stringContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, stringContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
 
@@ -820,7 +806,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("type", "blocked_users")
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.GetBlockedUser + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GetBlockedUser + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchBlockUsersObject.RootObject>(sourceResponse);
 
@@ -851,7 +837,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("contacts", contacts),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.GetUserSuggestions + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GetUserSuggestions + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Suggestions>(sourceResponse);
 
@@ -886,7 +872,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("fetch", fetch),
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.GetSuggestedData + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.GetSuggestedData + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Suggestions>(sourceResponse);
 
@@ -921,7 +907,7 @@ namespace GaldaLia.Requests
 
                     var bundle = new FormUrlEncodedContent(dict);
 
-                    var response = await Client.Client.PostAsync(WebService.Search + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.Search + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<SearchFilterObject>(sourceResponse);
 
@@ -957,7 +943,7 @@ namespace GaldaLia.Requests
 
                     // Activities are posted to the gifs endpoint and parsed as Gif, and "type" =
                     // "get_activities" tells the server which data to return.
-                    var response = await Client.Client.PostAsync(WebService.gifs + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.gifs + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Gif>(sourceResponse);
 
@@ -989,7 +975,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("server_key", Client.ServerKey)
                     });
 
-                    var response = await Client.Client.PostAsync(WebService.DeleteAccount + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.DeleteAccount + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<DeleteAccount>(sourceResponse);
 
@@ -1015,7 +1001,7 @@ namespace GaldaLia.Requests
 
                     // The POST is sent with no body and no server_key, so only the token in the
                     // URL identifies the caller.
-                    var response = await Client.Client.PostAsync(WebService.pokes + Current.AccessToken, null).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.pokes + Current.AccessToken, null).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchPokes>(sourceResponse);
 

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Event
+namespace GaldaLia.Classes.Event
 {
     /// <summary>
     /// Filled by Newtonsoft.Json from the create-event reply; absent fields stay 0.

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
-namespace CymeTec.Classes.Event
+namespace GaldaLia.Classes.Event
 {
     /// <summary>
     /// Deserialization target for the my-events response. Every member is a public settable

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Event
+namespace GaldaLia.Classes.Event
 {
     /// <summary>
     /// Reply to marking attendance at an event; property names map to the server's snake_case JSON

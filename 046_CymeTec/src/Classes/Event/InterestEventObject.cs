@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Event
+namespace GaldaLia.Classes.Event
 {
     public class InterestEventObject
     {

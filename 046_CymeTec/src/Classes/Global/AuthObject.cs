@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     public class AuthObject
     {
@@ -17,6 +17,10 @@ namespace CymeTec.Classes.Global
         /// </summary>
         [JsonProperty("api_status")]
         public int status { get; set; }
+
+        [JsonIgnore] public int api_status { get => status; set => status = value; }
+
+        [JsonIgnore] public int Status { get => status; set => status = value; }
 
         [JsonProperty("timezone")]
         public string timezone { get; set; }

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Status code plus a Config object read from the "config" field.

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Response to a chat colour change; only the status code is read back.

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Response to deleting a session token; carries nothing but the status.

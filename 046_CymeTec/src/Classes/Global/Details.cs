@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Profile counts arrive as JSON strings, so parse them before any arithmetic or comparison.

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Error reply: status code plus an identifier and message.

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Response to acting on a follow request; only the status is mapped.
@@ -11,5 +11,7 @@ namespace CymeTec.Classes.Global
     {
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
+
+        [JsonIgnore] public int api_status { get => Api_status; set => Api_status = value; }
     }
 }

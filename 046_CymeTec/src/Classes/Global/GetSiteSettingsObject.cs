@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Root of the reply. The settings sit under "config", so a reply without that key leaves
@@ -9,6 +9,8 @@ namespace CymeTec.Classes.Global
     public class GetSiteSettingsObject
     {
         [JsonProperty("api_status")] public string ApiStatus { get; set; }
+
+        [JsonIgnore] public int Status => int.TryParse(ApiStatus, out var status) ? status : 0;
         [JsonProperty("api_text")] public string ApiText { get; set; }
         [JsonProperty("api_version")] public string ApiVersion { get; set; }
         /// <summary>

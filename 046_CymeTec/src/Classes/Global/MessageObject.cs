@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     public class MessageObject
     {
@@ -9,6 +9,8 @@ namespace CymeTec.Classes.Global
         /// </summary>
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
+
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
         [JsonProperty("message")]
         public string Message { get; set; }
     }

@@ -1,6 +1,6 @@
 using System;
 
-namespace CymeTec.Classes.Global
+namespace GaldaLia.Classes.Global
 {
     /// <summary>
     /// Empty marker attribute; carries no data and no members beyond construction.

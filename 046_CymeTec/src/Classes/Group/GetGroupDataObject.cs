@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Group
+namespace GaldaLia.Classes.Group
 {
     /// <summary>
     /// Deserialization target for the reply to a group details request. Missing JSON fields leave

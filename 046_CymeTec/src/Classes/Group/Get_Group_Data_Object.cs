@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Group
+namespace GaldaLia.Classes.Group
 {
     /// <summary>
     /// Response for a group lookup; Newtonsoft.Json fills each property from the JSON key named in

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Group
+namespace GaldaLia.Classes.Group
 {
     /// <summary>
     /// Reply to a join request; Join_status is kept as raw text.

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Group
+namespace GaldaLia.Classes.Group
 {
     /// <summary>
     /// Response to a group update.

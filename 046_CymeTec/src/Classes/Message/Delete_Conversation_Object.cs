@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Message
+namespace GaldaLia.Classes.Message
 {
     /// <summary>
     /// Response of the delete-conversation call, with the same shape as the page update response.
@@ -9,6 +9,8 @@ namespace CymeTec.Classes.Message
     {
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
+
+        [JsonIgnore] public int api_status => Api_status;
 
         [JsonProperty("message")]
         public string message { get; set; }

@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
-namespace CymeTec.Classes.Message
+namespace GaldaLia.Classes.Message
 {
     /// <summary>
     /// Maps the reply to a send-message request. Every member is bound by an explicit JsonProperty
@@ -352,7 +352,7 @@ namespace CymeTec.Classes.Message
             public string last_data_update { get; set; }
 
             /// <summary>
-            /// The one nested object in this class. Its type comes from CymeTec.Classes.Global,
+            /// The one nested object in this class. Its type comes from GaldaLia.Classes.Global,
             /// which is the reason for that using directive. It is null when the key is missing.
             /// </summary>
             [JsonProperty("details")]

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Movies
+namespace GaldaLia.Classes.Movies
 {
     public class GetMoviesObject
     {

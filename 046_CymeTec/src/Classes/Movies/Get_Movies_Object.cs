@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Movies
+namespace GaldaLia.Classes.Movies
 {
     /// <summary>
     /// Response of the movie list; every field of Movie is a string, including views and duration.

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Page
+namespace GaldaLia.Classes.Page
 {
     /// <summary>
     /// Deserialization target for the create-page reply; every JSON key is bound explicitly through

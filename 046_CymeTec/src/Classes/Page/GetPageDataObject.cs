@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Page
+namespace GaldaLia.Classes.Page
 {
     /// <summary>
     /// Deserialized by Newtonsoft.Json from the page details reply; each property is bound by its

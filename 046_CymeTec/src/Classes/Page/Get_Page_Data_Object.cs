@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Page
+namespace GaldaLia.Classes.Page
 {
     /// <summary>
     /// Response of the page-data call; Newtonsoft.Json fills it by the JsonProperty names, so each

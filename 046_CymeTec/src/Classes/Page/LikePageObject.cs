@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Page
+namespace GaldaLia.Classes.Page
 {
     public class LikePageObject
     {

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Product
+namespace GaldaLia.Classes.Product
 {
     /// <summary>
     /// Deserialized with Newtonsoft.Json; fields missing from the JSON stay 0, since all are int.

@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-namespace CymeTec.Classes.Product
+namespace GaldaLia.Classes.Product
 {
     /// <summary>
     /// Reply to creating a marketplace product; Json.NET maps each field by its JsonProperty name.

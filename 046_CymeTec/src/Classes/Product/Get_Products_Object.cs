@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.User;
 
 
-namespace CymeTec.Classes.Product
+namespace GaldaLia.Classes.Product
 {
     /// <summary>
     /// Reply shape for the marketplace product list, filled by Newtonsoft.Json. Every JSON key is

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Story
+namespace GaldaLia.Classes.Story
 {
     /// <summary>
     /// Deserialized from the create-story reply; JSON keys map by JsonProperty, not member names.

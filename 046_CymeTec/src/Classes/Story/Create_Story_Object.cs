@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Story
+namespace GaldaLia.Classes.Story
 {
     /// <summary>
     /// Reply to story creation; story_id stays 0 when the reply omits it.

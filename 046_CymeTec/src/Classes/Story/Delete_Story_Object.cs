@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Story
+namespace GaldaLia.Classes.Story
 {
     /// <summary>
     /// Reply to story deletion; JsonProperty names must match the reply's keys exactly.

@@ -1,8 +1,8 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
-namespace CymeTec.Classes.Story {
+namespace GaldaLia.Classes.Story {
     /// <summary>
     /// Root of a stories reply, filled by Newtonsoft.Json. A member whose key is absent from the
     /// reply stays at its default: 0 for Api_status, null for stories, so callers test for null

@@ -1,4 +1,4 @@
-namespace CymeTec.Classes.Story
+namespace GaldaLia.Classes.Story
 {
     /// <summary>
     /// Without JsonProperty attributes, Newtonsoft matches keys to these property names

@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
     /// <summary>
     /// Reply to a block request. Api_status equal to 200 marks success.

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
    /// <summary>
    /// Reply to account creation, carrying the new access token and user id.

@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
     /// <summary>
     /// Reply to account creation. The token and user id come back as strings and are read only when

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
     /// <summary>
     /// Reply to a follow request; api_status carries the outcome code.

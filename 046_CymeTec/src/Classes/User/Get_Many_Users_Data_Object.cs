@@ -1,6 +1,6 @@
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
     /// <summary>
     /// Root of the JSON reply to a request for several member profiles at once. Json.NET fills it

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
     /// <summary>
     /// Root of the album-list reply; Newtonsoft.Json fills it by matching each JsonProperty name to

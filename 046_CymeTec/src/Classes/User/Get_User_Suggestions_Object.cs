@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
-namespace CymeTec.Classes.User
+namespace GaldaLia.Classes.User
 {
     /// <summary>
     /// Filled by Newtonsoft.Json from the reply body. Any key absent from the reply leaves its
