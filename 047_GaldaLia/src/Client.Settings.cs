@@ -1,5 +1,8 @@
 using System;
 using System.Net.Http;
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("QuaneLia.Tests")]
 
 namespace GaldaLia
 {
