@@ -4,7 +4,7 @@ using System.Text;
 
 namespace CymeTec
 {
-    public class Tools
+    public partial class Tools
     {
         int _countError = 0;
 
@@ -184,6 +184,17 @@ namespace CymeTec
         public static string API_ResetPassword;
         public static string API_Many_Users_Data;
         public static string API_Get_ChatUsers;
+        public static string API_login;
+        public static string API_Update_User_Avatar;
+        public static string API_Update_User_Cover;
+        public static string API_Search;
+        public static string API_Get_MyEvents;
+        public static string API_Get_Categories;
+        public static string API_GetUserData;
+        public static string API_GetGeneralData;
+        public static string API_GetCommunity;
+
+        public static void DisposeInstance() => Current.URLS.DisposeInstance();
 
         /// <summary>
         /// This runs before the first access to any member of this class. The addresses are built
@@ -265,6 +276,15 @@ namespace CymeTec
             API_ResetPassword = API_Reset_Password_Email;
             API_Many_Users_Data = API_Get_Many_Users_Data;
             API_Get_ChatUsers = Client.WebsiteUrl + "/api/get_chats";
+            API_login = API_Auth;
+            API_Update_User_Avatar = API_Update_User_Data;
+            API_Update_User_Cover = API_Update_User_Data;
+            API_Search = API_Get_search;
+            API_Get_MyEvents = API_Get_Events;
+            API_Get_Categories = Client.WebsiteUrl + "/api/get-categories";
+            API_GetUserData = API_Get_User_data;
+            API_GetGeneralData = API_Get_General_Data;
+            API_GetCommunity = API_Get_Community;
 
         }
 

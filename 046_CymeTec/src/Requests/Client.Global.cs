@@ -202,69 +202,7 @@ namespace CymeTec.Requests
                 }
             }
 
-            /// <summary>
-            /// user_ids is forwarded as a single string; how the ids are separated is left to the
-            /// delegated call.
-            /// </summary>
-            public static async Task<(int Code, object Respond)> Get_Many_Users_Data(string user_ids)
-            {
-                await Task.Delay(0);
 
-                try
-                {
-                    var (apiStatus, respond) = await RequestsAsync.Global.Get_Many_Userres_Data(user_ids);
-                    switch (apiStatus)
-                    {
-                        case 200:
-                            if (respond is Users_Data_Object result)
-                                return (200, result);
-                            break;
-                        default:
-                            if (respond is ErrorObject error)
-                                return (400, error);
-                            break;
-                    }
-
-                    return (404, respond);
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e);
-                    return (404, e.Message);
-                }
-            }
-
-            /// <summary>
-            /// request_action is passed unchanged to the delegated call, which decides how accept
-            /// and decline are encoded.
-            /// </summary>
-            public static async Task<(int Code, object Respond)> Follow_Request_Action(string user_id, bool request_action)
-            {
-                await Task.Delay(0);
-
-                try
-                {
-                    var (apiStatus, respond) = await RequestsAsync.Global.Follow_Request_Action(user_id, request_action);
-                    switch (apiStatus)
-                    {
-                        case 200:
-                            if (respond is Follow_Request_Action_Object result)
-                                return (200, result);
-                            break;
-                        default:
-                            if (respond is ErrorObject error)
-                                return (400, error);
-                            break;
-                    }
-
-                    return (404, respond);
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e);
-                    return (404, e.Message);
-                }
-            }
         }
     }
 }

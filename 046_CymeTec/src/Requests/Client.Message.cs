@@ -60,7 +60,7 @@ namespace CymeTec.Requests
                         {
                             // Fields are sent even when empty, since StringContent wraps whatever
                             // string is given.
-                            var data = new[]
+                            var fields = new[]
                                 {
                                     new KeyValuePair<string, string>("server_key", Current.CurrentInstance.ServerKey),
                                     new KeyValuePair<string, string>("user_id", user_id),
@@ -100,7 +100,7 @@ namespace CymeTec.Requests
                             };
 
                             var formContent12 = new MultipartFormDataContent(Guid.NewGuid().ToString());
-                            foreach (var keyValuePair in data)
+                            foreach (var keyValuePair in fields)
                                 formContent12.Add(new StringContent(keyValuePair.Value), keyValuePair.Key);
                             formContent12.Add(formData);
 

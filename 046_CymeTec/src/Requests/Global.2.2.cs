@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
 using GaldaLia.Classes.Global;
-using CymeTec.RestHttp;
+using static CymeTec.RestHttp;
 
 namespace CymeTec.Requests
 {
@@ -16,7 +16,7 @@ namespace CymeTec.Requests
         /// is not 200, or (404, message text) when anything throws, including network and parse
         /// failures.
         /// </summary>
-        public class Global
+        public partial class Global
         {
             /// <summary>
             /// Posts sort order and search text and returns the parsed community list. This is the
@@ -41,7 +41,7 @@ namespace CymeTec.Requests
                     var response = await ApiClient.PostAsync(URLS.API_Get_Community + Current.AccessToken, formContent).ConfigureAwait(false);
 
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<Classes.Group.GetCommunityObject>(respond);
+                    var data = JsonConvert.DeserializeObject<GaldaLia.Classes.Group.GetCommunityObject>(respond);
                     // The HTTP status is not checked. A non-2xx reply whose body still parses is
                     // sorted by its own Api_status field.
                     if (data.Api_status == 200)
@@ -87,7 +87,7 @@ namespace CymeTec.Requests
                     var response = await ApiClient.PostAsync(URLS.API_Get_search + Current.AccessToken, formContent).ConfigureAwait(false);
 
                     var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<Classes.User.GetSearchObject>(respond);
+                    var data = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetSearchObject>(respond);
                     // An empty body makes DeserializeObject return null. Reading ApiStatus then
                     // throws, which gives a 404 result.
                     if (data.ApiStatus == 200)
@@ -106,38 +106,6 @@ namespace CymeTec.Requests
                 }
             }
 
-            /// <summary>
-            /// Page and limit are passed through as text. Any range checking is left to the server.
-            /// </summary>
-            public static async Task<(int Code, object Data)> Get_Activities(string page, string recLimit)
-            {
-                try
-                {
-                    var formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>("server_key", Client.Server_Key),
-                        new KeyValuePair<string, string>("page", page),
-                        new KeyValuePair<string, string>("limit", recLimit),
-                    });
-                    var response = await ApiClient.PostAsync(URLS.API_Get_Activities + Current.AccessToken, formContent).ConfigureAwait(false);
-
-                    var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var data = JsonConvert.DeserializeObject<ActivitiesObject>(respond);
-                    if (data.ApiStatus == 200)
-                    {
-                        if (Client.ObjectResponse == false) throw new Exception(Client.ErrorObjectResponse());
-                        return (200, data);
-                    }
-
-                    var errorData = JsonConvert.DeserializeObject<ErrorObject>(respond);
-                    return (400, errorData);
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e);
-                    return (404, e.Message);
-                }
-            }
 
             /// <summary>
             /// Sends the password with the session token. The returned MessageObject is the only
@@ -174,46 +142,6 @@ namespace CymeTec.Requests
                 }
             }
 
-            /// <summary>
-            /// Builds its address from Client.WebsiteUrl, not from the URLS table, and sends no
-            /// access token.
-            /// </summary>
-            public static async Task<(int Code, object Data)> Get_Categories()
-            {
-                try
-                {
-                    var formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>("server_key", Client.Server_Key),
-                    });
-                    var response = await ApiClient.PostAsync(Client.WebsiteUrl + "/api/get-categories", formContent).ConfigureAwait(false);
-                    // Unlike the calls above, a non-2xx HTTP status throws here, so it ends as 404
-                    // and the error body is never parsed.
-                    response.EnsureSuccessStatusCode();
-
-                    var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    // An empty body skips parsing and falls through to the throw below.
-                    if (!string.IsNullOrEmpty(respond))
-                    {
-                        var data = JsonConvert.DeserializeObject<CategoriesObject>(respond);
-                        if (data.ApiStatus == 200)
-                        {
-                            // This method returns success without checking ObjectResponse.
-                            return (200, data);
-                        }
-
-                        var errorData = JsonConvert.DeserializeObject<ErrorObject>(respond);
-                        return (400, errorData);
-                    }
-
-                    throw new Exception(Client.ErrorNoDataAvailable() + "Error respond" + respond);
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(e);
-                    return (404, e.Message);
-                }
-            }
         }
     }
 }

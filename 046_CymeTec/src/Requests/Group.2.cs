@@ -15,7 +15,7 @@ namespace CymeTec.Requests
         /// Group endpoint wrappers; every call returns a status paired with either the parsed
         /// object, an ErrorObject or an exception message string.
         /// </summary>
-        public class Group
+        public partial class Group
         {
 #pragma warning disable CS1998 
             /// <summary>

@@ -17,7 +17,7 @@ namespace CymeTec.Requests
         /// <summary>
         /// Chat endpoint wrappers following the same 200/400/404 convention.
         /// </summary>
-        public class Message
+        public partial class Message
         {
 #pragma warning disable CS1998 
             /// <summary>

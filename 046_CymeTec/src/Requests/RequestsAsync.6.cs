@@ -8,8 +8,6 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Page;
-using GaldaLia.Classes.Profile;
-using CymeTec.RestAPI.Adapter_Updated;
 using MimeTypes.Core;
 using Newtonsoft.Json;
 

@@ -7,6 +7,8 @@ namespace GaldaLia.Classes.Global
     /// </summary>
     public class ApiStatusObject
     {
+        [JsonIgnore] public int status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
     }

@@ -21,6 +21,10 @@ namespace GaldaLia.Classes.Event
         private int eventId;
 
 
+        [JsonIgnore] public int Api_status { get => Status; set => Status = value; }
+
+        [JsonIgnore] public int api_status { get => Status; set => Status = value; }
+
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]
         public int Status
         {
@@ -356,6 +360,10 @@ namespace GaldaLia.Classes.Event
         /// </summary>
         private List<EventDataObject> events;
 
+        [JsonIgnore] public int Api_status { get => Status; set => Status = value; }
+
+        [JsonIgnore] public int api_status { get => Status; set => Status = value; }
+
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]
         public int Status
         {
@@ -420,6 +428,8 @@ namespace GaldaLia.Classes.Event
         /// </summary>
         private string goStatus;
 
+        [JsonIgnore] public int Api_status { get => int.TryParse(Status, out var s) ? s : 0; set => Status = value.ToString(); }
+
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]
         public string Status
         {
@@ -453,6 +463,10 @@ namespace GaldaLia.Classes.Event
         /// The interest status.
         /// </summary>
         private string interestStatus;
+
+        [JsonIgnore] public int Api_status { get => Status; set => Status = value; }
+
+        [JsonIgnore] public int api_status { get => Status; set => Status = value; }
 
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]
         public int Status

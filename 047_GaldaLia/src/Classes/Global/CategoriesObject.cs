@@ -8,6 +8,8 @@ namespace GaldaLia.Classes.Global
     /// </summary>
     public class CategoriesObject
     {
+        [JsonIgnore] public int status { get => ApiStatus; set => ApiStatus = value; }
+
         [JsonProperty("api_status")]
         public int ApiStatus { get; set; }
 

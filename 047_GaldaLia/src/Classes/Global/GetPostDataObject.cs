@@ -9,6 +9,8 @@ namespace GaldaLia.Classes.Global
     {
         /// <summary>
         /// Status is a non-nullable int, so NullValueHandling never skips it; a missing
+        [JsonIgnore] public int Api_status { get => Status; set => Status = value; }
+
         /// "api_status" leaves 0 when read, and writing always emits it.
         /// </summary>
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]

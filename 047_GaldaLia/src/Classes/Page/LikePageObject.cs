@@ -7,6 +7,8 @@ namespace GaldaLia.Classes.Page
     /// </summary>
     public class LikePageObject
     {
+        [JsonIgnore] public int Api_status { get => Status; set => Status = value; }
+
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]
         public int Status { get; set; }
 

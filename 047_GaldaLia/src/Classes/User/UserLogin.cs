@@ -51,6 +51,9 @@ namespace GaldaLia.Classes.User
     /// </summary>
     public class GetUserDataObject
     {
+        [JsonProperty("api_status")] public int api_status { get; set; }
+        [JsonProperty("user_data")] public UserDataObject UserData { get; set; }
+
         public class RootObject
         {
             [JsonProperty("api_status")] public string ApiStatus { get; set; }
