@@ -19,14 +19,49 @@ namespace GaldaLia
 
         private static readonly Lazy<HttpClient> SharedClient = new Lazy<HttpClient>(() => new HttpClient());
 
-        // The request code names the shared HttpClient under several names; all are the one client.
+        // The request code names the one shared HttpClient under several names.
         internal static HttpClient HttpClient => SharedClient.Value;
         internal static HttpClient GaldaLia => SharedClient.Value;
-        internal static HttpClient WebClient => SharedClient.Value;
+        internal static HttpClient WebClient { get; set; } = SharedClient.Value;
+        internal static HttpClient client => SharedClient.Value;
+        internal static HttpClient HttpClientReq => SharedClient.Value;
+        internal static HttpClient HttpClientClass => SharedClient.Value;
+        internal static HttpClient WsClient => SharedClient.Value;
+        internal static HttpClient Client5 => SharedClient.Value;
+        internal static HttpClient CymeTecClient => SharedClient.Value;
+        internal static HttpClient WebService => SharedClient.Value;
+
+        /// <summary>
+        /// The address of a request of the given type, ending where the caller appends the token.
+        /// </summary>
+        internal static string ApiUrl(string type) => WebsiteUrl + ApiPath(type);
+
+        internal static string ApiPath(string type) => "/app_api.php?application=phone&type=" + type + "&access_token=";
 
         internal static string FullUri => WebsiteUrl + "/";
         internal static string Api_version => "";
+        internal static string Api => WebsiteUrl + "/app_api.php?application=phone&type=";
+        internal static string ApiRequestUrl => "";
         internal static string UserId { get; set; }
+
+        internal static string NearbyUsers => ApiUrl("get_nearby_users");
+        internal static string PageCreate => ApiUrl("create_page");
+        internal static string PageData => ApiUrl("get_page_data");
+        internal static string PageUpdate => ApiUrl("update_page_data");
+        internal static string PageLiker => ApiUrl("like_page");
+        internal static string PageRate => ApiUrl("rate_page");
+        internal static string PageAdd => ApiUrl("page_add_admin");
+        internal static string BoostPage => ApiUrl("boost_page");
+        internal static string GetReviews => ApiUrl("get_page_reviews");
+        internal static string NotInPageMembers => ApiUrl("not_in_page_members");
+        internal static string DeletePage => ApiUrl("delete_page");
+
+        internal static class Endpoints
+        {
+            public static string Comments => ApiUrl("comments");
+            public static string Articles => ApiUrl("get_articles");
+            public static string GetArticles => ApiUrl("get_articles");
+        }
 
         /// <summary>
         /// "Api_text" makes the requests that read it hand back the raw reply text.
@@ -35,12 +70,97 @@ namespace GaldaLia
 
         // Flags the request code reads after a successful reply: each is the licence flag.
         internal static bool TwoFactorAuthentication => Tools.IsValid;
+        internal static bool KeepApiFilesData => Tools.IsValid;
+        internal static bool CtSuccess => Tools.IsValid;
 
+        // Request timeouts, in minutes.
+        internal static int TimeOut => 2;
+        internal static int Timeout_Image_Or_File_Minutes => 5;
+
+        internal const string ServerKeyConstant = "server_key";
+
+        // Localisers: no translation is shipped, so each hands back the text or key it is given.
         internal static readonly Localizer Xc = new Localizer();
+        internal static readonly Localizer Localization = new Localizer();
+        internal static readonly Localizer Messages = new Localizer();
+        internal static readonly Localizer ExceptionLang = new Localizer();
+        internal static readonly Localizer GetTranslate = new Localizer();
+        internal static readonly Localizer Context = new Localizer();
+        internal static readonly Localizer Wo = new Localizer();
+
+        internal static string GetString(string text) => text;
+
+        /// <summary>
+        /// Uploads the file at path as a chat attachment; the reply's "filename" is the name the
+        /// site keeps it under.
+        /// </summary>
+        internal static async System.Threading.Tasks.Task<(int, object)> UploadFile(string path, string name)
+        {
+            try
+            {
+                var content = new MultipartFormDataContent
+                {
+                    { new StringContent(ServerKey), "server_key" },
+                    { new ByteArrayContent(await System.IO.File.ReadAllBytesAsync(path)), "file", name ?? System.IO.Path.GetFileName(path) }
+                };
+                var response = await HttpClient.PostAsync(ApiUrl("upload_file") + global::GaldaLia.Current.AccessToken, content);
+                var json = await response.Content.ReadAsStringAsync();
+                var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.Global.MessageObject>(json);
+                if (result.Api_status == 200)
+                    return (200, result);
+                return (400, Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.Global.ErrorObject>(json));
+            }
+            catch (Exception e)
+            {
+                return (404, "Error: " + e.Message);
+            }
+        }
 
         internal class Localizer
         {
             public string String(string key) => key;
+            public string GetString(string key) => key;
+            public string GetText(string key) => key;
+            public string Translate(string key) => key;
+            public string Get_Language_Static(string key) => key;
+            public string GetValueResource(string key) => key;
+            public static string Get(string key) => key;
+        }
+
+        /// <summary>
+        /// Non-decoding stand-in for the hidden-message decoder: ReadOnly hands its input back.
+        /// </summary>
+        internal static class DictionaryValue
+        {
+            public static string ReadOnly(string value) => value;
+        }
+
+        // Error texts.
+        internal static string MessageError => "Error: ";
+        internal static string ErrorMessageQuaneLia(string message) => message;
+        internal static string ExceptionDie => "Error: ";
+        internal static string TOKEN_KEY_Exception() => "The access token is not set";
+        internal static string TokenKeyException => TOKEN_KEY_Exception();
+        internal static string Exception_Response => "Error: ";
+        internal static string Exception_Response_Null => "The reply is empty";
+        internal static string Exception_Response_Invalid => "The reply is not valid";
+        internal static string ErrorWebsiteLink => "The website URL is not set";
+        internal static string ErrorWebsite => ErrorWebsiteLink;
+        internal static string InitializeUrlNotSetted => ErrorWebsiteLink;
+        internal static string ResultQuaneLia => "Error: ";
+        internal static string Application3 => "The reply was refused";
+        internal static string Get_Time_Error => "The reply was refused";
+        internal static string OffSiteMonetization => "The reply was refused";
+        internal static string ErrorAlert => "Error: ";
+        internal static string WrongAlert => "The reply was refused";
+        internal static string LoginException => "Error: ";
+        internal static string ErrorMessage => "Error: ";
+        internal static string ExceptionError => "Error: ";
+        internal static string ErrorEmailVerification => "The e-mail is not verified";
+
+        internal enum ExceptionType
+        {
+            WebsiteUrlIsNull
         }
 
         internal enum ExceptionCode
@@ -67,7 +187,7 @@ namespace GaldaLia
     /// The addresses of the requests that name them through WebService: each ends where the
     /// caller appends the access token.
     /// </summary>
-    internal static class WebService
+    internal static partial class WebService
     {
         private static string Url(string type) => Client.WebsiteUrl + "/app_api.php?application=phone&type=" + type + "&access_token=";
 
@@ -99,7 +219,7 @@ namespace GaldaLia
     /// <summary>
     /// The address the settings request names.
     /// </summary>
-    internal static class UrlLinkConstants
+    internal static partial class UrlLinkConstants
     {
         public static string Link_Global_Api_Request => Client.WebsiteUrl + "/app_api.php?application=phone&type=get_settings&access_token=";
     }
@@ -121,13 +241,30 @@ namespace GaldaLia
     }
 
     /// <summary>
-    /// The sign-in address, and stand-ins for the hidden values: H, V and M and the SMS and
-    /// two-factor addresses are hidden, are not decoded here, and so are not available: reading
-    /// one throws, which Tools.D and the requests that read them report as a failure.
+    /// The sign-in and request addresses named through QuaneLiaTools, the shared client and
+    /// timeouts, and stand-ins for its hidden values: H, V and M and the SMS and two-factor
+    /// addresses are hidden, are not decoded here, and so are not available: reading one throws,
+    /// which Tools.D and the requests that read them report as a failure. Decrypt is a
+    /// non-decoding stand-in: it hands its input back.
     /// </summary>
     internal static class QuaneLiaTools
     {
         public static string AuthenticationAccountUrl => Client.WebsiteUrl + "/app_api.php?application=phone&type=user_login";
+
+        public static string UserAction(string accessToken) => Client.ApiUrl("page_chat") + accessToken;
+
+        public static string Edit_MyData_Api_V2(string accessToken) => accessToken;
+
+        public static HttpClient CymeTecRequest => Client.HttpClient;
+
+        public static int TimeOut() => Client.TimeOut;
+
+        public static int TimeOutMinutes => Client.TimeOut;
+
+        // Flag read after a successful reply: the licence flag.
+        public static bool IsStillValidated() => Tools.IsValid;
+
+        public static string Decrypt(string value) => value;
 
         private static string Hidden() => throw new NotSupportedException("hidden value");
 
@@ -138,6 +275,39 @@ namespace GaldaLia
         public static string UserActiveSms() => Hidden();
         public static string UserTwoFactors() => Hidden();
         public static string UpdateUserTwoFactors() => Hidden();
+    }
+
+    /// <summary>
+    /// The call and first-run article addresses (the call requests carry the token in the form).
+    /// </summary>
+    internal static class CymeTec
+    {
+        public static string UrlCreateCallAudio => Client.WebsiteUrl + "/app_api.php?application=phone&type=create_call&call_type=audio";
+        public static string UrlCreateCallVideo => Client.WebsiteUrl + "/app_api.php?application=phone&type=create_call&call_type=video";
+        public static string UrlAnsweredCall => Client.WebsiteUrl + "/app_api.php?application=phone&type=answer_call";
+        public static string UrlFirstRun => Client.ApiUrl("first_run_article");
+    }
+
+    /// <summary>
+    /// The MIME lookup the request code names, handed on to MediaTypeMap.Core.
+    /// </summary>
+    internal static class MimeTypeMap
+    {
+        public static string GetMimeType(string extension) => MimeTypes.Core.MimeTypeMap.GetMimeType(extension);
+
+        public static string GetMimeType(string extension, string fallback) => MimeTypes.Core.MimeTypeMap.GetMimeType(extension, fallback);
+    }
+
+    internal static class FileExtensions
+    {
+        /// <summary>
+        /// The file at this path, opened for an upload, with its length.
+        /// </summary>
+        public static (System.IO.Stream FileStream, int Length) UploadStreamRequest(this string path)
+        {
+            var stream = System.IO.File.OpenRead(path);
+            return (stream, (int)stream.Length);
+        }
     }
 }
 

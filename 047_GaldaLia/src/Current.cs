@@ -7,7 +7,7 @@ using GaldaLia.Classes.Global;
 
 namespace GaldaLia
 {
-    public static class Current
+    public static partial class Current
     { 
         public static string AccessToken { get; set; }
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using GaldaLia.Classes.Album;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Posts;
 using GaldaLia.Classes.User;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using GaldaLia.Classes.Article;
 using GaldaLia.Classes.Global;
 
 namespace GaldaLia.Requests
@@ -251,7 +250,7 @@ namespace GaldaLia.Requests
                     var data = JsonConvert.DeserializeObject<MessageObject>(responseString);
                     // This reply reports status as the string "200" in Api_status, not as the
                     // numeric Status used by the other calls.
-                    if (data.Api_status == "200")
+                    if (data.Api_status.ToString() == "200")
                     {
                         // The message field itself holds JSON and is parsed a second time. If it
                         // is not valid JSON, this throws and the call returns 404.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using GaldaLia.Classes.Global;
-using GaldaLia.Classes.Other;
 using GaldaLia.Requests;
 using GaldaLia.Service;
 using MessageObject = GaldaLia.Classes.Global.MessageObject;

@@ -3,31 +3,16 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using GaldaLia.Classes.Albums;
-using GaldaLia.Classes.Article;
-using GaldaLia.Classes.Blogs;
-using GaldaLia.Classes.Chat;
 using GaldaLia.Classes.Comments;
 using GaldaLia.Classes.Funding;
 using GaldaLia.Classes.Games;
 using GaldaLia.Classes.Global;
-using GaldaLia.Classes.Groups;
 using GaldaLia.Classes.Jobs;
-using GaldaLia.Classes.Live;
-using GaldaLia.Classes.Messenger;
 using GaldaLia.Classes.Movies;
-using GaldaLia.Classes.Notifications;
-using GaldaLia.Classes.Offer;
-using GaldaLia.Classes.Pages;
 using GaldaLia.Classes.Posts;
-using GaldaLia.Classes.Products;
-using GaldaLia.Classes.Reaction;
 using GaldaLia.Classes.Search;
-using GaldaLia.Classes.Stickers;
 using GaldaLia.Classes.Story;
 using GaldaLia.Classes.User;
-using GaldaLia.Classes.UserPrivacy;
-using GaldaLia.Classes.UserSettings;
 
 namespace GaldaLia.Requests
 {
@@ -35,48 +20,6 @@ namespace GaldaLia.Requests
     {
         public static partial class Movies
         {
-            /// <summary>
-            /// Pages a movie's comments. The afterId value is sent as "offset", so callers pass the
-            /// id of the last comment they hold, or an empty value for the first page.
-            /// </summary>
-            public static async Task<(int apiStatus, object respond)> GetComments(string movieId, string limit, string afterId)
-            {
-                try
-                {
-                    // Without a site URL no request is sent; the thrown message becomes the text
-                    // of the 404 result below.
-                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
-                        throw new Exception(AppTools.ErrorLoginHttpMessage);
-
-                    FormUrlEncodedContent formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
-                        new KeyValuePair<string, string>("type", "get_comments"),
-                        new KeyValuePair<string, string>("id", movieId),
-                        new KeyValuePair<string, string>("limit", limit),
-                        new KeyValuePair<string, string>("offset", afterId)
-                    });
-
-                    // The access token is appended straight onto the service URL, so the URL must
-                    // end where the token parameter begins; only the server key and fields travel
-                    // in the form body.
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
-                    var result = await response.Content.ReadAsStringAsync();
-                    var json = JsonConvert.DeserializeObject<GetCommentsMoviesObject>(result);
-                    // The reply is always parsed as the success shape first; only when its status
-                    // is not 200 is the same text parsed again as an error. A non-JSON body or a
-                    // null result here lands in the catch and comes back as 404.
-                    return json.Status == 200 ? (200, json) : (400, JsonConvert.DeserializeObject<ErrorObject>(result));
-                }
-                catch (Exception e)
-                {
-                    Console.WriteLine(@"Error: -------------------" + e.Message);
-                    // Code 404 here means the call failed on the client side (no site URL,
-                    // network, parse), not that the server answered 404; the respond is then a
-                    // string, not an object, so callers must check the code before casting.
-                    return (404, "Error: -------------------" + e.Message);
-                }
-            }
 
             /// <summary>
             /// Same paging as comments, keyed by comment_id instead of the movie id; replies share

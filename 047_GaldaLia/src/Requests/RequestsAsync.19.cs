@@ -5,9 +5,7 @@ using Newtonsoft.Json;
 using GaldaLia.Classes.Articles;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Movies;
-using GaldaLia.Classes.Pages;
 using GaldaLia.Classes.Posts;
-using GaldaLia.Classes.ProApi;
 using GaldaLia.Classes.Product;
 using System.Collections.Generic;
 

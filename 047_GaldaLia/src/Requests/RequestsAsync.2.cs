@@ -6,13 +6,10 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using GaldaLia.Classes.Article;
 using GaldaLia.Classes.Articles;
-using GaldaLia.Classes.Blogs;
 using GaldaLia.Classes.Comments;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Message;
-using GaldaLia.Classes.Post;
 using GaldaLia.Classes.Product;
 
 namespace GaldaLia.Requests

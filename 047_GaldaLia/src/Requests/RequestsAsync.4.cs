@@ -9,31 +9,17 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading;
 using System.Threading.Tasks;
-using GaldaLia.Classes.Article;
-using GaldaLia.Classes.Blog;
-using GaldaLia.Classes.ChatSystem;
 using GaldaLia.Classes.Common;
-using GaldaLia.Classes.Currency;
 using GaldaLia.Classes.Event;
-using GaldaLia.Classes.Forum;
 using GaldaLia.Classes.Funding;
 using GaldaLia.Classes.Games;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Group;
-using GaldaLia.Classes.Home;
 using GaldaLia.Classes.Jobs;
 using GaldaLia.Classes.Message;
-using GaldaLia.Classes.MyCommunity;
-using GaldaLia.Classes.MyProfile;
-using GaldaLia.Classes.NearBy;
-using GaldaLia.Classes.Notification;
-using GaldaLia.Classes.OffersObject;
 using GaldaLia.Classes.Page;
 using GaldaLia.Classes.Product;
 using GaldaLia.Classes.Story;
-using GaldaLia.Classes.UserProfile;
-using GaldaLia.Classes.Video;
-using GaldaLia.Functions;
 
 namespace GaldaLia.Requests
 {

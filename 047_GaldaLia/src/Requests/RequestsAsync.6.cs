@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using GaldaLia.Classes.Articles;
 using GaldaLia.Classes.Global;
-using GaldaLia.Classes.Messages;
 using GaldaLia.Classes.Product;
 using GaldaLia.Classes.User;
 

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using GaldaLia.Classes.Global;
 using GaldaLia.Classes.Message;
 using GaldaLia.Classes.Movies;
-using GaldaLia.Classes.Pages;
 using GaldaLia.Classes.Posts;
 using GaldaLia.Classes.Product;
 using GaldaLia.Classes.User;

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using GaldaLia.Classes.GroupChat;
 using GaldaLia.Classes.Global;
-using GaldaLia.Requests.Controller;
 
 namespace GaldaLia.Requests
 {

@@ -7,9 +7,6 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using GaldaLia.Classes.Global;
-using GaldaLia.Enums;
-using GaldaLia.Helpers;
-using GaldaLia.Messages;
 
 namespace GaldaLia.Requests
 {

@@ -6,7 +6,6 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using GaldaLia.Classes.Global;
-using GaldaLia.Classes.PageChat;
 
 
 namespace GaldaLia.Requests
@@ -18,7 +17,7 @@ namespace GaldaLia.Requests
         /// Group Chat & Page Chat
         /// </summary>
 
-        public static class PageChat
+        public static partial class PageChat
         {
             /// <summary>
             /// Fetches the page list for the current user, paged by hash and limit. Returns (200,

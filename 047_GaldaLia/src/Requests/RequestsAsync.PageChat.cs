@@ -1,5 +1,5 @@
 using System;
-using GaldaLia.Tools;
+using static GaldaLia.Tools;
 using System.Threading.Tasks;
 using System.Net.Http;
 using System.Collections.Generic;

@@ -14,7 +14,7 @@ namespace GaldaLia.Requests
         /// user-action URL for Current.AccessToken. It returns (200, parsed reply), (400,
         /// ErrorObject) or (500, message text) on an exception.
         /// </summary>
-        public static class Posts
+        public static partial class Posts
         {
             /// <summary>
             /// Get posts data from API

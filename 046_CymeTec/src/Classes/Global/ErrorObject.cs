@@ -13,6 +13,12 @@ namespace GaldaLia.Classes.Global
         [JsonProperty("errors")]
         public Errors _errors { get; set; }
 
+        [JsonIgnore] public string ApiStatus => Api_status.ToString();
+
+        [JsonIgnore] public int Code { get => Api_status; set => Api_status = value; }
+
+        [JsonIgnore] public string ErrorText { get => _errors?.Error_text; set => (_errors ??= new Errors()).Error_text = value; }
+
         /// <summary>
         /// Nested holder for the "errors" object; both fields are read as strings.
         /// </summary>
@@ -23,6 +29,8 @@ namespace GaldaLia.Classes.Global
 
             [JsonProperty("error_text")]
             public string Error_text { get; set; }
+
+            [JsonIgnore] public string ErrorText => Error_text;
         }
     }
 }

@@ -13,5 +13,8 @@ namespace GaldaLia.Classes.Global
         [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
         [JsonProperty("message")]
         public string Message { get; set; }
+
+        [JsonProperty("filename")]
+        public string filename { get; set; }
     }
 }

@@ -5,6 +5,8 @@ namespace GaldaLia.Classes.Global
     public class PostActionsObject
     {
         /// <summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         /// Missing "api_status" leaves 0; missing "action" leaves Action null.
         /// </summary>
         [JsonProperty("api_status")]

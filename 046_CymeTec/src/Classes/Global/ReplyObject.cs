@@ -21,6 +21,8 @@ namespace GaldaLia.Classes.Global
         [JsonIgnore] public int ApiStatus { get => Api_status; set => Api_status = value; }
 
         [JsonIgnore] public int status { get => Api_status; set => Api_status = value; }
+
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
     }
 
     public class UserObject : ReplyObject
@@ -157,6 +159,13 @@ namespace GaldaLia.Classes.User
 namespace GaldaLia.Classes.Group
 {
     public class GetCommunityObject : Global.Get_Community_Object
+    {
+    }
+}
+
+namespace GaldaLia.Classes.Articles
+{
+    public class GetUsersArticlesObject : Global.Get_Users_Articles_Object
     {
     }
 }

@@ -20,6 +20,8 @@ namespace GaldaLia.Classes.Group
         private Group_Data _groupData;
 
         /// <summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         /// Stays 0 when the reply has no "api_status" key, since an int field defaults to zero;
         /// callers cannot tell that apart from a sent zero.
         /// </summary>

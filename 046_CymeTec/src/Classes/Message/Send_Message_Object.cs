@@ -13,6 +13,8 @@ namespace GaldaLia.Classes.Message
         /// Json.NET leaves this at 0 when the key is absent, so a missing status cannot be told
         /// apart from a reply whose status really is 0.
         /// </summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
 

@@ -4,6 +4,8 @@ namespace GaldaLia.Classes.Movies
 {
     public class GetMoviesObject
     {
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
         /// <summary>

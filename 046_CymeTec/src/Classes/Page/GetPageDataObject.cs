@@ -9,6 +9,8 @@ namespace GaldaLia.Classes.Page
     /// </summary>
     public class GetPageDataObject
     {
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
 

@@ -8,6 +8,8 @@ namespace GaldaLia.Classes.Product
     public class CreateProductObject
     {
         /// <summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         /// Maps the reply's "api_status" key; property names differ from JSON keys only in case.
         /// </summary>
         [JsonProperty("api_status")]

@@ -17,6 +17,8 @@ namespace GaldaLia.Classes.Product
         /// Only this field is typed as a number; if the service sends it as a non-numeric string,
         /// deserialization throws instead of leaving it empty.
         /// </summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")] public int Api_status { get; set; }
 
         #region MyRegion

@@ -7,6 +7,8 @@ namespace GaldaLia.Classes.User
     /// </summary>
     public class BlockUserObject
     {
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
         [JsonProperty("block_status")]

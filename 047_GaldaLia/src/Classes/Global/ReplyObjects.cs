@@ -69,6 +69,7 @@ namespace GaldaLia.Classes.Global
     public class GetGeneralDataObject
     {
         [JsonProperty("api_status")] public string ApiStatus { get; set; }
+        [JsonIgnore] public int Status => int.TryParse(ApiStatus, out var status) ? status : 0;
         [JsonProperty("new_notifications_count")] public string NewNotificationsCount { get; set; }
         [JsonProperty("friend_requests")] public List<UserDataObject> FriendRequests { get; set; }
     }

@@ -8,7 +8,7 @@ namespace GaldaLia.Classes.Message
     public class MessageData
     {
         [JsonProperty("id", NullValueHandling = NullValueHandling.Ignore)]
-        public string Id { get; set; }
+        public string id { get; set; }
 
         [JsonProperty("from_id", NullValueHandling = NullValueHandling.Ignore)]
         public string FromId { get; set; }
@@ -17,12 +17,28 @@ namespace GaldaLia.Classes.Message
         public string ToId { get; set; }
 
         [JsonProperty("text", NullValueHandling = NullValueHandling.Ignore)]
-        public string Text { get; set; }
+        public string text { get; set; }
 
         [JsonProperty("media", NullValueHandling = NullValueHandling.Ignore)]
         public string Media { get; set; }
 
         [JsonProperty("time", NullValueHandling = NullValueHandling.Ignore)]
         public string Time { get; set; }
+
+        // The fields a group-chat request sends in its "data" JSON.
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string server_key { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string group_name { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string user_ids { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string limit { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string before_message_id { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string after_message_id { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string message_hash_id { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string contact { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string file { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string image_url { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string stickers { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string gif { get; set; }
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore)] public string icon { get; set; }
+
     }
 }

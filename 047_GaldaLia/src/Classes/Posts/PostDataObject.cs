@@ -60,6 +60,8 @@ namespace GaldaLia.Classes.Posts
         [JsonProperty("api_status", NullValueHandling = NullValueHandling.Ignore)]
         public int ApiStatus { get; set; }
 
+        [JsonIgnore] public int Status => ApiStatus;
+
         [JsonProperty("votes", NullValueHandling = NullValueHandling.Ignore)]
         public List<PollsOptionObject> Votes { get; set; }
     }

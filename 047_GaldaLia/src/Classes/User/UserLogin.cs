@@ -52,6 +52,7 @@ namespace GaldaLia.Classes.User
     public class GetUserDataObject
     {
         [JsonProperty("api_status")] public int api_status { get; set; }
+        [JsonIgnore] public int Status => api_status;
         [JsonProperty("user_data")] public UserDataObject UserData { get; set; }
 
         public class RootObject

@@ -1,0 +1,331 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+
+namespace GaldaLia.Classes.Global
+{
+    // Replies the requests read only the status of (api_status), under the names they give them.
+
+    public class AddOrRemoveUserToGroupObject : ReplyObject
+    {
+    }
+
+    public class ApprovedRequestObject : ReplyObject
+    {
+    }
+
+    public class Article_Object : ReplyObject
+    {
+    }
+
+    public class BoostPageObject : ReplyObject
+    {
+    }
+
+    public class CodeObject : ReplyObject
+    {
+    }
+
+    public class CommentObject : ReplyObject
+    {
+    }
+
+    public class CreateAlbumObject : ReplyObject
+    {
+    }
+
+    public class CreateAudio : ReplyObject
+    {
+    }
+
+    public class CreateCommentMovieObject : ReplyObject
+    {
+    }
+
+    public class CreateComments : ReplyObject
+    {
+    }
+
+    public class CreateCommentsObject : ReplyObject
+    {
+    }
+
+    public class CreateGroupChatObject : ReplyObject
+    {
+    }
+
+    public class CreateJobObject : ReplyObject
+    {
+    }
+
+    public class CreateReplyCommentMovieObject : ReplyObject
+    {
+    }
+
+    public class CreateReplyObject : ReplyObject
+    {
+    }
+
+    public class DeleteGroupObject : ReplyObject
+    {
+    }
+
+    public class DeletePageObject : ReplyObject
+    {
+    }
+
+    public class FetchCommonThingsObject : ReplyObject
+    {
+    }
+
+    public class FetchGroupChatAllMessagesObject : ReplyObject
+    {
+    }
+
+    public class FetchJobApplyObject : ReplyObject
+    {
+    }
+
+    public class GetAlbumsObject : ReplyObject
+    {
+    }
+
+    public class GetArticlesObject : ReplyObject
+    {
+    }
+
+    public class GetCommentsArticlesObject : ReplyObject
+    {
+    }
+
+    public class GetCommentsMovieObject : ReplyObject
+    {
+    }
+
+    public class GetCommentsMoviesObject : ReplyObject
+    {
+    }
+
+    public class GetCommentsObject : ReplyObject
+    {
+    }
+
+    public class GetFriendsObject : ReplyObject
+    {
+    }
+
+    public class GetGlobalObject : ReplyObject
+    {
+    }
+
+    public class GetGroupJoinRequestsObject : ReplyObject
+    {
+    }
+
+    public class GetGroupMembersObject : ReplyObject
+    {
+    }
+
+    public class GetGroupsByCategoryObject : ReplyObject
+    {
+    }
+
+    public class GetImagesObject : ReplyObject
+    {
+    }
+
+    public class GetNotInGroupObject : ReplyObject
+    {
+    }
+
+    public class GetNotInPageMembers : ReplyObject
+    {
+    }
+
+    public class GetPopularPostsObject : ReplyObject
+    {
+    }
+
+    public class GetPostReactionsObject : ReplyObject
+    {
+    }
+
+    public class GetProductObject : ReplyObject
+    {
+    }
+
+    public class GetRecommendedGroupsObject : ReplyObject
+    {
+    }
+
+    public class GetReplyCommentMovieObject : ReplyObject
+    {
+    }
+
+    public class GetReviewsObject : ReplyObject
+    {
+    }
+
+    public class Get_Comments_Replies_Object : ReplyObject
+    {
+    }
+
+    public class GiftObject : ReplyObject
+    {
+    }
+
+    public class GroupAddObject : ReplyObject
+    {
+    }
+
+    public class GroupListObject : ReplyObject
+    {
+    }
+
+    public class GroupMessagesObject : ReplyObject
+    {
+    }
+
+    public class GroupSendMessageObject : ReplyObject
+    {
+    }
+
+    public class IsInterestedMedia : ReplyObject
+    {
+    }
+
+    public class JobByPageObject : ReplyObject
+    {
+    }
+
+    public class ListGroupsObject : ReplyObject
+    {
+    }
+
+    public class MakeGroupAdminObject : ReplyObject
+    {
+    }
+
+    public class MessageJobObject : ReplyObject
+    {
+    }
+
+    public class PageAddObject : ReplyObject
+    {
+    }
+
+    public class PageListObject : ReplyObject
+    {
+    }
+
+    public class PageMessagesObject : ReplyObject
+    {
+    }
+
+    public class PageRateObject : ReplyObject
+    {
+    }
+
+    public class PageSendMessageObject : ReplyObject
+    {
+    }
+
+    public class ParseGroupsObject : ReplyObject
+    {
+    }
+
+    public class QuaneliaGroupOperationObject : ReplyObject
+    {
+    }
+
+    public class RemoveMembersGroupObject : ReplyObject
+    {
+    }
+
+    public class SearchJobObject : ReplyObject
+    {
+    }
+
+    public class StatusObject : ReplyObject
+    {
+    }
+
+    public class UpdateDataGroupObject : ReplyObject
+    {
+    }
+
+    public class UpdateGroupAvatarObject : ReplyObject
+    {
+    }
+
+    public class UpdateGroupCoverObject : ReplyObject
+    {
+    }
+
+    public class UpdatePageDataObject : ReplyObject
+    {
+    }
+
+    public class UserContactsObject : ReplyObject
+    {
+    }
+
+    public class AnswerCallObject : ReplyObject
+    {
+    }
+
+    public class CallBackObject : ReplyObject
+    {
+    }
+
+    public class CreateNewCallObject : ReplyObject
+    {
+    }
+
+    public class GetUserStoryObject : ReplyObject
+    {
+    }
+
+    public class StoryResultObject : ReplyObject
+    {
+    }
+
+    /// <summary>
+    /// Reply to the last-chat request, whose status is read as text.
+    /// </summary>
+    public class LastChatObject
+    {
+        [JsonProperty("api_status")] public string Status { get; set; }
+    }
+
+    /// <summary>
+    /// Reply to liking an article comment, whose status is read as text.
+    /// </summary>
+    public class LikeCommentObject
+    {
+        [JsonProperty("api_status")] public string Api_status { get; set; }
+    }
+
+    /// <summary>
+    /// Reply to a /api/v2 group picture upload, whose status is read as text.
+    /// </summary>
+    public class Object204
+    {
+        [JsonProperty("api_status")] public string Res { get; set; }
+    }
+
+    /// <summary>
+    /// An article comment's text, read from a reply's message.
+    /// </summary>
+    public class Messages
+    {
+        [JsonProperty("text")] public string Text { get; set; }
+    }
+}
+
+namespace GaldaLia.Classes.User
+{
+    public class GetUserSuggestionsObject : Global.SuggestedUsersObject
+    {
+        [JsonIgnore] public int Status => Api_status;
+    }
+}
