@@ -194,6 +194,9 @@ namespace ApiServer
                     var data = body.Skip(headEnd + 4).Take(starts[n + 1] - 2 - (headEnd + 4)).ToArray();
                     var name = Param(head, "name");
                     var fileName = Param(head, "filename");
+                    var inner = head.Split('\n').FirstOrDefault(h => h.StartsWith("Content-Type: multipart/", StringComparison.OrdinalIgnoreCase));
+                    if (inner != null)
+                        ReadMultipart(data, inner.Split("boundary=")[1].Trim().Trim('"'));
                     if (name == null)
                         continue;
                     if (fileName != null)

@@ -50,7 +50,30 @@ namespace QuaneLia.Tests.Client
             Assert.Equal(200, code);
             var login = (UserLogin)reply;
             GaldaLia.Current.AccessToken = login.AccessToken;
+            Names[login.UserId] = name;
             return login;
+        }
+
+        /// <summary>
+        /// Signs the user in again, so that the client's next calls are made as this user.
+        /// </summary>
+        public static async Task<UserLogin> As(UserLogin user)
+        {
+            var (_, reply) = await RequestsAsync.Global.Get_Auth(Names[user.UserId], "secret123");
+            GaldaLia.Current.AccessToken = ((UserLogin)reply).AccessToken;
+            return user;
+        }
+
+        private static readonly System.Collections.Generic.Dictionary<string, string> Names = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>
+        /// A small file to upload, in the test's temporary folder.
+        /// </summary>
+        public static string File(string name)
+        {
+            var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + "-" + name);
+            System.IO.File.WriteAllBytes(path, new byte[] { 1, 2, 3, 4 });
+            return path;
         }
 
         /// <summary>

@@ -1,0 +1,17 @@
+namespace ApiServer
+{
+    public partial class SiteServer
+    {
+        private void AddContentRoutes()
+        {
+        }
+
+        private void AddCommunityRoutes()
+        {
+        }
+
+        private void AddChatRoutes()
+        {
+        }
+    }
+}
