@@ -6,10 +6,6 @@ namespace ApiServer
         {
         }
 
-        private void AddCommunityRoutes()
-        {
-        }
-
         private void AddChatRoutes()
         {
         }

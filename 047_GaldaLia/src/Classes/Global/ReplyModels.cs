@@ -119,14 +119,17 @@ namespace GaldaLia.Classes.Global
 
     public class GetGroupJoinRequestsObject : ReplyObject
     {
+        [JsonProperty("data")] public List<UserDataObject> Data { get; set; }
     }
 
     public class GetGroupMembersObject : ReplyObject
     {
+        [JsonProperty("users")] public List<UserDataObject> Users { get; set; }
     }
 
     public class GetGroupsByCategoryObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Dictionary<string, object>> Data { get; set; }
     }
 
     public class GetImagesObject : ReplyObject
@@ -155,6 +158,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetRecommendedGroupsObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Dictionary<string, object>> Data { get; set; }
     }
 
     public class GetReplyCommentMovieObject : ReplyObject
@@ -163,6 +167,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetReviewsObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Dictionary<string, string>> Data { get; set; }
     }
 
     public class Get_Comments_Replies_Object : ReplyObject
@@ -221,7 +226,8 @@ namespace GaldaLia.Classes.Global
     {
     }
 
-    public class PageRateObject : ReplyObject
+    // A page rating reply under the name the request gives it: RatePageObject.
+    public class PageRateObject : Page.RatePageObject
     {
     }
 
