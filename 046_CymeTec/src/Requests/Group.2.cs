@@ -4,8 +4,8 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using MimeTypes;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Group;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Group;
 
 namespace CymeTec.Requests
 {
@@ -15,7 +15,7 @@ namespace CymeTec.Requests
         /// Group endpoint wrappers; every call returns a status paired with either the parsed
         /// object, an ErrorObject or an exception message string.
         /// </summary>
-        public class Group
+        public partial class Group
         {
 #pragma warning disable CS1998 
             /// <summary>

@@ -7,8 +7,8 @@ using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using MimeTypes.Core;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Message;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Message;
 
 namespace CymeTec.Requests
 {
@@ -17,7 +17,7 @@ namespace CymeTec.Requests
         /// <summary>
         /// Chat endpoint wrappers following the same 200/400/404 convention.
         /// </summary>
-        public class Message
+        public partial class Message
         {
 #pragma warning disable CS1998 
             /// <summary>

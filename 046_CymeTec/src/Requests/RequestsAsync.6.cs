@@ -6,10 +6,8 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.Page;
-using CymeTec.Classes.Profile;
-using CymeTec.RestAPI.Adapter_Updated;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Page;
 using MimeTypes.Core;
 using Newtonsoft.Json;
 

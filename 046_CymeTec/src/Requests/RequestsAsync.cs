@@ -6,7 +6,7 @@ using System.Net.Http.Headers;
 using System.IO;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using CymeTec.Classes.Event;
+using GaldaLia.Classes.Event;
 
 namespace CymeTec.Requests
 {
@@ -51,13 +51,13 @@ namespace CymeTec.Requests
                     HttpResponseMessage httpResponseMessage = response;
                     string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
 
-                    CymeTec.Classes.User.GetUserAlbumsObject obj = JsonConvert.DeserializeObject<CymeTec.Classes.User.GetUserAlbumsObject>(responseString);
+                    GaldaLia.Classes.User.GetUserAlbumsObject obj = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetUserAlbumsObject>(responseString);
                     // A successful reply is recognised by Api_status in the body; the HTTP status
                     // of the response is never read.
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -108,11 +108,11 @@ namespace CymeTec.Requests
                     HttpResponseMessage httpResponseMessage = response;
                     string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
 
-                    CymeTec.Classes.User.GetUsersArticlesObject obj = JsonConvert.DeserializeObject<CymeTec.Classes.User.GetUsersArticlesObject>(responseString);
+                    GaldaLia.Classes.User.GetUsersArticlesObject obj = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetUsersArticlesObject>(responseString);
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -215,7 +215,7 @@ namespace CymeTec.Requests
 
                         // The same body is parsed a second time as an error object. Any non-200
                         // Api_status is reported as 400 whatever the server actually sent.
-                        CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(string_result);
+                        GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(string_result);
                         return (400, errorData);
                     }
                 }
@@ -259,7 +259,7 @@ namespace CymeTec.Requests
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -303,7 +303,7 @@ namespace CymeTec.Requests
                     if (obj.Api_status == 200)
                         return (200, obj);
 
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    GaldaLia.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<GaldaLia.Classes.Global.ErrorObject>(responseString);
                     return (400, errorData);
                 }
                 catch (Exception e)
@@ -314,81 +314,7 @@ namespace CymeTec.Requests
                 }
             }
 
-            /// <summary>
-            /// Go To Event
-            /// </summary>
-            /// <param name="event_id"> The event ID</param>
-            public static async Task<(int Code, object Data)> Go_To_Event(string event_id)
-            {
-                // Sends only the event ID. The reply type indicates whether the user is now
-                // attending.
-                try
-                {
-                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
-                        throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
 
-                    var formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
-                        new KeyValuePair<string, string>(bg.fxq(15871), event_id),
-                    });
-
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Go_To_Event + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
-
-                    CymeTec.Classes.Event.GoToEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.GoToEvent>(responseString);
-                    if (obj.Api_status == 200)
-                        return (200, obj);
-
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
-                    return (400, errorData);
-                }
-                catch (Exception e)
-                {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
-                }
-            }
-
-            /// <summary>
-            /// Interest Event 
-            /// </summary>
-            /// <param name="event_id"> The event ID</param>
-            public static async Task<(int Code, object Data)> Interest_Event(string event_id)
-            {
-                // Works like Go_To_Event against the interest endpoint, with a reply parsed as
-                // InterestedEvent.
-                try
-                {
-                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
-                        throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
-
-                    var formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
-                        new KeyValuePair<string, string>(bg.fxq(15871), event_id),
-                    });
-
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Interest_Event + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
-
-                    CymeTec.Classes.Event.InterestedEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.InterestedEvent>(responseString);
-                    if (obj.Api_status == 200)
-                        return (200, obj);
-
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
-                    return (400, errorData);
-                }
-                catch (Exception e)
-                {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
-                }
-            }
         }
 
         #endregion

@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Group
+namespace GaldaLia.Classes.Group
 {
     /// <summary>
     /// Data holder for the group-creation reply; Newtonsoft.Json fills it by matching each
@@ -20,6 +20,8 @@ namespace CymeTec.Classes.Group
         private Group_Data _groupData;
 
         /// <summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         /// Stays 0 when the reply has no "api_status" key, since an int field defaults to zero;
         /// callers cannot tell that apart from a sent zero.
         /// </summary>

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Group
+namespace GaldaLia.Classes.Group
 {
     /// <summary>
     /// Deserialization target for the reply to a group details request. Missing JSON fields leave
@@ -8,6 +8,8 @@ namespace CymeTec.Classes.Group
     /// </summary>
     public class GetGroupDataObject
     {
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
 

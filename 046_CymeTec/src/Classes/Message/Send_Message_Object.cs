@@ -1,7 +1,7 @@
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
+using GaldaLia.Classes.Global;
 
-namespace CymeTec.Classes.Message
+namespace GaldaLia.Classes.Message
 {
     /// <summary>
     /// Maps the reply to a send-message request. Every member is bound by an explicit JsonProperty
@@ -13,6 +13,8 @@ namespace CymeTec.Classes.Message
         /// Json.NET leaves this at 0 when the key is absent, so a missing status cannot be told
         /// apart from a reply whose status really is 0.
         /// </summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
 
@@ -352,7 +354,7 @@ namespace CymeTec.Classes.Message
             public string last_data_update { get; set; }
 
             /// <summary>
-            /// The one nested object in this class. Its type comes from CymeTec.Classes.Global,
+            /// The one nested object in this class. Its type comes from GaldaLia.Classes.Global,
             /// which is the reason for that using directive. It is null when the key is missing.
             /// </summary>
             [JsonProperty("details")]

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Page
+namespace GaldaLia.Classes.Page
 {
     /// <summary>
     /// Deserialized by Newtonsoft.Json from the page details reply; each property is bound by its
@@ -9,6 +9,8 @@ namespace CymeTec.Classes.Page
     /// </summary>
     public class GetPageDataObject
     {
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")]
         public int Api_status { get; set; }
 

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 
-namespace CymeTec.Classes.Product
+namespace GaldaLia.Classes.Product
 {
     /// <summary>
     /// Deserialized with Newtonsoft.Json; fields missing from the JSON stay 0, since all are int.
@@ -8,6 +8,8 @@ namespace CymeTec.Classes.Product
     public class CreateProductObject
     {
         /// <summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         /// Maps the reply's "api_status" key; property names differ from JSON keys only in case.
         /// </summary>
         [JsonProperty("api_status")]

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using CymeTec.Classes.Global;
-using CymeTec.Classes.User;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.User;
 
 
-namespace CymeTec.Classes.Product
+namespace GaldaLia.Classes.Product
 {
     /// <summary>
     /// Reply shape for the marketplace product list, filled by Newtonsoft.Json. Every JSON key is
@@ -17,6 +17,8 @@ namespace CymeTec.Classes.Product
         /// Only this field is typed as a number; if the service sends it as a non-numeric string,
         /// deserialization throws instead of leaving it empty.
         /// </summary>
+        [JsonIgnore] public int Status { get => Api_status; set => Api_status = value; }
+
         [JsonProperty("api_status")] public int Api_status { get; set; }
 
         #region MyRegion

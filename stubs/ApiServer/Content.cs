@@ -1,0 +1,13 @@
+namespace ApiServer
+{
+    public partial class SiteServer
+    {
+        private void AddContentRoutes()
+        {
+        }
+
+        private void AddChatRoutes()
+        {
+        }
+    }
+}
