@@ -7,6 +7,7 @@ namespace QuaneLia
         //*********************************************************
         // The site the app talks to; the launcher and the tests point it at the server this machine runs.
         public static string WebsiteUrl = "http://localhost:5080";
+        public static string ServerKey = "";
 
         public static string MainColor = "#a52729";
 

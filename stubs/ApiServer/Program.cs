@@ -13,7 +13,9 @@ namespace ApiServer
             using var server = new SiteServer(port, args.Length > 1 ? args[1] : null);
             server.Start();
             Console.WriteLine("Site server stand-in on " + server.Url + " (Enter stops it)");
-            Console.ReadLine();
+            // Run in the background, with no terminal to read from, it serves until it is stopped.
+            if (Console.ReadLine() == null)
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
         }
     }
 }

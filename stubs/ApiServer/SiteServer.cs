@@ -31,6 +31,7 @@ namespace ApiServer
             Url = "http://127.0.0.1:" + port;
             _listener.Prefixes.Add(Url + "/");
             AddAccountRoutes();
+            AddChannelRoutes();
             AddRoutes();
         }
 

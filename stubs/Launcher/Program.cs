@@ -6,7 +6,7 @@
 //   submit <text>       search key          pick <n>           choose item n of the open list dialog
 //   row <id> <n>        tap row n of a list back                the back key
 //   quit
-// Usage: Launcher [--site URL] [--phone "Name=number"]... [--email "Name=address"]... Activity [--es key value] [--ez key true|false]
+// Usage: Launcher [--site URL] [--key SERVERKEY] [--phone "Name=number"]... [--email "Name=address"]... Activity [--es key value] [--ez key true|false]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,6 +33,7 @@ namespace Launcher
                 switch (args[i])
                 {
                     case "--site": QuaneLia.AppSettings.WebsiteUrl = args[++i]; break;
+                    case "--key": QuaneLia.AppSettings.ServerKey = args[++i]; break;
                     case "--phone": AddContact(ContactsContract.CommonDataKinds.Phone.ContentUri, args[++i]); break;
                     case "--email": AddContact(ContactsContract.CommonDataKinds.Email.ContentUri, args[++i]); break;
                     case "--es": intent.PutExtra(args[i + 1], args[i + 2]); i += 2; break;
@@ -50,7 +51,7 @@ namespace Launcher
 
             StartApp();
             AppHost.Start(type, intent);
-            Console.Write(AppHost.Describe());
+            Print();
             string line;
             while ((line = Console.ReadLine()) != null)
             {
@@ -67,9 +68,22 @@ namespace Launcher
                 {
                     Console.WriteLine("! " + e.Message);
                 }
-                Console.Write(AppHost.Describe());
+                Print();
             }
             return 0;
+        }
+
+        /// <summary>The screen, then what was shown since the last print (toasts, dialogs) is cleared.</summary>
+        static void Print()
+        {
+            Console.Write(AppHost.Describe());
+            lock (AppHost.Shown)
+            {
+                if (AppHost.Shown.LastOrDefault(s => s.StartsWith("dialog")) == "dialog: MaterialDialog" && OpenList() is var (_, items) && items != null)
+                    for (int i = 0; i < items.Count; i++)
+                        Console.WriteLine("  [" + i + "] " + items[i]);
+                AppHost.Shown.Clear();
+            }
         }
 
         /// <summary>As the device does before the first screen: the app's resources and its Application's OnCreate.</summary>
@@ -102,7 +116,7 @@ namespace Launcher
                 case "click": Find(words[1]).PerformClick(); break;
                 case "touch": Find(words[1]).PerformTouch(MotionEventActions.Down); break;
                 case "type": ((TextView)Find(words[1])).Text = words.Length > 2 ? words[2] : ""; break;
-                case "search": SearchBox().FindViewById(AppHost.Id("Id", "search_src_text") ?? -1).JavaCast<EditText>().Text = words.Length > 1 ? string.Join(' ', words.Skip(1)) : ""; break;
+                case "search": ((EditText)SearchBox().FindViewById(AppHost.Id("Id", "search_src_text") ?? -1)).Text = words.Length > 1 ? string.Join(' ', words.Skip(1)) : ""; break;
                 case "submit": SearchBox().Submit(words.Length > 1 ? string.Join(' ', words.Skip(1)) : ""); break;
                 case "pick": PickListItem(int.Parse(words[1])); break;
                 case "row": TapRow(Find(words[1]), int.Parse(words[2])); break;
@@ -121,15 +135,21 @@ namespace Launcher
         /// </summary>
         static void PickListItem(int index)
         {
-            var build = JavaVm.Calls.LastOrDefault(c => c.Name == "build" && c.Class.EndsWith("MaterialDialog$Builder"))
-                ?? throw new InvalidOperationException("no list dialog is open");
-            var builder = build.Self;
-            var callback = (IntPtr)(JavaVm.Field(builder, "itemsCallback") ?? IntPtr.Zero);
-            var items = Android.Runtime.JavaList<string>.FromJniHandle((IntPtr)(JavaVm.Field(builder, "items") ?? IntPtr.Zero), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var (callback, items) = OpenList();
             if (callback == IntPtr.Zero || items == null || index < 0 || index >= items.Count)
                 throw new InvalidOperationException("no such item");
             JavaVm.Invoke(callback, "onSelection", "(Lcom/garlatix/materialdialogs/MaterialDialog;Landroid/view/View;ILjava/lang/CharSequence;)V",
                 IntPtr.Zero, IntPtr.Zero, index, items[index]);
+        }
+
+        /// <summary>The items callback and items of the last list dialog built.</summary>
+        static (IntPtr Callback, IList<string> Items) OpenList()
+        {
+            var build = JavaVm.Calls.LastOrDefault(c => c.Name == "build" && c.Class.EndsWith("MaterialDialog$Builder"))
+                ?? throw new InvalidOperationException("no list dialog is open");
+            var callback = (IntPtr)(JavaVm.Field(build.Self, "itemsCallback") ?? IntPtr.Zero);
+            var items = Android.Runtime.JavaList<string>.FromJniHandle((IntPtr)(JavaVm.Field(build.Self, "items") ?? IntPtr.Zero), Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            return (callback, items);
         }
 
         static void TapRow(View list, int index)

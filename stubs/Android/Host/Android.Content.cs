@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Android.Database;
 using Android.Runtime;
 
@@ -67,7 +68,17 @@ namespace Android.Content
 		{
 			List<Dictionary<string, string>> rows;
 			lock (Tables)
-				rows = Tables.TryGetValue (uri?.ToString () ?? "", out var t) ? t.ToList () : new List<Dictionary<string, string>> ();
+				rows = Tables.TryGetValue ((uri?.ToString () ?? "").Split ('?') [0], out var t) ? t.ToList () : new List<Dictionary<string, string>> ();
+			// the provider's own handling of the two forms the app sends: LENGTH(column)>0, and UPPER(column) ASC
+			var length = Regex.Match (selection ?? "", @"^LENGTH\((\w+)\)\s*>\s*0$");
+			if (length.Success)
+				rows = rows.Where (r => r.TryGetValue (length.Groups [1].Value, out var v) && !string.IsNullOrEmpty (v)).ToList ();
+			var order = Regex.Match (sortOrder ?? "", @"^(UPPER\()?(\w+)\)?\s*(ASC|DESC)?$", RegexOptions.IgnoreCase);
+			if (order.Success) {
+				var comparer = order.Groups [1].Success ? StringComparer.OrdinalIgnoreCase : StringComparer.Ordinal;
+				string Key (Dictionary<string, string> r) => r.TryGetValue (order.Groups [2].Value, out var v) ? v : "";
+				rows = order.Groups [3].Value.Equals ("DESC", StringComparison.OrdinalIgnoreCase) ? rows.OrderByDescending (Key, comparer).ToList () : rows.OrderBy (Key, comparer).ToList ();
+			}
 			return new Cursor (rows);
 		}
 
@@ -151,5 +162,13 @@ namespace Android.Provider
 				}
 			}
 		}
+	}
+}
+
+namespace Android.Content.PM
+{
+	// The app names this namespace in a using line only.
+	internal static class PackageManagerNamespace
+	{
 	}
 }

@@ -24,5 +24,7 @@ namespace Android.OS
 		public void PutString (string key, string value) { values [key] = value; }
 		public void PutBoolean (string key, bool value) { values [key] = value; }
 		public bool ContainsKey (string key) => values.ContainsKey (key);
+		public int Count => values.Count;
+		internal IEnumerable<KeyValuePair<string, object>> Values => values;
 	}
 }

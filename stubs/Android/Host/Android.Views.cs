@@ -274,3 +274,11 @@ namespace Android
 		}
 	}
 }
+
+namespace Android.Views
+{
+	public partial class ViewStub
+	{
+		public ViewStub (Context context) : base (context) { }
+	}
+}

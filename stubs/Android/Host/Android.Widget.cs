@@ -161,13 +161,10 @@ namespace Android.Widget
 
 	public partial class Toast : Java.Lang.Object
 	{
-		/// <summary>Every toast shown, newest last, so a screen can be read back.</summary>
-		public static readonly List<string> Shown = new List<string> ();
-
 		Toast (string text) { Text = text; }
 		public string Text { get; }
 		public static Toast MakeText (Context context, string text, ToastLength duration) => new Toast (text);
 		public static Toast MakeText (Context context, int resId, ToastLength duration) => new Toast (context?.GetText (resId));
-		public void Show () { lock (Shown) Shown.Add (Text); }
+		public void Show () { lock (Android.App.AppHost.Shown) Android.App.AppHost.Shown.Add ("toast: " + Text); }
 	}
 }

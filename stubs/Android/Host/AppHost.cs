@@ -28,7 +28,7 @@ namespace Android.App
 		/// <summary>The activities started so far, newest last; finished ones stay, marked.</summary>
 		public static readonly List<Activity> Activities = new List<Activity> ();
 
-		/// <summary>Dialogs, fragments and the progress HUD shown, as text, newest last.</summary>
+		/// <summary>Toasts, dialogs, fragments and the progress HUD shown, as text, in order.</summary>
 		public static readonly List<string> Shown = new List<string> ();
 
 		public static Activity Top => Activities.LastOrDefault (a => !a.IsFinishing);
@@ -155,16 +155,16 @@ namespace Android.App
 		{
 			var sb = new StringBuilder ();
 			var top = Top;
-			sb.AppendLine ("== " + (top == null ? "(no activity)" : top.GetType ().Name));
+			sb.Append ("== " + (top == null ? "(no activity)" : top.GetType ().Name));
+			if (top?.Intent?.Extras.Count > 0)
+				sb.Append (" (").Append (string.Join (", ", top.Intent.Extras.Values.Select (p => p.Key + "=" + p.Value))).Append (')');
+			sb.AppendLine ();
 			if (top?.ContentView != null)
 				Describe (top.ContentView, sb, 1);
 			if (top?.OptionsMenu != null)
 				foreach (var item in top.OptionsMenu.Items)
 					if (item.ActionView != null)
 						Describe (item.ActionView, sb, 1);
-			lock (Toast.Shown)
-				foreach (var t in Toast.Shown)
-					sb.AppendLine ("toast: " + t);
 			lock (Shown)
 				foreach (var s in Shown)
 					sb.AppendLine (s);
@@ -183,6 +183,8 @@ namespace Android.App
 				sb.Append (" \"").Append (t.Text).Append ('"');
 			if (v is TextView h && string.IsNullOrEmpty (h.Text) && !string.IsNullOrEmpty (h.Hint))
 				sb.Append (" hint=\"").Append (h.Hint).Append ('"');
+			if (v is CompoundButton cb)
+				sb.Append (cb.Checked ? " [x]" : " [ ]");
 			if (v is ProgressBar p)
 				sb.Append (" progress=").Append (p.Progress);
 			if (v.Visibility == ViewStates.Invisible)

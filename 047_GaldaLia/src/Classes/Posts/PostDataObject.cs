@@ -50,6 +50,9 @@ namespace GaldaLia.Classes.Posts
 
         [JsonProperty("percentage", NullValueHandling = NullValueHandling.Ignore)]
         public string Percentage { get; set; }
+
+        [JsonProperty("percentage_num", NullValueHandling = NullValueHandling.Ignore)]
+        public string PercentageNum { get; set; }
     }
 
     /// <summary>
