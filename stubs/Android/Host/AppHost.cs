@@ -242,6 +242,11 @@ namespace Android.App
 		/// <summary>Runs the action on the main thread, then the queue until the app is idle (or the timeout passes).</summary>
 		public static void Run (Action action, int timeoutMs = 10000)
 		{
+			if (IsMainThread) {
+				// already on the main thread (an activity started from a click): the running loop goes on
+				action ();
+				return;
+			}
 			instance.Post (_ => action (), null);
 			RunUntilIdle (timeoutMs);
 		}
@@ -270,6 +275,7 @@ namespace Android.App
 					}
 				}
 			} finally {
+				instance.owner = null;
 				SynchronizationContext.SetSynchronizationContext (previous);
 			}
 		}
