@@ -99,16 +99,16 @@ namespace Android.Views
 
 		public int ChildCount => children.Count;
 		public IReadOnlyList<View> Children => children;
-		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 
 		public virtual void AddView (View child)
 		{
 			child.Parent?.RemoveView (child);
 			children.Add (child);
 			child.Parent = this;
+			child.LayoutParameters ??= GenerateDefaultLayoutParams ();
 		}
 
-		public void AddView (View child, LayoutParams lp) { child.LayoutParameters = lp; AddView (child); }
+		protected virtual LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (-2, -2);
 
 		public virtual void RemoveView (View child) { if (children.Remove (child)) child.Parent = null; }
 
@@ -129,8 +129,6 @@ namespace Android.Views
 		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
 		public partial class LayoutParams : Java.Lang.Object
 		{
-			public const int MatchParent = -1;
-			public const int WrapContent = -2;
 			public LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 			public LayoutParams (int width, int height) { Width = width; Height = height; }
 			public int Width { get; set; }

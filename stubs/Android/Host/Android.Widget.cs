@@ -36,7 +36,6 @@ namespace Android.Widget
 		public string Hint { get; set; }
 		public Color TextColor { get; private set; }
 		public Color HintTextColor { get; private set; }
-		public void SetText (string value) => Text = value;
 		public void SetTextColor (Color color) { TextColor = color; }
 		public void SetHintTextColor (Color color) { HintTextColor = color; }
 	}
@@ -138,6 +137,8 @@ namespace Android.Widget
 		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr) : base (context, attrs, defStyleAttr) { }
 		public LinearLayout (Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base (context, attrs, defStyleAttr, defStyleRes) { }
+
+		protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (-2, -2);
 
 		[Register ("android/widget/LinearLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new partial class LayoutParams : MarginLayoutParams

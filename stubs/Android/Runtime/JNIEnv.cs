@@ -16,7 +16,6 @@ namespace Android.Runtime
 				cachedJniClassHandle = JavaVm.FindClass (classname);
 			return cachedJniClassHandle;
 		}
-		public static IntPtr FindClass (Type type) => JavaVm.FindClass (Peers.JavaName (type));
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaVm.Id (JavaVm.ClassName (kls), name, signature, false);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaVm.Id (JavaVm.ClassName (kls), name, signature, true);
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => JavaVm.Id (JavaVm.ClassName (kls), name, signature, false);
@@ -27,10 +26,7 @@ namespace Android.Runtime
 		public static IntPtr NewGlobalRef (IntPtr jobject) => jobject;
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
-		public static IntPtr NewLocalRef (IntPtr jobject) => jobject;
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
-		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		// ---- construction ----
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] parms) => JavaVm.Alloc (Peers.JavaName (type), null).Handle;
@@ -45,12 +41,6 @@ namespace Android.Runtime
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] parms) { fixed (JValue* p = parms) FinishCreateInstance (instance, jclass, constructorId, p); }
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* parms) =>
 			JavaVm.Call (instance, jclass, constructorId, JavaVm.ReadArgs (JavaVm.MemberOf (constructorId).Sig, parms), true);
-		public static IntPtr NewObject (IntPtr jclass, IntPtr jmethod, params JValue[] parms)
-		{
-			var h = StartCreateInstance (jclass, jmethod, parms);
-			FinishCreateInstance (h, jclass, jmethod, parms);
-			return h;
-		}
 
 		// ---- calls ----
 		static object Invoke (IntPtr self, IntPtr cls, IntPtr id, JValue* args, bool nonvirtual) =>
@@ -69,8 +59,6 @@ namespace Android.Runtime
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod) => (sbyte) Invoke (jobject, IntPtr.Zero, jmethod, (JValue*) null, false);
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (sbyte) Invoke (jobject, IntPtr.Zero, jmethod, parms, false);
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (sbyte) Invoke (jobject, IntPtr.Zero, jmethod, parms, false);
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod) => (char) Invoke (jobject, IntPtr.Zero, jmethod, (JValue*) null, false);
-		public static char CallCharMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (char) Invoke (jobject, IntPtr.Zero, jmethod, parms, false);
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod) => (short) Invoke (jobject, IntPtr.Zero, jmethod, (JValue*) null, false);
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (short) Invoke (jobject, IntPtr.Zero, jmethod, parms, false);
 		public static short CallShortMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (short) Invoke (jobject, IntPtr.Zero, jmethod, parms, false);
@@ -99,7 +87,6 @@ namespace Android.Runtime
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (sbyte) Invoke (jobject, jclass, jmethod, (JValue*) null, true);
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (sbyte) Invoke (jobject, jclass, jmethod, parms, true);
 		public static sbyte CallNonvirtualByteMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (sbyte) Invoke (jobject, jclass, jmethod, parms, true);
-		public static char CallNonvirtualCharMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (char) Invoke (jobject, jclass, jmethod, (JValue*) null, true);
 		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (short) Invoke (jobject, jclass, jmethod, (JValue*) null, true);
 		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (short) Invoke (jobject, jclass, jmethod, parms, true);
 		public static short CallNonvirtualShortMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (short) Invoke (jobject, jclass, jmethod, parms, true);
@@ -112,8 +99,6 @@ namespace Android.Runtime
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (float) Invoke (jobject, jclass, jmethod, (JValue*) null, true);
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) Invoke (jobject, jclass, jmethod, parms, true);
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (float) Invoke (jobject, jclass, jmethod, parms, true);
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => (double) Invoke (jobject, jclass, jmethod, (JValue*) null, true);
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (double) Invoke (jobject, jclass, jmethod, parms, true);
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => Invoke (IntPtr.Zero, jclass, jmethod, (JValue*) null, true);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Invoke (IntPtr.Zero, jclass, jmethod, parms, true);
@@ -127,7 +112,6 @@ namespace Android.Runtime
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => (int) Invoke (IntPtr.Zero, jclass, jmethod, (JValue*) null, true);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Invoke (IntPtr.Zero, jclass, jmethod, parms, true);
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (int) Invoke (IntPtr.Zero, jclass, jmethod, parms, true);
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (long) Invoke (IntPtr.Zero, jclass, jmethod, parms, true);
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => (float) Invoke (IntPtr.Zero, jclass, jmethod, (JValue*) null, true);
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => (float) Invoke (IntPtr.Zero, jclass, jmethod, parms, true);
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (float) Invoke (IntPtr.Zero, jclass, jmethod, parms, true);
@@ -139,14 +123,10 @@ namespace Android.Runtime
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) => (long) JavaVm.GetField (jobject, jfieldID, false);
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) => (float) JavaVm.GetField (jobject, jfieldID, false);
 		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) => (double) JavaVm.GetField (jobject, jfieldID, false);
-		public static short GetShortField (IntPtr jobject, IntPtr jfieldID) => (short) JavaVm.GetField (jobject, jfieldID, false);
-		public static sbyte GetByteField (IntPtr jobject, IntPtr jfieldID) => (sbyte) JavaVm.GetField (jobject, jfieldID, false);
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => (IntPtr) JavaVm.GetField (jclass, jfieldID, true);
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => (int) JavaVm.GetField (jclass, jfieldID, true);
 		public static short GetStaticShortField (IntPtr jclass, IntPtr jfieldID) => (short) JavaVm.GetField (jclass, jfieldID, true);
 		public static float GetStaticFloatField (IntPtr jclass, IntPtr jfieldID) => (float) JavaVm.GetField (jclass, jfieldID, true);
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) => (bool) JavaVm.GetField (jclass, jfieldID, true);
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) => (long) JavaVm.GetField (jclass, jfieldID, true);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => JavaVm.PutField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => JavaVm.PutField (jobject, jfieldID, val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => JavaVm.PutField (jobject, jfieldID, val);
@@ -165,7 +145,6 @@ namespace Android.Runtime
 		public static IntPtr NewString (string text) => JavaVm.NewString (text);
 		public static IntPtr NewString (Java.Lang.ICharSequence text) => text == null ? IntPtr.Zero : JavaVm.NewString (text.ToString ());
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => JavaVm.StringOf (value) ?? (value == IntPtr.Zero ? null : Java.Lang.Object.GetObject<Java.Lang.Object> (value, transfer)?.ToString ());
-		public static string GetCharSequence (IntPtr jobject, JniHandleOwnership transfer) => GetString (jobject, transfer);
 
 		// ---- arrays ----
 		public static IntPtr NewArray<T> (T[] array) => array == null ? IntPtr.Zero : Arrays.New (array, typeof (T));
@@ -176,8 +155,6 @@ namespace Android.Runtime
 		public static void CopyArray<T> (IntPtr src, T[] dest) => Arrays.CopyFrom (src, dest, typeof (T));
 		public static void CopyArray (Array src, Type elementType, IntPtr dest) => Arrays.CopyTo (src, elementType, dest);
 		public static void CopyArray (IntPtr src, Array dest, Type elementType) => Arrays.CopyFrom (src, dest, elementType);
-		public static int GetArrayLength (IntPtr array_ptr) => (JavaVm.Get (array_ptr)?.Value as Array)?.Length ?? 0;
-		public static IntPtr NewObjectArray<T> (params T[] values) => NewArray (values);
 	}
 
 	/// <summary>Java arrays in the stand-in VM: primitive arrays kept as such, object arrays as handles.</summary>
