@@ -120,8 +120,8 @@ namespace GaldaLia
             public static string CreateGroup => Client.ApiUrl("create_group");
             public static string GetMyGroups => Client.ApiUrl("get_my_groups");
             public static string GetSuggestedGroups => Client.ApiUrl("get_recommended_groups");
-            public static string AcceptGroupJoinRequest => Client.ApiUrl("accept_join_request");
-            public static string RejectGroupJoinRequest => Client.ApiUrl("reject_join_request");
+            public static string AcceptGroupJoinRequest => Client.ApiUrl("group_chat_accept");
+            public static string RejectGroupJoinRequest => Client.ApiUrl("group_chat_reject");
             public static string CreateGroupChat => Client.ApiUrl("group_chat_create");
             public static string EditGroupAdmin => Client.ApiUrl("group_chat_edit");
             public static string GetMyGroupChat => Client.ApiUrl("group_chat_list");
@@ -166,7 +166,7 @@ namespace GaldaLia
     internal static class UrlParams
     {
         public static string Link => Client.WebsiteUrl;
-        public static string ApiUrl => Client.ApiUrl("get_products");
+        public static string ApiUrl => Client.ApiUrl("chat");
         public static string ApiUrlTab => Client.ApiUrl("get_products");
         public static string ApiUrlCreateProduct => Client.ApiUrl("create_product");
     }

@@ -5,9 +5,5 @@ namespace ApiServer
         private void AddContentRoutes()
         {
         }
-
-        private void AddChatRoutes()
-        {
-        }
     }
 }

@@ -79,6 +79,7 @@ namespace GaldaLia.Classes.Global
 
     public class FetchGroupChatAllMessagesObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Message.MessageData> Data { get; set; }
     }
 
     public class FetchJobApplyObject : ReplyObject
@@ -237,6 +238,7 @@ namespace GaldaLia.Classes.Global
 
     public class ParseGroupsObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Dictionary<string, object>> Data { get; set; }
     }
 
     public class QuaneliaGroupOperationObject : ReplyObject
