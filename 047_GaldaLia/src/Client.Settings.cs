@@ -251,7 +251,7 @@ namespace GaldaLia
     {
         public static string AuthenticationAccountUrl => Client.WebsiteUrl + "/app_api.php?application=phone&type=user_login";
 
-        public static string UserAction(string accessToken) => Client.ApiUrl("page_chat") + accessToken;
+        public static string UserAction(string accessToken) => Client.ApiUrl("user_action") + accessToken;
 
         public static string Edit_MyData_Api_V2(string accessToken) => accessToken;
 

@@ -78,11 +78,11 @@ namespace GaldaLia
         public static string RequestDeleteChat => Client.ApiUrl("delete_conversation");
         public static string RequestGetMovies => Client.ApiUrl("get_movies");
         public static string RequestGetMoviesComments => Client.ApiUrl("movie_comments");
-        public static string RequestGetRepliesMovies => Client.ApiUrl("movie_comments");
-        public static string RequestCreateCommentMovies => Client.ApiUrl("movie_comments");
-        public static string RequestCreateReplyMovies => Client.ApiUrl("movie_comments");
-        public static string RequestLikeUnLikeMovies => Client.ApiUrl("movie_comments");
-        public static string RequestDeleteCommentsMovies => Client.ApiUrl("movie_comments");
+        public static string RequestGetRepliesMovies => Client.ApiUrl("movie_comment_replies");
+        public static string RequestCreateCommentMovies => Client.ApiUrl("create_movie_comment");
+        public static string RequestCreateReplyMovies => Client.ApiUrl("create_movie_comment_reply");
+        public static string RequestLikeUnLikeMovies => Client.ApiUrl("movie_comment_action");
+        public static string RequestDeleteCommentsMovies => Client.ApiUrl("movie_comment_action");
     }
 
     internal static class RequestsUrls
@@ -144,13 +144,13 @@ namespace GaldaLia
         public static class Articles
         {
             public static string Get_Articles => Client.ApiUrl("get_articles");
-            public static string GetBlogDataByID => Client.ApiUrl("get_articles");
+            public static string GetBlogDataByID => Client.ApiUrl("get_article");
             public static string GetComments => Client.ApiUrl("article_comments");
-            public static string GetReplyToComment => Client.ApiUrl("article_comments");
-            public static string CreateComment => Client.ApiUrl("article_comments");
-            public static string CreateReplyToComment => Client.ApiUrl("article_comments");
-            public static string LikeAndDislikeComment => Client.ApiUrl("article_comments");
-            public static string DeleteCommentOrReply => Client.ApiUrl("article_comments");
+            public static string GetReplyToComment => Client.ApiUrl("article_comment_replies");
+            public static string CreateComment => Client.ApiUrl("create_article_comment");
+            public static string CreateReplyToComment => Client.ApiUrl("create_article_comment_reply");
+            public static string LikeAndDislikeComment => Client.ApiUrl("article_comment_action");
+            public static string DeleteCommentOrReply => Client.ApiUrl("article_comment_action");
         }
     }
 

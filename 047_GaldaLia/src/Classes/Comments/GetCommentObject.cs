@@ -20,6 +20,9 @@ namespace GaldaLia.Classes.Comments
         [JsonProperty("text", NullValueHandling = NullValueHandling.Ignore)]
         public string Text { get; set; }
 
+        [JsonProperty("likes", NullValueHandling = NullValueHandling.Ignore)]
+        public string Likes { get; set; }
+
         [JsonProperty("publisher", NullValueHandling = NullValueHandling.Ignore)]
         public UserDataObject Publisher { get; set; }
     }

@@ -15,6 +15,7 @@ namespace GaldaLia.Classes.Global
 
     public class Article_Object : ReplyObject
     {
+        [JsonProperty("articles")] public List<Dictionary<string, string>> Articles { get; set; }
     }
 
     public class BoostPageObject : ReplyObject
@@ -27,6 +28,7 @@ namespace GaldaLia.Classes.Global
 
     public class CommentObject : ReplyObject
     {
+        [JsonProperty("data")] public Comments.GetCommentObject Data { get; set; }
     }
 
     public class CreateAlbumObject : ReplyObject
@@ -39,6 +41,7 @@ namespace GaldaLia.Classes.Global
 
     public class CreateCommentMovieObject : ReplyObject
     {
+        [JsonProperty("data")] public Comments.GetCommentObject Data { get; set; }
     }
 
     public class CreateComments : ReplyObject
@@ -47,6 +50,7 @@ namespace GaldaLia.Classes.Global
 
     public class CreateCommentsObject : ReplyObject
     {
+        [JsonProperty("data")] public Comments.GetCommentObject Data { get; set; }
     }
 
     public class CreateGroupChatObject : ReplyObject
@@ -59,10 +63,12 @@ namespace GaldaLia.Classes.Global
 
     public class CreateReplyCommentMovieObject : ReplyObject
     {
+        [JsonProperty("data")] public Comments.GetCommentObject Data { get; set; }
     }
 
     public class CreateReplyObject : ReplyObject
     {
+        [JsonProperty("data")] public Comments.GetCommentObject Data { get; set; }
     }
 
     public class DeleteGroupObject : ReplyObject
@@ -100,6 +106,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetCommentsMovieObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Comments.GetCommentObject> Data { get; set; }
     }
 
     public class GetCommentsMoviesObject : ReplyObject
@@ -108,6 +115,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetCommentsObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Comments.GetCommentObject> Data { get; set; }
     }
 
     public class GetFriendsObject : ReplyObject
@@ -116,6 +124,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetGlobalObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Posts.PostDataObject> Data { get; set; }
     }
 
     public class GetGroupJoinRequestsObject : ReplyObject
@@ -147,9 +156,11 @@ namespace GaldaLia.Classes.Global
 
     public class GetPopularPostsObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Posts.PostDataObject> Data { get; set; }
     }
 
-    public class GetPostReactionsObject : ReplyObject
+    // A reactions reply under the name the request gives it: PostReactionsObject.
+    public class GetPostReactionsObject : Posts.PostReactionsObject
     {
     }
 
@@ -164,6 +175,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetReplyCommentMovieObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Comments.GetCommentObject> Data { get; set; }
     }
 
     public class GetReviewsObject : ReplyObject
@@ -173,6 +185,7 @@ namespace GaldaLia.Classes.Global
 
     public class Get_Comments_Replies_Object : ReplyObject
     {
+        [JsonProperty("data")] public List<Comments.GetCommentObject> Data { get; set; }
     }
 
     public class GiftObject : ReplyObject

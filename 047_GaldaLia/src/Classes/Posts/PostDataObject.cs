@@ -24,6 +24,12 @@ namespace GaldaLia.Classes.Posts
         [JsonProperty("postType", NullValueHandling = NullValueHandling.Ignore)]
         public string PostType { get; set; }
 
+        [JsonProperty("postFile", NullValueHandling = NullValueHandling.Ignore)]
+        public string PostFile { get; set; }
+
+        [JsonProperty("shared_from", NullValueHandling = NullValueHandling.Ignore)]
+        public string SharedFrom { get; set; }
+
         [JsonProperty("publisher", NullValueHandling = NullValueHandling.Ignore)]
         public UserDataObject Publisher { get; set; }
 

@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using GaldaLia.Classes.Global;
+using GaldaLia.Classes.Posts;
+using GaldaLia.Requests;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace QuaneLia.Tests.Client
+{
+    [Collection("Client")]
+    public class PostTests
+    {
+        private static async Task<string> NewPost(Dictionary<string, string> fields)
+        {
+            string id = null;
+            await Site.Licensed(async () => id = ((MessageObject)(await RequestsAsync.Global.PostPageYoutube(fields)).callback).Message);
+            return id;
+        }
+
+        [Fact]
+        public async Task FeedsShareAndUploads()
+        {
+            var author = await Site.SignUp();
+            var first = await NewPost(new Dictionary<string, string> { ["postText"] = "hello #sun" });
+            var (_, reply) = await RequestsAsync.Group.Create_Group("feedgroup" + author.UserId, "Feed", "g", "1", "1");
+            var groupId = ((GaldaLia.Classes.Group.CreateGroupObject)reply).group_data.group_id;
+            var inGroup = await NewPost(new Dictionary<string, string> { ["postText"] = "group news", ["group_id"] = groupId });
+            string photo = null;
+            await Site.Licensed(async () => photo = ((MessageObject)(await RequestsAsync.Global.UploadImage(Site.File("pic.jpg"))).respond).Message);
+
+            var reader = await Site.SignUp();
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost();
+            Assert.Empty(((GetGlobalObject)reply).Data);
+            await RequestsAsync.Global.Follow_User(author.UserId);
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost();
+            Assert.Equal(new[] { photo, inGroup, first }, ((GetGlobalObject)reply).Data.Select(p => p.PostId));
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "get_group_posts", id: groupId);
+            Assert.Equal(inGroup, Assert.Single(((GetGlobalObject)reply).Data).PostId);
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "hashtag", hash: "sun");
+            Assert.Equal(first, Assert.Single(((GetGlobalObject)reply).Data).PostId);
+
+            (_, reply) = await RequestsAsync.Posts.SharePostToAsync(first, "", "timeline", "look");
+            Assert.Equal(first, ((SharePostToObject)reply).Data.SharedFrom);
+            await RequestsAsync.Global.Post_Actions(photo, "save");
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "saved_posts");
+            Assert.EndsWith("pic.jpg", Assert.Single(((GetGlobalObject)reply).Data).PostFile);
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "nonsense");
+            Assert.Equal("Unknown feed: nonsense", ((ErrorObject)reply)._errors.Error_text);
+        }
+
+        [Fact]
+        public async Task ReactionsActionsAndPollVotes()
+        {
+            var author = await Site.SignUp();
+            var postId = await NewPost(new Dictionary<string, string> { ["postText"] = "hi" });
+            var pollId = await NewPost(new Dictionary<string, string> { ["postText"] = "tea or coffee?", ["answers"] = "tea,coffee" });
+            var fan = await Site.SignUp();
+
+            var (code, reply) = await RequestsAsync.Global.Post_Actions(postId, "reaction", "love");
+            Assert.Equal("reacted", ((PostActionObject)reply).Action);
+            await RequestsAsync.Global.Post_Actions(postId, "wonder");
+            (_, reply) = await RequestsAsync.Posts.GetPostReactionsAsync(postId);
+            Assert.Equal(fan.UserId, Assert.Single(((GetPostReactionsObject)reply).Data.Love).UserId);
+            (_, reply) = await RequestsAsync.Global.Get_Post_Data(postId);
+            Assert.Equal(fan.UserId, Assert.Single(((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostWonderedUsers).UserId);
+            (code, reply) = await RequestsAsync.Global.Post_Actions(postId, "delete");
+            Assert.Equal("You can only change your own posts", ((ErrorObject)reply)._errors.Error_text);
+
+            (_, reply) = await RequestsAsync.Global.Get_Post_Data(pollId, "post_data");
+            var options = ((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostData.Options;
+            (code, reply) = await RequestsAsync.Posts.AddPollPostAsync(options[1].Id);
+            var votes = JsonConvert.DeserializeObject<AddPollPostObject>((string)reply).Votes;
+            Assert.Equal(new[] { "0%", "100%" }, votes.Select(v => v.Percentage));
+            (_, reply) = await RequestsAsync.Global.Get_Post_Data(pollId, "post_data");
+            Assert.Equal(options[1].Id, ((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostData.VotedId);
+            (_, reply) = await RequestsAsync.Posts.AddPollPostAsync(options[0].Id);
+            Assert.Equal(400, JsonConvert.DeserializeObject<ErrorObject>((string)reply).Api_status);
+        }
+    }
+}
