@@ -152,6 +152,13 @@ namespace ApiServer
                         return Error(45, "You can only change your own comments");
                     comment.Text = call["text"] ?? comment.Text;
                     return Ok(("data", CommentData(comment, me)));
+                case "like" when call["request_action"] != null:
+                    comment.Dislikes.Remove(me.Id);
+                    if (call["request_action"] == "True")
+                        comment.Likes.Add(me.Id);
+                    else
+                        comment.Likes.Remove(me.Id);
+                    return Ok(("likes", comment.Likes.Count.ToString()));
                 default:
                     var like = call["action"] != null ? call["action"] == "Like" : call["type"] == "like";
                     (like ? comment.Dislikes : comment.Likes).Remove(me.Id);
