@@ -78,11 +78,11 @@ namespace GaldaLia
         public static string RequestDeleteChat => Client.ApiUrl("delete_conversation");
         public static string RequestGetMovies => Client.ApiUrl("get_movies");
         public static string RequestGetMoviesComments => Client.ApiUrl("movie_comments");
-        public static string RequestGetRepliesMovies => Client.ApiUrl("movie_comments");
-        public static string RequestCreateCommentMovies => Client.ApiUrl("movie_comments");
-        public static string RequestCreateReplyMovies => Client.ApiUrl("movie_comments");
-        public static string RequestLikeUnLikeMovies => Client.ApiUrl("movie_comments");
-        public static string RequestDeleteCommentsMovies => Client.ApiUrl("movie_comments");
+        public static string RequestGetRepliesMovies => Client.ApiUrl("movie_comment_replies");
+        public static string RequestCreateCommentMovies => Client.ApiUrl("create_movie_comment");
+        public static string RequestCreateReplyMovies => Client.ApiUrl("create_movie_comment_reply");
+        public static string RequestLikeUnLikeMovies => Client.ApiUrl("movie_comment_action");
+        public static string RequestDeleteCommentsMovies => Client.ApiUrl("movie_comment_action");
     }
 
     internal static class RequestsUrls
@@ -120,8 +120,8 @@ namespace GaldaLia
             public static string CreateGroup => Client.ApiUrl("create_group");
             public static string GetMyGroups => Client.ApiUrl("get_my_groups");
             public static string GetSuggestedGroups => Client.ApiUrl("get_recommended_groups");
-            public static string AcceptGroupJoinRequest => Client.ApiUrl("accept_join_request");
-            public static string RejectGroupJoinRequest => Client.ApiUrl("reject_join_request");
+            public static string AcceptGroupJoinRequest => Client.ApiUrl("group_chat_accept");
+            public static string RejectGroupJoinRequest => Client.ApiUrl("group_chat_reject");
             public static string CreateGroupChat => Client.ApiUrl("group_chat_create");
             public static string EditGroupAdmin => Client.ApiUrl("group_chat_edit");
             public static string GetMyGroupChat => Client.ApiUrl("group_chat_list");
@@ -144,13 +144,13 @@ namespace GaldaLia
         public static class Articles
         {
             public static string Get_Articles => Client.ApiUrl("get_articles");
-            public static string GetBlogDataByID => Client.ApiUrl("get_articles");
+            public static string GetBlogDataByID => Client.ApiUrl("get_article");
             public static string GetComments => Client.ApiUrl("article_comments");
-            public static string GetReplyToComment => Client.ApiUrl("article_comments");
-            public static string CreateComment => Client.ApiUrl("article_comments");
-            public static string CreateReplyToComment => Client.ApiUrl("article_comments");
-            public static string LikeAndDislikeComment => Client.ApiUrl("article_comments");
-            public static string DeleteCommentOrReply => Client.ApiUrl("article_comments");
+            public static string GetReplyToComment => Client.ApiUrl("article_comment_replies");
+            public static string CreateComment => Client.ApiUrl("create_article_comment");
+            public static string CreateReplyToComment => Client.ApiUrl("create_article_comment_reply");
+            public static string LikeAndDislikeComment => Client.ApiUrl("article_comment_action");
+            public static string DeleteCommentOrReply => Client.ApiUrl("article_comment_action");
         }
     }
 
@@ -166,7 +166,7 @@ namespace GaldaLia
     internal static class UrlParams
     {
         public static string Link => Client.WebsiteUrl;
-        public static string ApiUrl => Client.ApiUrl("get_products");
+        public static string ApiUrl => Client.ApiUrl("chat");
         public static string ApiUrlTab => Client.ApiUrl("get_products");
         public static string ApiUrlCreateProduct => Client.ApiUrl("create_product");
     }
