@@ -63,7 +63,8 @@ namespace ApiServer
         private static Dictionary<string, object> PollOption((string Id, string Text, HashSet<string> Votes) option, int total) => new Dictionary<string, object>
         {
             ["id"] = option.Id, ["text"] = option.Text, ["option_votes"] = option.Votes.Count.ToString(),
-            ["percentage"] = total == 0 ? "0%" : (option.Votes.Count * 100 / total) + "%"
+            ["percentage"] = total == 0 ? "0%" : (option.Votes.Count * 100 / total) + "%",
+            ["percentage_num"] = total == 0 ? "0" : (option.Votes.Count * 100 / total).ToString()
         };
 
         private Dictionary<string, object> CommentData(Comment comment, User viewer) => new Dictionary<string, object>

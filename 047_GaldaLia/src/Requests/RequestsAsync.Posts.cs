@@ -254,9 +254,12 @@ namespace GaldaLia.Requests
                         var response = await Client.WebClient.PostAsync(QuaneLiaTools.UserAction(Current.AccessToken), formContent).ConfigureAwait(false);
                         var stringContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
     
-                        // The HTTP status of the response is never checked, so an error page body
-                        // is also returned as the 200 payload.
-                        return (Api_Status.Ok200, stringContent);
+                        // The reply is read as Get_PollPost reads it: the poll's new votes, or the site's error.
+                        var data = JsonConvert.DeserializeObject<AddPollPostObject>(stringContent);
+                        if (data.Status == 200)
+                            return (Api_Status.Ok200, data);
+
+                        return (400, JsonConvert.DeserializeObject<ErrorObject>(stringContent));
                     }
                     catch (Exception e)
                     {

@@ -71,12 +71,12 @@ namespace QuaneLia.Tests.Client
             (_, reply) = await RequestsAsync.Global.Get_Post_Data(pollId, "post_data");
             var options = ((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostData.Options;
             (code, reply) = await RequestsAsync.Posts.AddPollPostAsync(options[1].Id);
-            var votes = JsonConvert.DeserializeObject<AddPollPostObject>((string)reply).Votes;
+            var votes = ((AddPollPostObject)reply).Votes;
             Assert.Equal(new[] { "0%", "100%" }, votes.Select(v => v.Percentage));
             (_, reply) = await RequestsAsync.Global.Get_Post_Data(pollId, "post_data");
             Assert.Equal(options[1].Id, ((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostData.VotedId);
             (_, reply) = await RequestsAsync.Posts.AddPollPostAsync(options[0].Id);
-            Assert.Equal(400, JsonConvert.DeserializeObject<ErrorObject>((string)reply).Api_status);
+            Assert.Equal("You already voted", ((ErrorObject)reply)._errors.Error_text);
         }
     }
 }
