@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Threading.Tasks;
 using QuaneLia.Activities.BusinessChannel;
 using QuaneLia.Activities.UserInvites;
 using QuaneLia.Tests.Client;
@@ -43,8 +44,9 @@ namespace QuaneLia.Tests.App
         }
 
         [Fact]
-        public void SaveWithEveryFieldSendsTheDetailsAndShowsTheSitesMessageAndTheSuccessDialog()
+        public async Task SaveWithEveryFieldSendsTheDetailsAndShowsTheSitesMessageAndTheSuccessDialog()
         {
+            var owner = await Site.SignUp();
             var screen = (ChannelDetailsActivity)Device.Open<ChannelDetailsActivity>();
             Device.Do("touch inputCoutryModal");
             Device.Do("pick 1");
@@ -53,18 +55,19 @@ namespace QuaneLia.Tests.App
             Device.Do("type TxtPhoneNumber 7400 000001");
             Device.Do("click okbtn");
 
-            var saved = Site.Server.Channels[""];
+            var saved = Site.Server.Channels[owner.UserId];
             Assert.Equal(("Acme Ltd", "acme.example", "44", "+44", "7400 000001"), (saved["name"], saved["website"], saved["country_id"], saved["country_code"], saved["phone"]));
             Assert.Equal(new[] { "hud: Loading...", "hud dismissed", "toast: Your channel details were saved", "fragment: SuccessDialogFragment" }, Device.Shown.Where(s => !s.StartsWith("dialog")));
             Assert.IsType<SuccessDialogFragment>(screen.SupportFragmentManager.Fragments.Single());
         }
 
         [Fact]
-        public void SkipSendsItsRequestAndAnOfflineDeviceIsWarnedInstead()
+        public async Task SkipSendsItsRequestAndAnOfflineDeviceIsWarnedInstead()
         {
+            var owner = await Site.SignUp();
             Device.Open<ChannelDetailsActivity>();
             Device.Do("click skipBtn");
-            Assert.Equal("1", Site.Server.Channels[""]["skipped"]);
+            Assert.Equal("1", Site.Server.Channels[owner.UserId]["skipped"]);
             Assert.Contains("fragment: SuccessDialogFragment", Device.Shown);
 
             Android.Net.ConnectivityManager.Connected = false;
