@@ -69,7 +69,7 @@ namespace GaldaLia
 
     internal static class Endpoints
     {
-        public static string ApiV2 => Client.ApiUrl("group_chat");
+        public static string ApiV2 => Client.ApiUrl("jobs");
         public static string ApiV2GroupChat => Client.ApiUrl("group_chat");
         public static string Articles => Client.ApiUrl("get_articles");
         public static string Comments => Client.ApiUrl("comments");
@@ -184,7 +184,7 @@ namespace GaldaLia
         public static string Create_My_Event => Client.ApiUrl("create_event");
         public static string Go_To_Event => Client.ApiUrl("go_to_event");
         public static string Interest_Event => Client.ApiUrl("interest_event");
-        public static string Update_Audio => Client.ApiUrl("update_audio");
+        public static string Update_Audio => Client.ApiUrl("edit_event");
     }
 
     internal static class BridgeConstants

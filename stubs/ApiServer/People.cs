@@ -56,6 +56,7 @@ namespace ApiServer
             AddContentRoutes();
             AddCommunityRoutes();
             AddChatRoutes();
+            AddMoreRoutes();
         }
 
         private void AddPeopleRoutes()

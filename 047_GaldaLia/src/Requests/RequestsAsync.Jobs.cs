@@ -94,7 +94,8 @@ namespace GaldaLia.Requests
                     var formContent = new System.Collections.Generic.List<KeyValuePair<string, string>>
                     {
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
-                        new KeyValuePair<string, string>("type", "apply_to_job")
+                        new KeyValuePair<string, string>("type", "apply_to_job"),
+                        new KeyValuePair<string, string>("job_id", jobId)
                     };
                     // Each question becomes its own field named with a "question_" prefix, e.g.
                     // key "12" with answer "yes" is sent as question_12=yes. A null dictionary,

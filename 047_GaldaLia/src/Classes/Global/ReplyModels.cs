@@ -33,6 +33,7 @@ namespace GaldaLia.Classes.Global
 
     public class CreateAlbumObject : ReplyObject
     {
+        [JsonProperty("data")] public Dictionary<string, object> Data { get; set; }
     }
 
     public class CreateAudio : ReplyObject
@@ -59,6 +60,7 @@ namespace GaldaLia.Classes.Global
 
     public class CreateJobObject : ReplyObject
     {
+        [JsonProperty("data")] public Dictionary<string, string> Data { get; set; }
     }
 
     public class CreateReplyCommentMovieObject : ReplyObject
@@ -94,6 +96,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetAlbumsObject : ReplyObject
     {
+        [JsonProperty("albums")] public List<Dictionary<string, object>> Albums { get; set; }
     }
 
     public class GetArticlesObject : ReplyObject
@@ -166,6 +169,7 @@ namespace GaldaLia.Classes.Global
 
     public class GetProductObject : ReplyObject
     {
+        [JsonProperty("products")] public List<Dictionary<string, object>> Products { get; set; }
     }
 
     public class GetRecommendedGroupsObject : ReplyObject
@@ -214,6 +218,7 @@ namespace GaldaLia.Classes.Global
 
     public class JobByPageObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Dictionary<string, string>> Data { get; set; }
     }
 
     public class ListGroupsObject : ReplyObject
@@ -264,6 +269,7 @@ namespace GaldaLia.Classes.Global
 
     public class SearchJobObject : ReplyObject
     {
+        [JsonProperty("data")] public List<Dictionary<string, string>> Data { get; set; }
     }
 
     public class StatusObject : ReplyObject
@@ -292,6 +298,7 @@ namespace GaldaLia.Classes.Global
 
     public class AnswerCallObject : ReplyObject
     {
+        [JsonProperty("id")] public string Id { get; set; }
     }
 
     public class CallBackObject : ReplyObject
@@ -300,14 +307,17 @@ namespace GaldaLia.Classes.Global
 
     public class CreateNewCallObject : ReplyObject
     {
+        [JsonProperty("id")] public string Id { get; set; }
     }
 
     public class GetUserStoryObject : ReplyObject
     {
+        [JsonProperty("story_list")] public List<Dictionary<string, object>> StoryList { get; set; }
     }
 
     public class StoryResultObject : ReplyObject
     {
+        [JsonProperty("story_id")] public string StoryId { get; set; }
     }
 
     /// <summary>
