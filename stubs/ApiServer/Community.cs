@@ -193,6 +193,7 @@ namespace ApiServer
                 {
                     group.Members.Add(me.Id);
                     status = "joined";
+                    Did(me, "joined " + group.Fields.GetValueOrDefault("group_name"));
                 }
                 return Ok(("join_status", status));
             });

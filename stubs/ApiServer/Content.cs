@@ -129,6 +129,7 @@ namespace ApiServer
                 return Error(44, "Comment not found");
             var comment = new Comment { Id = NextId(), Target = target, ParentId = parentId, UserId = me.Id, Text = call["text"] };
             _comments.Add(comment);
+            Did(me, "commented");
             return Ok(("data", CommentData(comment, me)));
         }
 
@@ -206,6 +207,7 @@ namespace ApiServer
                         {
                             post.Reactions[me.Id] = reaction;
                             action = "reacted";
+                            Did(me, "reacted to a post");
                         }
                         break;
                     case "wonder":

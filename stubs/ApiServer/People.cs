@@ -22,7 +22,11 @@ namespace ApiServer
         /// </summary>
         public readonly Dictionary<string, decimal> Gifts = new Dictionary<string, decimal> { ["1"] = 5, ["2"] = 20 };
 
+        private readonly List<(string UserId, string Text)> _activities = new List<(string, string)>();
+
         private void Notify(string userId, string text) => _notifications.Add((userId, text, false));
+
+        private void Did(User user, string text) => _activities.Add((user.Id, text));
 
         private bool Blocked(string a, string b) => _blocks.Contains((a, b)) || _blocks.Contains((b, a));
 
@@ -130,6 +134,7 @@ namespace ApiServer
                 {
                     _follows.Add((me.Id, user.Id));
                     Notify(user.Id, me["username"] + " followed you");
+                    Did(me, "followed " + user["username"]);
                     status = "followed";
                 }
                 return Ok(("follow_status", status));
@@ -255,6 +260,16 @@ namespace ApiServer
                 Notify(to.Id, me["username"] + " sent you a gift");
                 return Ok(("message", "Gift sent"));
             });
+
+            _routes["get_community"] = call => SignedIn(call, me =>
+            {
+                var user = Find(call["id"] ?? call["user_id"] ?? "") ?? me;
+                return Ok(("pages", _pages.Where(p => p.Members.Contains(user.Id)).Select(p => PageData(p, me))),
+                    ("groups", _groups.Where(g => g.Members.Contains(user.Id)).Select(g => GroupData(g, me))));
+            });
+
+            _routes["get_activities"] = call => SignedIn(call, me =>
+                Ok(("activities", _activities.Where(a => a.UserId == me.Id).Select(a => new { user_id = a.UserId, text = a.Text }).Reverse())));
 
             _routes["upload_file"] = call => SignedIn(call, me =>
                 Store(call, "file") is string url ? Ok(("filename", url)) : Error(21, "No file was sent"));

@@ -88,5 +88,27 @@ namespace QuaneLia.Tests.Client
             (code, _) = await RequestsAsync.Group.Get_Group_Data(groupId);
             Assert.Equal(400, code);
         }
+
+        [Fact]
+        public async Task CommunityAndActivitiesBehindTheLicenceFlag()
+        {
+            var owner = await Site.SignUp();
+            var (_, reply) = await RequestsAsync.Group.Create_Group("club" + owner.UserId, "Club", "c", "1", "1");
+            var groupId = ((CreateGroupObject)reply).group_data.group_id;
+            var member = await Site.SignUp();
+            await RequestsAsync.Group.Join_Group(groupId);
+
+            var (code, _) = await RequestsAsync.Global.Get_Community(member.UserId);
+            Assert.Equal(200, code);
+            (code, _) = await RequestsAsync.Global.Get_Communities(member.UserId, "groups");
+            Assert.Equal(404, code);
+            await Site.Licensed(async () =>
+            {
+                (_, reply) = await RequestsAsync.Global.Get_Communities(member.UserId, "groups");
+                Assert.Single(((GetCommunityObject)reply).Groups, g => g["group_id"].ToString() == groupId);
+                (_, reply) = await RequestsAsync.Global.Get_Activities("", "");
+                Assert.Equal("joined club" + owner.UserId, Assert.Single(((ActivitiesObject)reply).Activities)["text"].ToString());
+            });
+        }
     }
 }
