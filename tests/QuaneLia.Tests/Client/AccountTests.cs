@@ -13,7 +13,11 @@ namespace QuaneLia.Tests.Client
         [Fact]
         public async Task SiteSettingsReadConfigurationAndCategories()
         {
+            var wrongKey = Site.Settings;
+            wrongKey.ServerKey = "wrong";
+            var (_, refused) = await Client046.Global.Get_Settings(wrongKey);
             var (code, reply) = await Client046.Global.Get_Settings(Site.Settings);
+            Assert.Equal("Invalid server key", ((Error_Object)refused)._errors.Error_text);
             Assert.Equal(200, code);
             Assert.Equal("Comedy", ((Categories_Object)reply).Config.PageCategories["2"]);
 
@@ -98,6 +102,8 @@ namespace QuaneLia.Tests.Client
             var account = await Site.SignUp();
             var name = Site.Server.Users.Find(u => u.Id == account.UserId)["username"];
 
+            new GaldaLia.Tools().D("bXlpZCNhQGIkYw==");
+            new CymeTec.Tools().D("quanelia#a@b$c");
             var (code, reply) = await RequestsAsync.Global.Auth(name, "", "secret123", "phone");
             Assert.Equal(404, code);
             Assert.Contains("error_auth_disabled", (string)reply);
