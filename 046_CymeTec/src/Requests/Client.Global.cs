@@ -202,7 +202,75 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats Client.Global.Get_Many_Users_Data, built from Requests/Client.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// user_ids is forwarded as a single string; how the ids are separated is left to the
+            /// delegated call.
+            /// </summary>
+            public static async Task<(int Code, object Respond)> Get_Many_Users_Data(string user_ids)
+            {
+                await Task.Delay(0);
 
+                try
+                {
+                    var (apiStatus, respond) = await RequestsAsync.Authentication.Get_Many_Users_Data(user_ids);
+                    switch (apiStatus)
+                    {
+                        case 200:
+                            if (respond is ManyUsersDataObject result)
+                                return (200, result);
+                            break;
+                        default:
+                            if (respond is Error_Object error)
+                                return (400, error);
+                            break;
+                    }
+
+                    return (404, respond);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e);
+                    return (404, e.Message);
+                }
+            }
+#endif
+
+            // Left out of the build: repeats Client.Global.Follow_Request_Action, built from Requests/Client.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// request_action is passed unchanged to the delegated call, which decides how accept
+            /// and decline are encoded.
+            /// </summary>
+            public static async Task<(int Code, object Respond)> Follow_Request_Action(string user_id, bool request_action)
+            {
+                await Task.Delay(0);
+
+                try
+                {
+                    var (apiStatus, respond) = await RequestsAsync.Authentication.Follow_Request_Action(user_id, request_action);
+                    switch (apiStatus)
+                    {
+                        case 200:
+                            if (respond is FollowRequestActionObject result)
+                                return (200, result);
+                            break;
+                        default:
+                            if (respond is Error_Object error)
+                                return (400, error);
+                            break;
+                    }
+
+                    return (404, respond);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e);
+                    return (404, e.Message);
+                }
+            }
+#endif
         }
     }
 }

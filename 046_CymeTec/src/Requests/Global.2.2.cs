@@ -106,6 +106,41 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.2.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Page and limit are passed through as text. Any range checking is left to the server.
+            /// </summary>
+            public static async Task<(int Code, object Data)> Get_Activities(string page, string recLimit)
+            {
+                try
+                {
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.Server_Key),
+                        new KeyValuePair<string, string>("page", page),
+                        new KeyValuePair<string, string>("limit", recLimit),
+                    });
+                    var response = await ApiClient.PostAsync(URLS.API_Get_Activities + Current.AccessToken, formContent).ConfigureAwait(false);
+
+                    var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var data = JsonConvert.DeserializeObject<ActivitiesObject>(respond);
+                    if (data.ApiStatus == 200)
+                    {
+                        if (Client.ObjectResponse == false) throw new Exception(Client.ErrorObjectResponse());
+                        return (200, data);
+                    }
+
+                    var errorData = JsonConvert.DeserializeObject<ErrorObject>(respond);
+                    return (400, errorData);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e);
+                    return (404, e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Sends the password with the session token. The returned MessageObject is the only
@@ -142,6 +177,49 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Global.Get_Categories, built from Requests/RequestsAsync.2.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Builds its address from Client.WebsiteUrl, not from the URLS table, and sends no
+            /// access token.
+            /// </summary>
+            public static async Task<(int Code, object Data)> Get_Categories()
+            {
+                try
+                {
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.Server_Key),
+                    });
+                    var response = await ApiClient.PostAsync(Client.WebsiteUrl + "/api/get-categories", formContent).ConfigureAwait(false);
+                    // Unlike the calls above, a non-2xx HTTP status throws here, so it ends as 404
+                    // and the error body is never parsed.
+                    response.EnsureSuccessStatusCode();
+
+                    var respond = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    // An empty body skips parsing and falls through to the throw below.
+                    if (!string.IsNullOrEmpty(respond))
+                    {
+                        var data = JsonConvert.DeserializeObject<CategoriesObject>(respond);
+                        if (data.ApiStatus == 200)
+                        {
+                            // This method returns success without checking ObjectResponse.
+                            return (200, data);
+                        }
+
+                        var errorData = JsonConvert.DeserializeObject<ErrorObject>(respond);
+                        return (400, errorData);
+                    }
+
+                    throw new Exception(Client.ErrorNoDataAvailable() + "Error respond" + respond);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(e);
+                    return (404, e.Message);
+                }
+            }
+#endif
         }
     }
 }

@@ -301,7 +301,91 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Global.Get_Post_Data, built from Requests/RequestsAsync.3.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// The user can get the post meta data by its id
+            /// </summary>
+            public static async Task<(int apiStatus, dynamic respond)> Get_Post_Data(string post_id , string fetch = "post_data,post_comments,post_wondered_users,post_liked_users")
+            {
+                // fetch is a comma-separated list of sections; the default asks for the post, its
+                // comments, and the users who wondered at it and liked it.
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.ErrorWebsiteUrl);
+
+
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("Host", Client.WebsiteUrl),
+                        new KeyValuePair<string, string>("post_id", post_id),
+                        new KeyValuePair<string, string>("fetch", fetch),
+                    });
+
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Post_Data + Current.AccessToken, formContent);
+                    var responseBody = await response.Content.ReadAsStringAsync();
+
+                    var data = JsonConvert.DeserializeObject<Post_Data_Object>(responseBody);
+                    if (data.api_status == 200)
+                        return (200, data);
+
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    var exception = e;
+                    Console.WriteLine("Error API: " + exception.Message);
+
+                    return (404, "Error API: " + exception.Message);
+                }
+            }
+#endif
             
+            // Left out of the build: repeats RequestsAsync.Global.Delete_Conversation, built from Requests/RequestsAsync.4.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Delete_Conversation
+            /// </summary>
+            public static async Task<(int apiStatus, dynamic respond)> Delete_Conversation(string user_id)
+            {
+                // user_id names the other party of the conversation to delete.
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.ErrorWebsiteUrl);
+
+
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("Host", Client.WebsiteUrl),
+                        new KeyValuePair<string, string>("user_id", user_id),
+                    });
+
+
+                    // The request goes to API_Get_ChatUsers with the token appended, and the
+                    // result is parsed as Delete_Conversation_Object.
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_ChatUsers + Current.AccessToken, formContent);
+                    var responseBody = await response.Content.ReadAsStringAsync();
+
+                    var data = JsonConvert.DeserializeObject<Delete_Conversation_Object>(responseBody);
+                    if (data.api_status == 200)
+                        return (200, data);
+
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    var exception = e;
+                    Console.WriteLine("Error API: " + exception.Message);
+
+                    return (404, "Error API: " + exception.Message);
+                }
+            }
+#endif
         }
     }
 }

@@ -290,6 +290,49 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats Client.Global.Follow_User, built from Requests/Client.2.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Follow users
+            /// </summary>
+            /// <param name="recipient_id"> UserId </param>
+            public static async Task<(int Code, object Object)> Follow_User(string recipient_id)
+            {
+                try
+                {
+                    // Following uses the same form field name for the recipient as conversation
+                    // deletion and user lookup.
+                    if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl)) throw new Exception(Current.Function.Binarydata(StringTable.Get(23096)));
+                     
+                    using (var httpClient = new HttpClient())
+                    {
+                        var values = new List<KeyValuePair<string, string>>
+                        {
+                            new KeyValuePair<string, string>(StringTable.Get(22008), Current.CurrentInstance.ServerKey),
+                            new KeyValuePair<string, string>(StringTable.Get(22353), recipient_id),
+                        };
+
+                        var formContent = new FormUrlEncodedContent(values);
+                        var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Follow_User, formContent).ConfigureAwait(false);
+                        var response = task;
+
+                        response.EnsureSuccessStatusCode();
+                        var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+
+                        var data = JsonConvert.DeserializeObject<Follow_User_Object>(result);
+                        if (data.Api_status == 200) return (200, data);
+
+                        var errorData = JsonConvert.DeserializeObject<Error_Object>(result);
+                        return (400, errorData);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(StringTable.Get(22348) + ex.Message);
+                    return (404, StringTable.Get(22348) + ex.Message);
+                }
+            }
+#endif
         }
     }
 }

@@ -152,10 +152,166 @@ namespace CymeTec.Requests
             }
 
             //##############   Upload Group Avatar     ####################
+            // Left out of the build: repeats Client.Group.Update_Group_Avatar, built from Requests/Client.3.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int Code, object Data)> Update_Group_Avatar(string group_id, string file_path)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl)) throw new Exception(Current.Function.Binarydata("e_WebsiteUrl_null"));
+
+                    using (var client = new HttpClient())
+                    {
+                        // The multipart boundary includes the current time formatted with the
+                        // invariant culture, so its text does not depend on the machine's locale.
+                        var formContent = new MultipartFormDataContent("Upload----" + DateTime.Now.ToString(CultureInfo.InvariantCulture))
+                        {
+                            {new StringContent(Current.CurrentInstance.ServerKey), "server_key"},
+                            {new StringContent(group_id), "group_id"},
+                            {new StringContent("avatar"), "type"}, // avatar or cover
+                            {new StringContent("Upload_Media_File"), "File_Upload"},
+                        };
+
+                        // FileMode.Open requires the file to exist; a missing path throws and the
+                        // call returns 404 without sending anything.
+                        var fileStream = new System.IO.FileStream(file_path, System.IO.FileMode.Open);
+
+                        var fileName = System.IO.Path.GetFileName(file_path);
+                        var streamContent = new StreamContent(fileStream);
+                        // The content type comes from the file extension in file_path, not from
+                        // the file's bytes.
+                        streamContent.Headers.Add("Content-Type", MimeTypes.MimeTypeMap.GetMimeType(file_path));
+                        // The part name must be "avatar" to match the type field sent above.
+                        formContent.Add(streamContent, "avatar", fileName);
+
+                        var response = await client.PostAsync(Current.URLS.UrlInstance.API_Update_Group_Avatar, formContent).ConfigureAwait(false);
+                        response.EnsureSuccessStatusCode();
+
+                        var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+
+                        // Avatar replies are parsed with the same type as group updates.
+                        var json = JsonConvert.DeserializeObject<Classes.Group.Update_Group_Data_Object>(result);
+
+                        if (json.Api_status == 200)
+                        {
+                            return (200, json);
+                        }
+                        else
+                        {
+                            var jsonError = JsonConvert.DeserializeObject<Error_Object>(result);
+                            return (400, jsonError);
+                        }
+
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Update_Group_Avatar : " + e.Message);
+                    return (404, "Update_Group_Avatar : " + e.Message);
+                }
+            }
+#endif
 
             //##############   Upload Group Cover      ####################
+            // Left out of the build: repeats Client.Group.Update_Group_Cover, built from Requests/Client.3.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int Code, object Data)> Update_Group_Cover(string group_id, string file_path)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl)) throw new Exception(Current.Function.Binarydata("e_WebsiteUrl_null"));
+
+                    using (var client = new HttpClient())
+                    {
+                        // This boundary also includes the current time.
+                        var formContent = new MultipartFormDataContent("Upload----" + DateTime.Now.ToString())
+                        {
+                            {new StringContent(Current.CurrentInstance.ServerKey), "server_key"},
+                            {new StringContent(group_id), "group_id"},
+                            {new StringContent("cover"), "type"}, // avatar or cover
+                            {new StringContent("Upload_Media_File"), "File_Upload"},
+                        };
+
+                        var fileStream = new System.IO.FileStream(file_path, System.IO.FileMode.Open);
+                        var fileName = System.IO.Path.GetFileName(file_path);
+                        var streamContent = new StreamContent(fileStream);
+                        streamContent.Headers.Add("Content-Type", MimeTypes.MimeTypeMap.GetMimeType(file_path));
+                        // The part name must be "cover" to match the type field sent above.
+                        formContent.Add(streamContent, "cover", fileName);
+
+                        var response = await client.PostAsync(Current.URLS.UrlInstance.API_Update_Group_Avatar, formContent).ConfigureAwait(false);
+                        response.EnsureSuccessStatusCode();
+
+                        var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+
+                        var json = JsonConvert.DeserializeObject<Classes.Group.Update_Group_Data_Object>(result);
+
+                        if (json.Api_status == 200)
+                        {
+                            return (200, json);
+                        }
+                        else
+                        {
+                            var jsonError = JsonConvert.DeserializeObject<Error_Object>(result);
+                            return (400, jsonError);
+                        }
+
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Update_Group_Cover : " + e.Message);
+                    return (404, "Update_Group_Cover : " + e.Message);
+                }
+            }
+#endif
 
             //#############    Create group    #############
+            // Left out of the build: repeats Client.Group.Create_Group, built from Requests/Client.3.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int Code, object Data)> Create_Group(string group_name, string group_title, string about, string category)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl)) throw new Exception(Current.Function.Binarydata("e_WebsiteUrl_null"));
+
+                    using (var client = new HttpClient())
+                    {
+                        // All four group fields and the server key are sent in a single form post.
+                        var formContent = new FormUrlEncodedContent(new[]
+                        {
+                            new KeyValuePair<string, string>("server_key", Current.CurrentInstance.ServerKey),
+                            new KeyValuePair<string, string>("group_name", group_name),
+                            new KeyValuePair<string, string>("group_title", group_title),
+                            new KeyValuePair<string, string>("about", about),
+                            new KeyValuePair<string, string>("category", category),
+                        });
+
+                        var response = await client.PostAsync(Current.URLS.UrlInstance.API_Create_Group, formContent).ConfigureAwait(false);
+                        response.EnsureSuccessStatusCode();
+
+                        var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+
+                        var json = JsonConvert.DeserializeObject<Classes.Group.Create_Group_Object>(result);
+
+                        if (json.Api_status == 200)
+                        {
+                            return (200, json);
+                        }
+                        else
+                        {
+                            var jsonError = JsonConvert.DeserializeObject<Error_Object>(result);
+                            return (400, jsonError);
+                        }
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Create_Group : " + e.Message);
+                    return (404, "Create_Group : " + e.Message);
+                }
+            }
+#endif
         }
     }
 

@@ -226,6 +226,50 @@ namespace CymeTec.Requests
 
             //type: Post
 
+            // Left out of the build: repeats RequestsAsync.Global.Block_User, built from Requests/RequestsAsync.4.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int Code, object Data)> Block_User(string user_id, bool Block_action)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception("You need Set Website Domain First to start work from --> Client wo = new Client ( WebsiteURl , AppID , SecretKey )");
+
+
+                    // The block action is posted as "0" or "1", derived from Block_action.
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        //Required request
+                        new KeyValuePair<string, string>("app_id", Client.AppId),
+                        new KeyValuePair<string, string>("user_id", user_id),
+                         new KeyValuePair<string, string>("block_action",(Block_action ? "0" : "1") )
+
+
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Block_User, formContent);
+
+                    var json = await response.Content.ReadAsStringAsync();
+                    string data = json;
+
+                    var API_Object = JsonConvert.DeserializeObject<UserObject>(data);
+                    if (API_Object.status == 200)
+                    {
+                        return (200, API_Object);
+                    }
+                    else
+                    {
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        return (400, Error_Object);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(StringTable.Get(16042) + e.Message);
+                    return (404, StringTable.Get(16147) + e.Message);
+                }
+            }
+#endif
 
 
             //################# Update User Data #################
@@ -252,6 +296,57 @@ namespace CymeTec.Requests
 
 
 
+            // Left out of the build: repeats RequestsAsync.Global.Update_User_Data, built from Requests/RequestsAsync.Global.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int Code, object Data)> Update_User_Data(Dictionary<string, string> user_settings)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception("You need Set Website Domain First to start work from --> Client wo = new Client ( WebsiteURl , AppID , SecretKey )");
+
+
+
+                    // app_id is put first so each setting key is posted next to it in one form.
+                    // The keys follow the list above this method.
+                    var dictionary = new Dictionary<string, string>
+                            {
+                                {"app_id", Client.AppId},
+                            };
+                    // Dictionary.Add throws on a duplicate key. If user_settings also holds
+                    // "app_id", the call ends in the catch as a 404 and nothing is sent. A null
+                    // user_settings also ends there.
+                    foreach (var keyValue in user_settings)
+                    {
+                        // Values are posted as given. A null value is passed on to
+                        // FormUrlEncodedContent unchanged.
+                        dictionary.Add(keyValue.Key, keyValue.Value);
+                    }
+                    var formContent = new FormUrlEncodedContent(dictionary);
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, formContent);
+
+                    var json = await response.Content.ReadAsStringAsync();
+                    string data = json;
+
+                    var API_Object = JsonConvert.DeserializeObject<UserObject>(data);
+                    if (API_Object.status == 200)
+                    {
+                        return (200, API_Object);
+                    }
+                    else
+                    {
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        return (400, Error_Object);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(StringTable.Get(16042) + e.Message);
+                    return (404, StringTable.Get(16147) + e.Message);
+                }
+            }
+#endif
 
 
             //################# Update User Avatar #################
@@ -379,6 +474,46 @@ namespace CymeTec.Requests
 
             //type: Post ,url : get_user_blocked_list
 
+            // Left out of the build: repeats RequestsAsync.Global.Get_Blocked_Users, built from Requests/RequestsAsync.Global.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int Code, object Data)> Get_Blocked_Users()
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception("You need Set Website Domain First to start work from --> Client wo = new Client ( WebsiteURl , AppID , SecretKey )");
+
+
+                    // Only the app id is sent. The reply lists the blocked users.
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        //Required request
+                        new KeyValuePair<string, string>("app_id", Client.AppId)
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Blocked_Users, formContent);
+
+                    var json = await response.Content.ReadAsStringAsync();
+                    string data = json;
+
+                    var API_Object = JsonConvert.DeserializeObject<BlockedUsersObject>(data);
+                    if (API_Object.status == 200)
+                    {
+                        return (200, API_Object);
+                    }
+                    else
+                    {
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        return (400, Error_Object);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(StringTable.Get(16042) + e.Message);
+                    return (404, StringTable.Get(16147) + e.Message);
+                }
+            }
+#endif
 
 
 

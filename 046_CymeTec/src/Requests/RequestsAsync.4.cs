@@ -67,6 +67,54 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Global.Get_General_Data, built from Requests/RequestsAsync.2.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Returns 200 with GetGeneralDataObject, 400 with ErrorObject, or 404 with a message
+            /// string.
+            /// </summary>
+            public static async Task<(int Code, object Result)> Get_General_Data(bool post, string type, string fetch)
+            {
+                if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                    throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
+
+                try
+                {
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
+                        new KeyValuePair<string, string>(bg.fxq(15855), fetch),
+                        new KeyValuePair<string, string>(bg.fxq(15562), type),
+                    });
+
+                    HttpResponseMessage response;
+                    // The flag only changes the URL by appending a fixed suffix after the token.
+                    // The form fields are the same in both cases.
+                    if (post)
+                        response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_General_Data + Current.AccessToken + bg.fxq(15408), formContent);
+                    else
+                        response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_General_Data + Current.AccessToken, formContent);
+
+                    var respond = await response.Content.ReadAsStringAsync();
+
+                    var data = JsonConvert.DeserializeObject<GetGeneralDataObject>(respond);
+                    if (data.api_status == 200)
+                    {
+                        return (200, data);
+                    }
+                    else
+                    {
+                        var errorData = JsonConvert.DeserializeObject<ErrorObject>(respond);
+                        return (400, errorData);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Create New Account or Register new user .
@@ -190,6 +238,49 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Global.Follow_User, built from Requests/RequestsAsync.2.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Follow User. && Un-Follow User
+            /// </summary>
+            /// <param name="user_id">User ID. ( Required )</param>
+            /// <returns></returns>
+            public static async Task<(int Code, object Result)> Follow_User(string user_id)
+            {
+                if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                    throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
+
+                try
+                {
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
+                        new KeyValuePair<string, string>(bg.fxq(15933), user_id)
+                    });
+
+                    // One endpoint serves both follow and unfollow. The server decides which
+                    // happens, and the returned FollowUserObject carries the outcome.
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Follow_User + Current.AccessToken, formContent);
+                    var respond = await response.Content.ReadAsStringAsync();
+
+                    var data = JsonConvert.DeserializeObject<FollowUserObject>(respond);
+                    if (data.Api_status == 200)
+                    {
+                        return (200, data);
+                    }
+                    else
+                    {
+                        var errorData = JsonConvert.DeserializeObject<ErrorObject>(respond);
+                        return (400, errorData);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Block User. && Un-Block User

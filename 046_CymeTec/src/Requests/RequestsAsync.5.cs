@@ -272,7 +272,73 @@ namespace CymeTec.Requests
         {
             #region Pages
 
+            // Left out of the build: repeats RequestsAsync.Page.Like_Page, built from Requests/RequestsAsync.6.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Likes the page; same result scheme, with ApiStatusObject on success.
+            /// </summary>
+            public static async Task<(int Code, dynamic Results)> Like_Page(string page_id)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.ErrorWebsite);
 
+                    var formValues = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKeyApi),
+                        new KeyValuePair<string, string>("page_id", page_id),
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Like_Page + Current.AccessToken, formValues);
+                    string json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var data = JsonConvert.DeserializeObject<ApiStatusObject>(json);
+                    if (data.Api_status == 200)
+                        return (200, data);
+
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(json);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(Client.ErrorFound + e.Message);
+                    return (404, Client.ErrorFound + e.Message);
+                }
+            }
+#endif
+
+            // Left out of the build: repeats RequestsAsync.Page.Get_Page_Data, built from Requests/RequestsAsync.6.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Loads page details; same result scheme, with GetPageDataObject on success.
+            /// </summary>
+            public static async Task<(int Code, dynamic Results)> Get_Page_Data(string page_id)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.ErrorWebsite);
+
+                    var formValues = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKeyApi),
+                        new KeyValuePair<string, string>("page_id", page_id),
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Page_Data + Current.AccessToken, formValues);
+                    string json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var data = JsonConvert.DeserializeObject<GetPageDataObject>(json);
+                    if (data.Api_status == 200)
+                        return (200, data);
+
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(json);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(Client.ErrorFound + e.Message);
+                    return (404, Client.ErrorFound + e.Message);
+                }
+            }
+#endif
             #endregion
 
         }

@@ -266,6 +266,86 @@ namespace CymeTec.Requests
                     return (404, "" + ex.Message);
                 }
             }
+            // Left out of the build: repeats RequestsAsync.Global.Get_User_Suggestions and Get_Community, built from Requests/RequestsAsync.2.cs instead.
+#if LEFT_OUT_REPEAT
+            public async Task<(int respondCode, object result)> Get_User_Suggestions(string offset)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.GetResult.BinaryData(""));
+                     
+                    var formEncodedContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("", Client.ServerKey),
+                        new KeyValuePair<string, string>("offset", offset),
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_User_Suggestions + Current.AccessToken, formEncodedContent);
+
+                    var responseContent = await response.Content.ReadAsStringAsync();
+                    string json = responseContent;
+
+                    var respond = JsonConvert.DeserializeObject<GetUserSuggestionsObject>(json);
+                    // Unlike the profile and blocked-member calls, a 200 reply here skips the
+                    // Tools.Check.IsValid test.
+                    if (respond.Api_status == 200)
+                    {
+                        return (200, respond);
+                    }
+                    else
+                    {
+                        var respond2 = JsonConvert.DeserializeObject<ErrorObject>(json);
+                        return (400, respond2);
+                    }
+                }
+                catch (Exception e)
+                {
+                    var ex = e;
+                    Console.WriteLine("" + ex.Message);
+                    return (404, "" + ex.Message);
+                }
+            }
+            public async Task<(int respondCode, object result)> Get_Community(string creator_id, string type)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.GetResult.BinaryData(""));
+
+                    var formEncodedContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("", Client.ServerKey),
+                        new KeyValuePair<string, string>("", creator_id),
+                        new KeyValuePair<string, string>("", type),
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Community + Current.AccessToken, formEncodedContent);
+
+                    var responseContent = await response.Content.ReadAsStringAsync();
+                    string json = responseContent;
+
+                    var respond = JsonConvert.DeserializeObject<GetCommunityObject>(json);
+                    // As with suggestions, a successful community reply is returned without the
+                    // validity check.
+                    if (respond.Api_status == 200)
+                    {
+                        return (200, respond);
+                    }
+                    else
+                    {
+                        var respond2 = JsonConvert.DeserializeObject<ErrorObject>(json);
+                        return (400, respond2);
+                    }
+                }
+                catch (Exception e)
+                {
+                    var ex = e;
+                    Console.WriteLine("" + ex.Message);
+                    return (404, "" + ex.Message);
+                }
+            }
+#endif
         }
     }
 }

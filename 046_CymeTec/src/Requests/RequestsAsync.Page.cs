@@ -86,6 +86,46 @@ namespace CymeTec.Requests
                 }
             }
             
+            // Left out of the build: repeats RequestsAsync.Page.Create_Page, built from Requests/RequestsAsync.6.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Sends the four page fields URL-encoded. It returns the same status and payload pairs
+            /// as Update_Page_Data, with CreatePageObject on success.
+            /// </summary>
+            public static async Task<(int apiStatus, dynamic data)> Create_Page(string page_name, string page_title, string page_description, string page_category)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.Decoder.BinaryData(EncryptedStrings.Get(13983)));
+                     
+                    using var application = new HttpClient();
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>(EncryptedStrings.Get(14050), Client.AccessToken),
+                        new KeyValuePair<string, string>(EncryptedStrings.Get(14898), page_name),
+                        new KeyValuePair<string, string>(EncryptedStrings.Get(14904), page_title),
+                        new KeyValuePair<string, string>(EncryptedStrings.Get(14885), page_description),
+                        new KeyValuePair<string, string>(EncryptedStrings.Get(14871), page_category)
+                    });
+                    var response = await application.PostAsync(URLS.API_Create_Page + Current.AccessToken, formContent);
+
+                    var json = await response.Content.ReadAsStringAsync();
+
+                    var message = JsonConvert.DeserializeObject<CreatePageObject>(json);
+                    if (message.Api_status == 200)
+                        return (200, message);
+
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(json);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(EncryptedStrings.Get(14035) + e.Message);
+                    return (404, EncryptedStrings.Get(14035) + e.Message);
+                }
+            }
+#endif
         }
     }
 }

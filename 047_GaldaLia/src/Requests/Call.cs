@@ -184,6 +184,47 @@ namespace GaldaLia.Requests
 
             #region Call
 
+            // Left out of the build: repeats RequestsAsync.Call.AnswerCallAsync, built from Requests/RequestsAsync.Call.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Answered call if the other user start calling you
+            /// </summary>
+            /// <param name="userId">The ID of the user you are calling</param>
+            /// <param name="id">Return after using Create_New_Call</param>
+            /// <param name="typeCall">Type Of call : Audio Or Video</param>
+            public static async Task<(int Code, object Result)> AnswerCallAsync(string userId, string id, TypeCall typeCall = TypeCall.Audio)
+            {
+                try
+                {
+                    if (HttpClient == null)
+                        HttpClient = new HttpClient();
+
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.Application3);
+
+                    // No "type" field is sent here, so typeCall does not change the request.
+                    var values = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("user_id", userId),
+                        new KeyValuePair<string, string>("call_id", id),
+                        new KeyValuePair<string, string>("access_token", Current.AccessToken),
+                    });
+
+                    var response = await HttpClient.PostAsync(CymeTec.UrlAnsweredCall, values);
+                    var responseString = await response.Content.ReadAsStringAsync();
+                    if (string.IsNullOrEmpty(responseString))
+                        return (404, "Error " + response?.ToString());
+
+                    return JObject.Parse(responseString)["api_status"].ToString() == "200" ? (200, "") : 
+                        (400, JsonConvert.DeserializeObject<ErrorObject>(responseString));
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(Client.ResultQuaneLia + e.Message);
+                    return (404, Client.ResultQuaneLia + e.Message);
+                }
+            }
+#endif
 
             #endregion
         }

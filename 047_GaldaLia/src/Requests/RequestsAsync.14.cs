@@ -103,6 +103,44 @@ namespace GaldaLia.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Group.GetGroupMembers, built from Requests/RequestsAsync.12.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Lists members from a separate endpoint, so no "type" field is sent. The offset works
+            /// as a paging cursor handed straight to the server.
+            /// </summary>
+            public static async Task<(int apiStatus, object respond)> GetGroupMembers(string groupId, string offset, string hash)
+            {
+                if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.GetString("Please check your details !"));
+
+                var formContent = new FormUrlEncodedContent(new[]
+                {
+                    new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                    new KeyValuePair<string, string>("id",groupId),
+                    new KeyValuePair<string, string>("offset",offset),
+                    new KeyValuePair<string, string>("hash", hash)
+                });
+
+                try
+                {
+                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/group-members?access_token=" + Current.AccessToken, formContent);
+                    var json = await response.Content.ReadAsStringAsync();
+
+                    var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
+                    if (data.Status == 200) return (200, data);
+                    else
+                    {
+                        var errorData = JsonConvert.DeserializeObject<ErrorObject>(json);
+                        return (400, errorData);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Response: " + e.Message);
+                    return (404, "Response: " + e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Admins are parsed with the same GetGroupMembersObject as members, so callers read
@@ -174,6 +212,43 @@ namespace GaldaLia.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Group.DeleteGroup, built from Requests/RequestsAsync.12.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Deletes the group using the same fields as LeaveGroup. Only the endpoint and the
+            /// success type (MessageObject) differ.
+            /// </summary>
+            public static async Task<(int apiStatus, object respond)> DeleteGroup(string groupId, string password)
+            {
+                if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.GetString("Please check your details !"));
+
+                var formContent = new FormUrlEncodedContent(new[]
+                {
+                    new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                    new KeyValuePair<string, string>("id",groupId),
+                    new KeyValuePair<string, string>("password",password)
+                });
+
+                try
+                {
+                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/delete-group?access_token=" + Current.AccessToken, formContent);
+                    var json = await response.Content.ReadAsStringAsync();
+
+                    var data = JsonConvert.DeserializeObject<MessageObject>(json);
+                    if (data.Status == 200) return (200, data);
+                    else
+                    {
+                        var errorData = JsonConvert.DeserializeObject<ErrorObject>(json);
+                        return (400, errorData);
+                    }
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Response: " + e.Message);
+                    return (404, "Response: " + e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Uploads the group picture as multipart form data instead of URL-encoded form data,

@@ -20,6 +20,51 @@ namespace GaldaLia.Requests
     {
         public static partial class Movies
         {
+            // Left out of the build: repeats RequestsAsync.Movies.GetComments, built from Requests/RequestsAsync.16.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Pages a movie's comments. The afterId value is sent as "offset", so callers pass the
+            /// id of the last comment they hold, or an empty value for the first page.
+            /// </summary>
+            public static async Task<(int apiStatus, object respond)> GetComments(string movieId, string limit, string afterId)
+            {
+                try
+                {
+                    // Without a site URL no request is sent; the thrown message becomes the text
+                    // of the 404 result below.
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(AppTools.ErrorLoginHttpMessage);
+
+                    FormUrlEncodedContent formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("type", "get_comments"),
+                        new KeyValuePair<string, string>("id", movieId),
+                        new KeyValuePair<string, string>("limit", limit),
+                        new KeyValuePair<string, string>("offset", afterId)
+                    });
+
+                    // The access token is appended straight onto the service URL, so the URL must
+                    // end where the token parameter begins; only the server key and fields travel
+                    // in the form body.
+                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var result = await response.Content.ReadAsStringAsync();
+                    var json = JsonConvert.DeserializeObject<GetCommentsMoviesObject>(result);
+                    // The reply is always parsed as the success shape first; only when its status
+                    // is not 200 is the same text parsed again as an error. A non-JSON body or a
+                    // null result here lands in the catch and comes back as 404.
+                    return json.Status == 200 ? (200, json) : (400, JsonConvert.DeserializeObject<ErrorObject>(result));
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine(@"Error: -------------------" + e.Message);
+                    // Code 404 here means the call failed on the client side (no site URL,
+                    // network, parse), not that the server answered 404; the respond is then a
+                    // string, not an object, so callers must check the code before casting.
+                    return (404, "Error: -------------------" + e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Same paging as comments, keyed by comment_id instead of the movie id; replies share

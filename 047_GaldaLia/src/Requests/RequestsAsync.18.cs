@@ -250,6 +250,46 @@ namespace GaldaLia.Requests
             }
 
             // Rate Page
+            // Left out of the build: repeats RequestsAsync.Page.RatePage, built from Requests/Page.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int apiStatus, object respond)> RatePage(string pageId, string rating, string text)
+            {
+                // Sends a rating and text for a page; returns 200 with a RatePageObject, 400 with
+                // an ErrorObject, or 404 with a message string.
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                    {
+                        throw new Exception(Client.Wo.GetValueResource("Crash_WebsiteUrl"));
+                    }
+
+                    List<KeyValuePair<string, string>> myContent = new List<KeyValuePair<string, string>>
+                    {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("page_id", pageId),
+                        new KeyValuePair<string, string>("rating", rating),
+                        new KeyValuePair<string, string>("text", text),
+                    };
+
+                    FormUrlEncodedContent formContent = new FormUrlEncodedContent(myContent);
+                    HttpResponseMessage result = await Client.WebService.PostAsync(UrlEndPointSettings.RatePage_end_point + Current.AccessToken, formContent);
+
+                    string sResponse = await result.Content.ReadAsStringAsync();
+
+                    var objects = JsonConvert.DeserializeObject<RatePageObject>(sResponse);
+                    if (objects.Status == 200)
+                        return (200, objects);
+
+                    var userObject = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
+                    return (400, userObject);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Crash_Description" + e.Message);
+                    return (404, "Crash_Description" + e.Message);
+                }
+            }
+#endif
         }
         #endregion
     }

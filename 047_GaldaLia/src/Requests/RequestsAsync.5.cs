@@ -889,7 +889,82 @@ namespace GaldaLia.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.Global.Get_Search, built from Requests/RequestsAsync.9.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Search With filter
+            /// </summary>
+            /// <param name="dict">search filter values</param>
+            public static async Task<(int StatusCode, object)> Get_Search(Dictionary<string, string> dict)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.ExceptionLog(Client.ExceptionCode.InvalidWebsiteUrl));
+                     
+
+                    // The caller's filter dictionary is changed in place. Reusing it for a second
+                    // search throws on this Add because "server_key" is already present, and that
+                    // ends in the (404, message) result.
+                    dict.Add("server_key", Client.ServerKey);
+
+                    var bundle = new FormUrlEncodedContent(dict);
+
+                    var response = await Client.Client.PostAsync(WebService.Search + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<SearchFilterObject>(sourceResponse);
+
+                    // Search responses report success through a property named Status, not
+                    // ApiStatus.
+                    if (ApiStatus.Status == API_Status.Success)
+                        return (200, ApiStatus);
+
+                    var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Error: " + e.Message);
+                    return (404, "Error: " + e.Message);
+                }
+            }
+#endif
             
+            // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.9.cs instead.
+#if LEFT_OUT_REPEAT
+            public static async Task<(int StatusCode, object)> Get_Activities(string limit = "25", string offset = "0")
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.ExceptionLog(Client.ExceptionCode.InvalidWebsiteUrl));
+                     
+
+                    var bundle = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>("type", "get_activities"),
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("limit", limit),
+                        new KeyValuePair<string, string>("offset", offset)
+                    });
+
+                    // Activities are posted to the gifs endpoint and parsed as Gif, and "type" =
+                    // "get_activities" tells the server which data to return.
+                    var response = await Client.Client.PostAsync(WebService.gifs + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Gif>(sourceResponse);
+
+                    if (ApiStatus.ApiStatus == API_Status.Success)
+                        return (200, ApiStatus);
+
+                    var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
+                    return (400, error);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("Error: " + e.Message);
+                    return (404, "Error: " + e.Message);
+                }
+            }
+#endif
 
             //DeleteUser
             public static async Task<(int StatusCode, object)> Delete_User(string password)

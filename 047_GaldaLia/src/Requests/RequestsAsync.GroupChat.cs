@@ -332,6 +332,44 @@ namespace GaldaLia.Requests
                 }
             }
 
+            // Left out of the build: repeats RequestsAsync.GroupChat.DeleteGroupChat, built from Requests/RequestsAsync.GroupChat.2.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Delete existing group chat.
+            /// Api Example: QuaneLia/api/delete-group.
+            /// </summary>
+            /// <returns>Json MessageObject or ErrorObject </returns>
+            public static async Task<(int apiStatus, object respond)> DeleteGroupChat(string groupId)
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl)) throw new Exception(Client.ErrorWebsiteLink);
+                    // Deleting is keyed only by id and token; any permission check happens on the
+                    // server.
+                    FormUrlEncodedContent formContent = new FormUrlEncodedContent(new[] {
+                        new KeyValuePair<string, string>("server_key", Client.ServerKey),
+                        new KeyValuePair<string, string>("id", groupId),
+
+                    });
+
+                    string url = API.ActionsUrl.DeleteGroupChat + Current.AccessToken;
+                    HttpResponseMessage response = await Client.WebClient.PostAsync(url, formContent);
+                    string respond = await response.Content.ReadAsStringAsync();
+
+                    MessageObject globalObject = JsonConvert.DeserializeObject<MessageObject>(respond);
+                    if (globalObject.Status == 200)
+                        return (200, globalObject);
+
+                    ErrorObject errorObject = JsonConvert.DeserializeObject<ErrorObject>(respond);
+                    return (400, errorObject);
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("ApiRequest  " + e.Message);
+                    return (404, "ApiRequest  " + e.Message);
+                }
+            }
+#endif
 
             /// <summary>
             /// Accept group chat request.
