@@ -205,6 +205,55 @@ namespace CymeTec.Requests
                 }
             }
 
+            // Left out of the build: repeats Client.Market.Get_Products, built from Requests/Client.Market.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// All filters default to empty strings and are always sent. An empty value still goes
+            /// out as a key with no value.
+            /// </summary>
+            public static async Task<(int Status, object Object)> Get_Products(string user_id = "", string limit = "", string offset = "", string category_id = "", 
+                string keyword = "")
+            {
+                try
+                {
+                    if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl))
+                        throw new Exception(Current.Function.Binarydata("IyVeOC8zYyllYThwaC0vK3l2L2k="));
+
+                    using (HttpClient client = new HttpClient())
+                    {
+                        FormUrlEncodedContent content = new FormUrlEncodedContent(new[]
+                        {
+                            new KeyValuePair<string, string>(Current.Function.Binarydata("HyNEKkA="), Current.CurrentInstance.ServerKey),
+                            new KeyValuePair<string, string>(Current.Function.Binarydata("OREYNCU="), user_id),
+                            new KeyValuePair<string, string>(Current.Function.Binarydata("OwcvLCo="), limit),
+                            new KeyValuePair<string, string>(Current.Function.Binarydata("OQI4OCU="), offset),
+                            new KeyValuePair<string, string>(Current.Function.Binarydata("ORYmOi8mNi0="), category_id),
+                            new KeyValuePair<string, string>(Current.Function.Binarydata("HBg4KDgo"), keyword),
+                        });
+                        HttpResponseMessage response = await client.PostAsync(Current.URLS.UrlInstance.API_Get_Products, content);
+                        // A non-success HTTP status throws here and is reported as 404 through the
+                        // catch. Only 2xx bodies are parsed.
+                        response.EnsureSuccessStatusCode();
+
+                        string result = await response.Content.ReadAsStringAsync();
+                        var json = JsonConvert.DeserializeObject<Get_Products_Object>(result);
+                        if (json.Api_status == 200)
+                        {
+                            return (200, json);
+                        }
+
+                        var error = JsonConvert.DeserializeObject<Error_Object>(result);
+                        return (400, error);
+                    }
+                }
+                catch (Exception exception)
+                {
+                    System.Console.WriteLine(Current.Function.Binarydata("ZwQrLzQJKC8iHSQ0Ii1u") + exception.Message);
+                    return (404, Current.Function.Binarydata("ZwQrLzQJKC8iHSQ0Ii1u") + exception.Message);
+                }
+            }
+#endif
+
             #endregion
         }
 
@@ -275,54 +324,6 @@ namespace CymeTec.Requests
                 }
             }
 
-            // Left out of the build: repeats Client.Market.Get_Products, built from Requests/Client.Market.cs instead.
-#if LEFT_OUT_REPEAT
-            /// <summary>
-            /// All filters default to empty strings and are always sent. An empty value still goes
-            /// out as a key with no value.
-            /// </summary>
-            public static async Task<(int Status, object Object)> Get_Products(string user_id = "", string limit = "", string offset = "", string category_id = "", 
-                string keyword = "")
-            {
-                try
-                {
-                    if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl))
-                        throw new Exception(Current.Function.Binarydata("IyVeOC8zYyllYThwaC0vK3l2L2k="));
-
-                    using (HttpClient client = new HttpClient())
-                    {
-                        FormUrlEncodedContent content = new FormUrlEncodedContent(new[]
-                        {
-                            new KeyValuePair<string, string>(Current.Function.Binarydata("HyNEKkA="), Current.CurrentInstance.ServerKey),
-                            new KeyValuePair<string, string>(Current.Function.Binarydata("OREYNCU="), user_id),
-                            new KeyValuePair<string, string>(Current.Function.Binarydata("OwcvLCo="), limit),
-                            new KeyValuePair<string, string>(Current.Function.Binarydata("OQI4OCU="), offset),
-                            new KeyValuePair<string, string>(Current.Function.Binarydata("ORYmOi8mNi0="), category_id),
-                            new KeyValuePair<string, string>(Current.Function.Binarydata("HBg4KDgo"), keyword),
-                        });
-                        HttpResponseMessage response = await client.PostAsync(Current.URLS.UrlInstance.API_Get_Products, content);
-                        // A non-success HTTP status throws here and is reported as 404 through the
-                        // catch. Only 2xx bodies are parsed.
-                        response.EnsureSuccessStatusCode();
-
-                        string result = await response.Content.ReadAsStringAsync();
-                        var json = JsonConvert.DeserializeObject<Get_Products_Object>(result);
-                        if (json.Api_status == 200)
-                        {
-                            return (200, json);
-                        }
-
-                        var error = JsonConvert.DeserializeObject<Error_Object>(result);
-                        return (400, error);
-                    }
-                }
-                catch (Exception exception)
-                {
-                    System.Console.WriteLine(Current.Function.Binarydata("ZwQrLzQJKC8iHSQ0Ii1u") + exception.Message);
-                    return (404, Current.Function.Binarydata("ZwQrLzQJKC8iHSQ0Ii1u") + exception.Message);
-                }
-            }
-#endif
 
             #endregion
         }

@@ -13,6 +13,7 @@ namespace CymeTec.Requests
     {
         public partial class Event
         {
+
             // Left out of the build: repeats Client.Event.Get_Events, built from Requests/Client_Event.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -110,6 +111,7 @@ namespace CymeTec.Requests
                 }
             }
 
+
             // Left out of the build: repeats Client.Event.Go_To_Event, built from Requests/Client_Event.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -122,10 +124,7 @@ namespace CymeTec.Requests
                 {
                     if (string.IsNullOrEmpty(CymeTec.Client.WebsiteUrl))
                         throw new Exception(Current.Function.Binarydata("SW52YWxpZCBVUkwgc2V0dXAsIFVSTCBjYW4gbm90IGJlIGVtcHR5LCBZb3UgY2FuIHNldCBpdCB1c2luZyB0aGlzIGNvZGU6IEluc3RhbmNlLldlYnNpdGVfVXJsID0gd2Vic2l0ZV91cmw7"));
-#endif
 
-                    // Left out of the build: repeats Client.Event.Interest_Event, built from Requests/Client_Event.cs instead.
-#if LEFT_OUT_REPEAT
                     using (System.Net.Http.HttpClient client = new HttpClient())
                     {
                         var values = new[]
@@ -152,7 +151,10 @@ namespace CymeTec.Requests
                     return (404, V("RmFpbGVkIFJlcXVlc3Q6IA==") + e.Message);
                 }
             }
+#endif
 
+            // Left out of the build: repeats Client.Event.Interest_Event, built from Requests/Client_Event.cs instead.
+#if LEFT_OUT_REPEAT
             /// <summary>
             /// Same shape as Go_To_Event, but it posts to the interest endpoint and parses the
             /// reply as Interest_Event_Object.
@@ -189,6 +191,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

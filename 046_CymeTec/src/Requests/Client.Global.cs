@@ -202,6 +202,7 @@ namespace CymeTec.Requests
                 }
             }
 
+
             // Left out of the build: repeats Client.Global.Get_Many_Users_Data, built from Requests/Client.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -271,6 +272,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

@@ -106,6 +106,7 @@ namespace CymeTec.Requests
                 }
             }
 
+
             // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.2.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -220,6 +221,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

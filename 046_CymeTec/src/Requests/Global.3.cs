@@ -301,6 +301,7 @@ namespace CymeTec.Requests
                 }
             }
 
+            
             // Left out of the build: repeats RequestsAsync.Global.Get_Post_Data, built from Requests/RequestsAsync.3.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -343,7 +344,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
-            
+
             // Left out of the build: repeats RequestsAsync.Global.Delete_Conversation, built from Requests/RequestsAsync.4.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -386,6 +387,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

@@ -333,6 +333,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

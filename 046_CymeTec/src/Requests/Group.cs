@@ -152,6 +152,7 @@ namespace CymeTec.Requests
             }
 
             //##############   Upload Group Avatar     ####################
+
             // Left out of the build: repeats Client.Group.Update_Group_Avatar, built from Requests/Client.3.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Update_Group_Avatar(string group_id, string file_path)
@@ -213,6 +214,7 @@ namespace CymeTec.Requests
 #endif
 
             //##############   Upload Group Cover      ####################
+
             // Left out of the build: repeats Client.Group.Update_Group_Cover, built from Requests/Client.3.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Update_Group_Cover(string group_id, string file_path)
@@ -312,6 +314,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 

@@ -226,6 +226,8 @@ namespace CymeTec.Requests
 
             //type: Post
 
+
+
             // Left out of the build: repeats RequestsAsync.Global.Block_User, built from Requests/RequestsAsync.4.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Block_User(string user_id, bool Block_action)
@@ -271,7 +273,6 @@ namespace CymeTec.Requests
             }
 #endif
 
-
             //################# Update User Data #################
 
             //type: Post ,url : update_user_data
@@ -293,6 +294,8 @@ namespace CymeTec.Requests
                  'phone_number
                  'text_area
             */
+
+
 
 
 
@@ -347,7 +350,6 @@ namespace CymeTec.Requests
                 }
             }
 #endif
-
 
             //################# Update User Avatar #################
 
@@ -474,6 +476,9 @@ namespace CymeTec.Requests
 
             //type: Post ,url : get_user_blocked_list
 
+
+
+
             // Left out of the build: repeats RequestsAsync.Global.Get_Blocked_Users, built from Requests/RequestsAsync.Global.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Get_Blocked_Users()
@@ -514,8 +519,6 @@ namespace CymeTec.Requests
                 }
             }
 #endif
-
-
 
             //################# Get User Suggestions #################
 

@@ -67,6 +67,7 @@ namespace CymeTec.Requests
                 }
             }
 
+
             // Left out of the build: repeats RequestsAsync.Global.Get_General_Data, built from Requests/RequestsAsync.2.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -237,6 +238,7 @@ namespace CymeTec.Requests
                     return (404, bg.fxq(14035) + e.Message);
                 }
             }
+
 
             // Left out of the build: repeats RequestsAsync.Global.Follow_User, built from Requests/RequestsAsync.2.cs instead.
 #if LEFT_OUT_REPEAT

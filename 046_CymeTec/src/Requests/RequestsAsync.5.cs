@@ -272,6 +272,7 @@ namespace CymeTec.Requests
         {
             #region Pages
 
+
             // Left out of the build: repeats RequestsAsync.Page.Like_Page, built from Requests/RequestsAsync.6.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -339,6 +340,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
             #endregion
 
         }

@@ -266,7 +266,7 @@ namespace CymeTec.Requests
                     return (404, "" + ex.Message);
                 }
             }
-            // Left out of the build: repeats RequestsAsync.Global.Get_User_Suggestions and Get_Community, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_User_Suggestions, built from Requests/RequestsAsync.2.cs instead.
 #if LEFT_OUT_REPEAT
             public async Task<(int respondCode, object result)> Get_User_Suggestions(string offset)
             {
@@ -306,6 +306,10 @@ namespace CymeTec.Requests
                     return (404, "" + ex.Message);
                 }
             }
+#endif
+
+            // Left out of the build: repeats RequestsAsync.Global.Get_Community, built from Requests/RequestsAsync.2.cs instead.
+#if LEFT_OUT_REPEAT
             public async Task<(int respondCode, object result)> Get_Community(string creator_id, string type)
             {
                 try
@@ -346,6 +350,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

@@ -126,6 +126,7 @@ namespace CymeTec.Requests
                 }
             }
 #endif
+
         }
     }
 }

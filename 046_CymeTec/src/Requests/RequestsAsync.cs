@@ -67,6 +67,88 @@ namespace CymeTec.Requests
                     return (404, bg.fxq(14035) + ex.Message);
                 }
             }
+            // Left out of the build: repeats RequestsAsync.Event.Go_To_Event, built from Requests/Event.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Go To Event
+            /// </summary>
+            /// <param name="event_id"> The event ID</param>
+            public static async Task<(int Code, object Data)> Go_To_Event(string event_id)
+            {
+                // Sends only the event ID. The reply type indicates whether the user is now
+                // attending.
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
+
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
+                        new KeyValuePair<string, string>(bg.fxq(15871), event_id),
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Go_To_Event + Current.AccessToken, formContent);
+                    HttpResponseMessage httpResponseMessage = response;
+                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+
+                    CymeTec.Classes.Event.GoToEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.GoToEvent>(responseString);
+                    if (obj.Api_status == 200)
+                        return (200, obj);
+
+                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    return (400, errorData);
+                }
+                catch (Exception e)
+                {
+                    var ex = e;
+                    Console.WriteLine(bg.fxq(14035) + ex.Message);
+                    return (404, bg.fxq(14035) + ex.Message);
+                }
+            }
+#endif
+
+            // Left out of the build: repeats RequestsAsync.Event.Interest_Event, built from Requests/Event.cs instead.
+#if LEFT_OUT_REPEAT
+            /// <summary>
+            /// Interest Event 
+            /// </summary>
+            /// <param name="event_id"> The event ID</param>
+            public static async Task<(int Code, object Data)> Interest_Event(string event_id)
+            {
+                // Works like Go_To_Event against the interest endpoint, with a reply parsed as
+                // InterestedEvent.
+                try
+                {
+                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
+                        throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
+
+                    var formContent = new FormUrlEncodedContent(new[]
+                    {
+                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
+                        new KeyValuePair<string, string>(bg.fxq(15871), event_id),
+                    });
+
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Interest_Event + Current.AccessToken, formContent);
+                    HttpResponseMessage httpResponseMessage = response;
+                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+
+                    CymeTec.Classes.Event.InterestedEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.InterestedEvent>(responseString);
+                    if (obj.Api_status == 200)
+                        return (200, obj);
+
+                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
+                    return (400, errorData);
+                }
+                catch (Exception e)
+                {
+                    var ex = e;
+                    Console.WriteLine(bg.fxq(14035) + ex.Message);
+                    return (404, bg.fxq(14035) + ex.Message);
+                }
+            }
+#endif
+
         }
 
         #endregion
@@ -314,87 +396,7 @@ namespace CymeTec.Requests
                 }
             }
 
-            // Left out of the build: repeats RequestsAsync.Event.Go_To_Event, built from Requests/Event.cs instead.
-#if LEFT_OUT_REPEAT
-            /// <summary>
-            /// Go To Event
-            /// </summary>
-            /// <param name="event_id"> The event ID</param>
-            public static async Task<(int Code, object Data)> Go_To_Event(string event_id)
-            {
-                // Sends only the event ID. The reply type indicates whether the user is now
-                // attending.
-                try
-                {
-                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
-                        throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
 
-                    var formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
-                        new KeyValuePair<string, string>(bg.fxq(15871), event_id),
-                    });
-
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Go_To_Event + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
-
-                    CymeTec.Classes.Event.GoToEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.GoToEvent>(responseString);
-                    if (obj.Api_status == 200)
-                        return (200, obj);
-
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
-                    return (400, errorData);
-                }
-                catch (Exception e)
-                {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
-                }
-            }
-#endif
-
-            // Left out of the build: repeats RequestsAsync.Event.Interest_Event, built from Requests/Event.cs instead.
-#if LEFT_OUT_REPEAT
-            /// <summary>
-            /// Interest Event 
-            /// </summary>
-            /// <param name="event_id"> The event ID</param>
-            public static async Task<(int Code, object Data)> Interest_Event(string event_id)
-            {
-                // Works like Go_To_Event against the interest endpoint, with a reply parsed as
-                // InterestedEvent.
-                try
-                {
-                    if (string.IsNullOrEmpty(Client.WebsiteUrl))
-                        throw new Exception(Client.gbe.BinaryData(bg.fxq(13983)));
-
-                    var formContent = new FormUrlEncodedContent(new[]
-                    {
-                        new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
-                        new KeyValuePair<string, string>(bg.fxq(15871), event_id),
-                    });
-
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Interest_Event + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
-
-                    CymeTec.Classes.Event.InterestedEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.InterestedEvent>(responseString);
-                    if (obj.Api_status == 200)
-                        return (200, obj);
-
-                    CymeTec.Classes.Global.ErrorObject errorData = JsonConvert.DeserializeObject<CymeTec.Classes.Global.ErrorObject>(responseString);
-                    return (400, errorData);
-                }
-                catch (Exception e)
-                {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
-                }
-            }
-#endif
         }
 
         #endregion

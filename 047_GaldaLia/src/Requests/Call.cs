@@ -184,6 +184,7 @@ namespace GaldaLia.Requests
 
             #region Call
 
+
             // Left out of the build: repeats RequestsAsync.Call.AnswerCallAsync, built from Requests/RequestsAsync.Call.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>

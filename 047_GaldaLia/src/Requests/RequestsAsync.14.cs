@@ -103,6 +103,7 @@ namespace GaldaLia.Requests
                 }
             }
 
+
             // Left out of the build: repeats RequestsAsync.Group.GetGroupMembers, built from Requests/RequestsAsync.12.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -211,6 +212,7 @@ namespace GaldaLia.Requests
                     return (404, "Response: " + e.Message);
                 }
             }
+
 
             // Left out of the build: repeats RequestsAsync.Group.DeleteGroup, built from Requests/RequestsAsync.12.cs instead.
 #if LEFT_OUT_REPEAT

@@ -20,6 +20,7 @@ namespace GaldaLia.Requests
     {
         public static partial class Movies
         {
+
             // Left out of the build: repeats RequestsAsync.Movies.GetComments, built from Requests/RequestsAsync.16.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>

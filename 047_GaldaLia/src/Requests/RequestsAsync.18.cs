@@ -290,6 +290,7 @@ namespace GaldaLia.Requests
                 }
             }
 #endif
+
         }
         #endregion
     }

@@ -80,6 +80,7 @@ namespace GaldaLia.Requests
                 }
             }
 #endif
+
         }
     }
 }

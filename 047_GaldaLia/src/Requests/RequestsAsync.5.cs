@@ -889,6 +889,8 @@ namespace GaldaLia.Requests
                 }
             }
 
+            
+
             // Left out of the build: repeats RequestsAsync.Global.Get_Search, built from Requests/RequestsAsync.9.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
@@ -928,7 +930,7 @@ namespace GaldaLia.Requests
                 }
             }
 #endif
-            
+
             // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.9.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int StatusCode, object)> Get_Activities(string limit = "25", string offset = "0")

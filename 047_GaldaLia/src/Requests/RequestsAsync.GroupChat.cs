@@ -332,6 +332,7 @@ namespace GaldaLia.Requests
                 }
             }
 
+
             // Left out of the build: repeats RequestsAsync.GroupChat.DeleteGroupChat, built from Requests/RequestsAsync.GroupChat.2.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
