@@ -5,6 +5,7 @@
 //   touch <id>          press on a view     search <text>      type into the toolbar's search box
 //   submit <text>       search key          pick <n>           choose item n of the open list dialog
 //   row <id> <n>        tap row n of a list back                the back key
+//   up                  the toolbar's Up button
 //   quit
 // Usage: Launcher [--site URL] [--key SERVERKEY] [--phone "Name=number"]... [--email "Name=address"]... Activity [--es key value] [--ez key true|false]
 using System;
@@ -121,6 +122,7 @@ namespace Launcher
                 case "pick": PickListItem(int.Parse(words[1])); break;
                 case "row": TapRow(Find(words[1]), int.Parse(words[2])); break;
                 case "back": AppHost.Top?.OnBackPressed(); break;
+                case "up": AppHost.Up(); break;
                 default: throw new InvalidOperationException("unknown command " + words[0]);
             }
         }

@@ -149,6 +149,9 @@ namespace Android.App
 			return a;
 		}
 
+		/// <summary>The toolbar's Up (Home) button, as the action bar reports it to the activity.</summary>
+		public static bool Up () => Top?.OnOptionsItemSelected (new MenuItem (Android.Resource.Id.Home, "Up", null)) ?? false;
+
 		// ---- the screen as text ----
 
 		public static string Describe ()

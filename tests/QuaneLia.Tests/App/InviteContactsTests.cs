@@ -93,5 +93,17 @@ namespace QuaneLia.Tests.App
             Assert.False(dialog.IsEmail);
             Assert.Equal("feed", dialog.Caller);
         }
+
+        [Fact]
+        public void TheToolbarsUpButtonLeavesTheScreenAndBackLeavesTheChannelScreenOpen()
+        {
+            var invite = Device.Open<InviteContactsActivity>(ByPhone(), Phones);
+            Device.Do("up");
+            Assert.True(invite.IsFinishing);
+
+            var channel = Device.Open<QuaneLia.Activities.BusinessChannel.ChannelDetailsActivity>();
+            Device.Do("back");
+            Assert.False(channel.IsFinishing);
+        }
     }
 }
