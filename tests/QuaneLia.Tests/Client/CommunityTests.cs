@@ -27,6 +27,8 @@ namespace QuaneLia.Tests.Client
             Assert.Equal(200, code);
             (code, _) = await RequestsAsync.Page.Update_Page_Avatar(pageId, Site.File("logo.png"));
             Assert.Equal(200, code);
+            (code, _) = await RequestsAsync.Page.Update_Page_Cover(pageId, Site.File("front.png"));
+            Assert.Equal(200, code);
 
             await Site.As(fan);
             (code, reply) = await RequestsAsync.Page.Update_Page_Data(pageId, new Dictionary<string, string> { ["website"] = "x" });
@@ -40,6 +42,7 @@ namespace QuaneLia.Tests.Client
             var page = ((GetPageDataObject)reply).page_data;
             Assert.Equal(("cafe.example", "1", true), (page.website, page.likes_count, page.is_liked));
             Assert.EndsWith("logo.png", page.avatar);
+            Assert.EndsWith("front.png", page.cover);
 
             await Site.As(owner);
             (code, _) = await RequestsAsync.Page.DeletePage(pageId, "secret123");
@@ -75,6 +78,7 @@ namespace QuaneLia.Tests.Client
             await Site.As(member);
             (_, reply) = await RequestsAsync.Group.Get_Group_Data(groupId);
             Assert.Equal(("We walk far", true), (((GetGroupDataObject)reply).group_data.about, ((GetGroupDataObject)reply).group_data.is_joined));
+            Assert.EndsWith("cover.png", ((GetGroupDataObject)reply).group_data.cover);
             (code, reply) = await RequestsAsync.Group.RemoveGroupMembers(groupId, owner.UserId);
             Assert.Equal("This user is not a member", ((ErrorObject)reply)._errors.Error_text);
             (code, reply) = await RequestsAsync.Group.DeleteGroup(groupId, "secret123");
