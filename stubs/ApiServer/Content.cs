@@ -191,6 +191,10 @@ namespace ApiServer
                 return Ok(("message", post.Id));
             });
 
+            _routes["get_news_feed"] = call => SignedIn(call, me => Find(call["user_id"] ?? me.Id) is not User user ? Error(14, "User not found")
+                : Ok(("data", Paged(_posts.Where(p => p.UserId == user.Id && CanSee(p, me) && (string.IsNullOrEmpty(call["filter_by"]) || p.Type == call["filter_by"]))
+                    .OrderByDescending(p => int.Parse(p.Id)).Skip(int.TryParse(call["off_set"], out var skip) ? skip : 0), call, p => PostData(p, me)))));
+
             _routes["post_actions"] = call => WithPost(call, (me, post) =>
             {
                 string action;

@@ -24,20 +24,38 @@ namespace QuaneLia.Tests.Client
         {
             var author = await Site.SignUp();
             var first = await NewPost(new Dictionary<string, string> { ["postText"] = "hello #sun" });
-            var (_, reply) = await RequestsAsync.Group.Create_Group("feedgroup" + author.UserId, "Feed", "g", "1", "1");
+            var (code, reply) = await RequestsAsync.Group.Create_Group("feedgroup" + author.UserId, "Feed", "g", "1", "1");
             var groupId = ((GaldaLia.Classes.Group.CreateGroupObject)reply).group_data.group_id;
             var inGroup = await NewPost(new Dictionary<string, string> { ["postText"] = "group news", ["group_id"] = groupId });
-            string photo = null;
+            (_, reply) = await RequestsAsync.Page.Create_Page("feedpage" + author.UserId, "Feed", "1", "p");
+            var pageId = ((GaldaLia.Classes.Page.CreatePageObject)reply).PageData.PageId;
+            var onPage = await NewPost(new Dictionary<string, string> { ["postText"] = "page news", ["page_id"] = pageId });
+            (_, reply) = await RequestsAsync.Event.Create_Event("Fair", "Park", "e", "2030-06-01", "2030-06-01", "10:00", "14:00", Site.File("fair.jpg"));
+            var eventId = ((GaldaLia.Classes.Event.CreateEvent)reply).EventId.ToString();
+            var atEvent = await NewPost(new Dictionary<string, string> { ["postText"] = "event news", ["event_id"] = eventId });
+            string photo = null, video = null;
             await Site.Licensed(async () => photo = ((MessageObject)(await RequestsAsync.Global.UploadImage(Site.File("pic.jpg"))).respond).Message);
+            await Site.Licensed(async () => video = ((MessageObject)(await RequestsAsync.Global.UploadVideo(Site.File("clip.mp4"))).respond).Message);
 
             var reader = await Site.SignUp();
             (_, reply) = await RequestsAsync.Posts.GetGlobalPost();
             Assert.Empty(((GetGlobalObject)reply).Data);
             await RequestsAsync.Global.Follow_User(author.UserId);
             (_, reply) = await RequestsAsync.Posts.GetGlobalPost();
-            Assert.Equal(new[] { photo, inGroup, first }, ((GetGlobalObject)reply).Data.Select(p => p.PostId));
+            var feed = ((GetGlobalObject)reply).Data;
+            Assert.Equal(new[] { video, photo, atEvent, onPage, inGroup, first }, feed.Select(p => p.PostId));
+            Assert.Equal(("video", "photo"), (feed[0].PostType, feed[1].PostType));
+            Assert.EndsWith("clip.mp4", feed[0].PostFile);
             (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "get_group_posts", id: groupId);
             Assert.Equal(inGroup, Assert.Single(((GetGlobalObject)reply).Data).PostId);
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "get_page_posts", id: pageId);
+            Assert.Equal(onPage, Assert.Single(((GetGlobalObject)reply).Data).PostId);
+            (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "get_event_posts", id: eventId);
+            Assert.Equal(atEvent, Assert.Single(((GetGlobalObject)reply).Data).PostId);
+            (code, _) = await RequestsAsync.Album.GetPostByType(author.UserId, "video");
+            Assert.Equal(200, code);
+            (code, reply) = await RequestsAsync.Album.GetPostByType("0", "video");
+            Assert.Equal("User not found", ((ErrorObject)reply)._errors.Error_text);
             (_, reply) = await RequestsAsync.Posts.GetGlobalPost(postType: "hashtag", hash: "sun");
             Assert.Equal(first, Assert.Single(((GetGlobalObject)reply).Data).PostId);
 
