@@ -47,12 +47,17 @@ namespace QuaneLia.Tests.App
         }
 
         [Fact]
-        public void SelectAllTakesOnlyThoseWhoAreNotUsersAndUnselectAllClearsThem()
+        public async Task SelectAllTakesOnlyThoseWhoAreNotUsersAndUnselectAllClearsThem()
         {
-            Device.Open<InviteContactsActivity>(new Intent().PutExtra("isEmail", true), emails: Enumerable.Range(1, 60).Select(i => ("Friend " + i, "friend" + i + "@example.org")));
+            _ = Site.Server;
+            var member = System.Guid.NewGuid().ToString("N") + "@example.org";
+            var (code, _) = await RequestsAsync.Global.Get_Create_Account("m" + System.Guid.NewGuid().ToString("N").Substring(0, 8), "secret123", "secret123", member);
+            Assert.Equal(200, code);
+            Device.Open<InviteContactsActivity>(new Intent().PutExtra("isEmail", true), emails: new[] { ("A Member", member) }.Concat(Enumerable.Range(1, 60).Select(i => ("Friend " + i, "friend" + i + "@example.org"))));
 
             Device.Do("click selectAll");
             Assert.Equal("50", Device.Text("Count"));
+            Assert.Contains("A Member | " + member + " | Already a user", Device.Rows("recyler"));
             Assert.Equal(ViewStates.Invisible, Device.View("selectAll").Visibility);
             Assert.Equal(ViewStates.Visible, Device.View("UnselectAll").Visibility);
             Assert.Equal(50, Device.Rows("recyler").Count(r => r.StartsWith("[x]")));
