@@ -50,6 +50,12 @@ namespace QuaneLia
 			public const int websiteEditext = 2130968602;
 			public const int websiteError = 2130968603;
 			public const int WebsiteLayout = 2130968604;
+			public const int TxtInviteName = 2130968605;
+			public const int TxtInviteContact = 2130968606;
+			public const int inviteContactError = 2130968607;
+			public const int inviteBtn = 2130968608;
+			public const int invitedList = 2130968609;
+			public const int successOkBtn = 2130968610;
 		}
 
 		public partial class Layout
@@ -57,6 +63,9 @@ namespace QuaneLia
 			public const int ChannelDetails = 2131034112;
 			public const int InviteNewLayout = 2131034113;
 			public const int LayoutPost_Polls_View = 2131034114;
+			public const int InviteNewDialog = 2131034115;
+			public const int InviteSuccessful = 2131034116;
+			public const int SuccessDialog = 2131034117;
 		}
 
 		public partial class Menu
@@ -75,6 +84,12 @@ namespace QuaneLia
 			public const int Lbl_OK = 2131165190;
 			public const int Lbl_Warning = 2131165191;
 			public const int Lbl_You_voted_in_this_poll_already = 2131165192;
+			public const int Lbl_Email = 2131165193;
+			public const int Lbl_PhoneNumber = 2131165194;
+			public const int Lbl_EmailRequired = 2131165195;
+			public const int Lbl_PhoneNumberRequired = 2131165196;
+			public const int Lbl_Invitations_Sent = 2131165197;
+			public const int Lbl_Channel_Details_Saved = 2131165198;
 		}
 
 		public partial class Style

@@ -4,6 +4,14 @@ using Android.Runtime;
 
 namespace Android.Text
 {
+	[Flags]
+	public enum InputTypes
+	{
+		ClassText = 1,
+		ClassPhone = 3,
+		TextVariationEmailAddress = 32,
+	}
+
 	public class TextChangedEventArgs : EventArgs
 	{
 		public TextChangedEventArgs (Java.Lang.ICharSequence text, int start, int before, int after) { Text = text; Start = start; BeforeCount = before; AfterCount = after; }

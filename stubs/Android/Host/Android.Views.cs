@@ -246,6 +246,7 @@ namespace Android.Views
 	public partial class LayoutInflater
 	{
 		public View Inflate (int resource, ViewGroup root) => Android.App.AppHost.Inflate (Context, resource, root);
+		public View Inflate (int resource, ViewGroup root, bool attachToRoot) => Android.App.AppHost.Inflate (Context, resource, attachToRoot ? root : null);
 	}
 
 	public partial class MenuInflater

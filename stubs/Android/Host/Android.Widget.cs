@@ -34,6 +34,7 @@ namespace Android.Widget
 		}
 
 		public string Hint { get; set; }
+		public InputTypes InputType { get; set; }
 		public Color TextColor { get; private set; }
 		public Color HintTextColor { get; private set; }
 		public void SetTextColor (Color color) { TextColor = color; }

@@ -14,17 +14,18 @@ namespace AndroidX.Fragment.App
 	[Register ("androidx/fragment/app/FragmentActivity", DoNotGenerateAcw = true)]
 	public partial class FragmentActivity : Android.App.Activity
 	{
-		public FragmentActivity () { }
-		public FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-		public FragmentManager SupportFragmentManager { get; } = new FragmentManager ();
+		public FragmentActivity () { SupportFragmentManager = new FragmentManager (this); }
+		public FragmentActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { SupportFragmentManager = new FragmentManager (this); }
+		public FragmentManager SupportFragmentManager { get; }
 	}
 
 	/// <summary>Records the fragments shown, so a screen can be read back.</summary>
 	[Register ("androidx/fragment/app/FragmentManager", DoNotGenerateAcw = true)]
 	public partial class FragmentManager : Java.Lang.Object
 	{
-		public FragmentManager () { }
+		internal FragmentManager (FragmentActivity host) { Host = host; }
 		public FragmentManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		internal FragmentActivity Host { get; }
 		public List<Fragment> Fragments { get; } = new List<Fragment> ();
 	}
 
@@ -34,20 +35,44 @@ namespace AndroidX.Fragment.App
 		public Fragment () { }
 		public Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string Tag { get; internal set; }
+		public FragmentActivity Activity { get; internal set; }
+		public Context Context => Activity;
+		/// <summary>The view OnCreateView made; null until the fragment is shown and after it is gone.</summary>
+		public View View { get; internal set; }
+		public string GetText (int resId) => Activity?.GetText (resId) ?? "";
+		public virtual View OnCreateView (LayoutInflater inflater, ViewGroup container, Android.OS.Bundle savedInstanceState) => null;
 	}
 
 	[Register ("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
 	public partial class DialogFragment : Fragment
 	{
+		FragmentManager manager;
+
 		public DialogFragment () { }
 		public DialogFragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
+		/// <summary>Adds the dialog; as on a device the transaction runs later on the main thread, and makes its view.</summary>
 		public virtual void Show (FragmentManager manager, string tag)
 		{
 			Tag = tag;
+			this.manager = manager;
+			Activity = manager.Host;
 			manager.Fragments.Add (this);
 			lock (AppHost.Shown)
 				AppHost.Shown.Add ("fragment: " + GetType ().Name);
+			MainThread.BeginInvoke (() => {
+				if (manager.Fragments.Contains (this))
+					View = OnCreateView (new LayoutInflater (Activity), null, null);
+			});
+		}
+
+		public virtual void Dismiss ()
+		{
+			if (manager == null || !manager.Fragments.Remove (this))
+				return;
+			View = null;
+			lock (AppHost.Shown)
+				AppHost.Shown.Add ("fragment dismissed: " + GetType ().Name);
 		}
 	}
 }

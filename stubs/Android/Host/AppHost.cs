@@ -168,6 +168,10 @@ namespace Android.App
 				foreach (var item in top.OptionsMenu.Items)
 					if (item.ActionView != null)
 						Describe (item.ActionView, sb, 1);
+			foreach (var dialog in Dialogs (top)) {
+				sb.AppendLine ("-- " + dialog.GetType ().Name);
+				Describe (dialog.View, sb, 1);
+			}
 			lock (Shown)
 				foreach (var s in Shown)
 					sb.AppendLine (s);
@@ -205,14 +209,20 @@ namespace Android.App
 		/// <summary>The rows a list view shows, bound from its adapter.</summary>
 		public static IEnumerable<View> Rows (View list) => list.DescribeRows ();
 
-		/// <summary>Finds a view on the top screen by its id name.</summary>
+		/// <summary>The dialog fragments open on a screen that have made their views, newest first.</summary>
+		static IEnumerable<AndroidX.Fragment.App.Fragment> Dialogs (Activity screen) =>
+			(screen as AndroidX.Fragment.App.FragmentActivity)?.SupportFragmentManager.Fragments.Where (f => f.View != null).Reverse ()
+			?? Enumerable.Empty<AndroidX.Fragment.App.Fragment> ();
+
+		/// <summary>Finds a view on the top screen (an open dialog first) by its id name.</summary>
 		public static View Find (string idName)
 		{
 			var top = Top;
 			int? id = Id ("Id", idName);
 			if (top == null || id == null)
 				return null;
-			return top.ContentView?.FindViewById (id.Value)
+			return Dialogs (top).Select (d => d.View.FindViewById (id.Value)).FirstOrDefault (v => v != null)
+				?? top.ContentView?.FindViewById (id.Value)
 				?? top.OptionsMenu?.Items.Select (i => i.ActionView?.FindViewById (id.Value)).FirstOrDefault (v => v != null);
 		}
 	}

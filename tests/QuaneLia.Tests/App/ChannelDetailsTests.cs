@@ -62,13 +62,18 @@ namespace QuaneLia.Tests.App
         }
 
         [Fact]
-        public async Task SkipSendsItsRequestAndAnOfflineDeviceIsWarnedInstead()
+        public async Task SkipSendsItsRequestTheSuccessDialogsOkClosesTheScreenAndAnOfflineDeviceIsWarnedInstead()
         {
             var owner = await Site.SignUp();
-            Device.Open<ChannelDetailsActivity>();
+            var screen = (ChannelDetailsActivity)Device.Open<ChannelDetailsActivity>();
             Device.Do("click skipBtn");
             Assert.Equal("1", Site.Server.Channels[owner.UserId]["skipped"]);
             Assert.Contains("fragment: SuccessDialogFragment", Device.Shown);
+            Assert.Contains("\"Your channel is ready.\"", Device.Screen);
+
+            Device.Do("click successOkBtn");
+            Assert.Empty(screen.SupportFragmentManager.Fragments);
+            Assert.True(screen.IsFinishing);
 
             Android.Net.ConnectivityManager.Connected = false;
             try

@@ -1,7 +1,9 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Content;
+using Android.Text;
 using Android.Views;
+using Android.Widget;
 using GaldaLia.Requests;
 using QuaneLia.Activities.UserInvites;
 using QuaneLia.Tests.Client;
@@ -89,15 +91,40 @@ namespace QuaneLia.Tests.App
         }
 
         [Fact]
-        public void InviteNewOpensItsDialogWithTheKindAndTheCaller()
+        public void InviteNewWantsAContactSendsItAndTheSuccessScreenListsIt()
         {
             var screen = (InviteContactsActivity)Device.Open<InviteContactsActivity>(ByPhone(), Phones);
             Device.Do("click INVITENEW");
-
             var dialog = Assert.IsType<InviteNewDialogFragment>(screen.SupportFragmentManager.Fragments.Single());
-            Assert.False(dialog.IsEmail);
-            Assert.Equal("feed", dialog.Caller);
+            var contact = (TextView)Device.View("TxtInviteContact");
+            Assert.Equal(("Phone number", InputTypes.ClassPhone), (contact.Hint, contact.InputType));
+
+            var sent = Site.Server.Invitations.Count;
+            Device.Do("type TxtInviteName Cara Diaz");
+            Device.Do("click inviteBtn");
+            Assert.Equal(ViewStates.Visible, Device.View("inviteContactError").Visibility);
+            Assert.Equal("Phone number is required", Device.Text("inviteContactError"));
+
+            // a tab passes the app's check, and the site refuses it
+            Device.Do("type TxtInviteContact \t");
+            Device.Do("click inviteBtn");
+            Assert.Contains("toast: No contacts to invite", Device.Shown);
+            Assert.Equal(sent, Site.Server.Invitations.Count);
+
+            Device.Do("type TxtInviteContact +1 555 0199");
+            Device.Do("click inviteBtn");
+            Assert.Contains(("number", "Cara Diaz", "+1 555 0199"), Site.Server.Invitations);
+            Assert.True(screen.IsFinishing);
+            Assert.Null(dialog.View);
+            var success = Assert.IsType<InviteSuccessfulActivity>(Android.App.AppHost.Top);
+            Assert.Equal("feed", success.Intent.GetStringExtra("Caller"));
+            Assert.Equal(new[] { "Cara Diaz - +1 555 0199" }, Invited());
+
+            Device.Open<InviteSuccessfulActivity>();
+            Assert.Empty(Invited());
         }
+
+        private static string[] Invited() => ((ViewGroup)Device.View("invitedList")).Children.OfType<TextView>().Select(t => t.Text).ToArray();
 
         [Fact]
         public void TheToolbarsUpButtonLeavesTheScreenAndBackLeavesTheChannelScreenOpen()
