@@ -36,7 +36,6 @@ namespace AndroidX.Fragment.App
 		public Fragment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 		public string Tag { get; internal set; }
 		public FragmentActivity Activity { get; internal set; }
-		public Context Context => Activity;
 		/// <summary>The view OnCreateView made; null until the fragment is shown and after it is gone.</summary>
 		public View View { get; internal set; }
 		public string GetText (int resId) => Activity?.GetText (resId) ?? "";
