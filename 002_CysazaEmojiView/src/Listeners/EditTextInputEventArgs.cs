@@ -15,6 +15,10 @@ namespace Cysaza.EmojiView.Listeners
         private EditText editText;
         private Emoji emoji;
 
+        public EditText EditText => editText;
+
+        public Emoji Emoji => emoji;
+
         public EditTextInputEventArgs(EditText editText, Emoji emoji)
         {
             this.editText = editText;
