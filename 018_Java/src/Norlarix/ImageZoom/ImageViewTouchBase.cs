@@ -2520,6 +2520,26 @@ namespace Norlarix.ImageZoom {
 			int right;
 
 			int bottom;
+
+			public bool Changed {
+				get { return changed; }
+			}
+
+			public int Left {
+				get { return left; }
+			}
+
+			public int Top {
+				get { return top; }
+			}
+
+			public int Right {
+				get { return right; }
+			}
+
+			public int Bottom {
+				get { return bottom; }
+			}
 		}
 
 		[global::Android.Runtime.Register ("mono/it/norlarix/android/library/imagezoom/ImageViewTouchBase_OnLayoutChangeListenerImplementor")]
