@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Android.Content;
 using Android.Graphics;
 using Android.OS;
@@ -30,10 +31,11 @@ namespace QuaneLia.Activities.NativePost.Extra
         /// </summary>
         private System.Collections.Generic.List<PollsOptionObject> PollsOptionsList;
         /// <summary>
-        /// Rows in the order they were created. A vote result is matched to these rows by position,
+        /// Rows in the order they were created. A vote result is matched to these rows by option id,
         /// so this list must stay in step with the rows on screen.
         /// </summary>
         private readonly System.Collections.Generic.List<View> ListOfViews =new System.Collections.Generic.List<View>();
+        private int PollsGeneration;
         private readonly Context LinearContext;
 
         /// <summary>
@@ -84,6 +86,7 @@ namespace QuaneLia.Activities.NativePost.Extra
                 // ListOfViews keep matching the rows of this layout.
                 RemoveAllViews();
                 ListOfViews.Clear();
+                PollsGeneration++;
 
                 LayoutInflater inflater = (LayoutInflater)LinearContext.GetSystemService(Context.LayoutInflaterService);
 
@@ -182,9 +185,9 @@ namespace QuaneLia.Activities.NativePost.Extra
                                         var vi = ListOfViews.IndexOf(view);
                                         if (vi != -1)
                                         {
-                                            // Votes is read by position, so Votes[vi] must
-                                            // describe the row at index vi in ListOfViews.
-                                            var data = result.Votes[vi];
+                                            // The result entry is matched to the row by its
+                                            // option id, stored as the row's tag.
+                                            var data = result.Votes.FirstOrDefault(v => v != null && v.Id == view.Tag?.ToString());
                                             if (data == null)
                                                 continue;
 
@@ -269,6 +272,7 @@ namespace QuaneLia.Activities.NativePost.Extra
 
                 // Clears the previous rows of a recycled holder before the new inflations start,
                 // keeping ListOfViews aligned with the children.
+                PollsGeneration++;
                 if (ChildCount > 0)
                 {
                     RemoveAllViews();
@@ -327,8 +331,10 @@ namespace QuaneLia.Activities.NativePost.Extra
             private readonly PostModelType InflateType;
             private readonly AsyncInflaterPollsClass InflaterClass;
             private readonly PollsOptionLayoutView pollsMainLayoutView;
+            private readonly int Generation;
             public AsyncInflater(AsyncInflaterPollsClass inflaterClass, PostModelType type, PollsOptionLayoutView pollsOptionLayoutView)
             {
+                Generation = pollsOptionLayoutView.PollsGeneration;
                 InflateType = type;
                 InflaterClass = inflaterClass;
                 pollsMainLayoutView = pollsOptionLayoutView;
@@ -342,13 +348,13 @@ namespace QuaneLia.Activities.NativePost.Extra
             {
                 try
                 {
-                    // Only poll rows are handled; any other type leaves the inflated view unused.
-                    if (InflateType == PostModelType.PollPost)
+                    // Only poll rows of the current bind are handled; anything else leaves the inflated view unused.
+                    if (InflateType == PostModelType.PollPost && Generation == pollsMainLayoutView.PollsGeneration)
                     {
                         View rowView = view;
                         rowView.Tag = InflaterClass.VoteItem.Id;
                         // The row is recorded as it arrives, so its index depends on completion
-                        // order, and the vote refresh below matches result.Votes by that index.
+                        // order; the vote refresh below matches result.Votes by the row's option id.
                         pollsMainLayoutView.ListOfViews.Add(rowView);
 
                         TextView optionName = rowView.FindViewById<TextView>(Resource.Id.text1);
@@ -419,7 +425,7 @@ namespace QuaneLia.Activities.NativePost.Extra
                                             var vi = pollsMainLayoutView.ListOfViews.IndexOf(item);
                                             if (vi != -1)
                                             {
-                                                var data = result.Votes[vi];
+                                                var data = result.Votes.FirstOrDefault(v => v != null && v.Id == item.Tag?.ToString());
                                                 if (data == null)
                                                     continue;
 
