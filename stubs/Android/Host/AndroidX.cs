@@ -144,9 +144,9 @@ namespace AndroidX.AppCompat.Widget
 
 		public class QueryTextSubmitEventArgs : EventArgs
 		{
-			public QueryTextSubmitEventArgs (bool handled, string query) { Handled = handled; NewText = query; }
+			public QueryTextSubmitEventArgs (bool handled, string query) { Handled = handled; Query = query; }
 			public bool Handled { get; set; }
-			public string NewText { get; }
+			public string Query { get; }
 		}
 	}
 

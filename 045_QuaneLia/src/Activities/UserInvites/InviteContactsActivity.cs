@@ -228,9 +228,9 @@ namespace QuaneLia.Activities.UserInvites
                     await Xamarin.Essentials.Permissions.RequestAsync<Xamarin.Essentials.Permissions.ContactsRead>();
                 }
 
-                // A new list is assigned before the task starts, so a reload from OnResume begins
+                // Each run builds its own new list, so a reload from OnResume begins
                 // from empty instead of adding to the earlier contacts.
-                _contactsList = new List<ContactInfoModel>();
+                var contactsList = new List<ContactInfoModel>();
 
                 //Run Service 
                 asyncTasker = new AsyncTasker(async () =>
@@ -286,24 +286,30 @@ namespace QuaneLia.Activities.UserInvites
                             // Contains uses ContactInfoModel's own equality. Unless that type
                             // overrides Equals, two models built from the same row are different
                             // objects and nothing is filtered here.
-                            if (_contactsList?.Contains(contactInfoModel) == false)
+                            if (contactsList.Contains(contactInfoModel) == false)
                             {
-                                _contactsList?.Add(contactInfoModel);
+                                contactsList.Add(contactInfoModel);
                             }
                         }
 
                         // The server may return a different list with registration flags set. If
                         // it returns nothing, or the call throws, the unflagged local list is
                         // kept, so every contact stays selectable.
-                        _contactsList = await checkContactIsRegisteredUserAsync(_isEmail, _contactsList);
+                        _contactsList = await checkContactIsRegisteredUserAsync(_isEmail, contactsList);
                         // The filtered list is the same instance as the full list until a search
                         // runs. Search replaces it with a new list and does not change this one.
                         _filteredContacts = _contactsList;
 
-                        // The adapter list is replaced on the background task. The view is
-                        // refreshed only in TaskCompleted, on the main thread.
-                        if (_newInviteAdapter != null)
-                            _newInviteAdapter.ContactsList = SplitIntoSections(_filteredContacts);
+                        // The adapter list is replaced and refreshed on the main thread.
+                        var sections = SplitIntoSections(_filteredContacts);
+                        Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(() =>
+                        {
+                            if (_newInviteAdapter != null)
+                            {
+                                _newInviteAdapter.ContactsList = sections;
+                                _newInviteAdapter.NotifyDataSetChanged();
+                            }
+                        });
 
                     }
                     catch (Exception e)
@@ -395,7 +401,7 @@ namespace QuaneLia.Activities.UserInvites
             // Each query starts again from the full list, so narrowing and widening a search both
             // work without keeping earlier results.
             _filteredContacts = _contactsList;
-            if (String.IsNullOrWhiteSpace(e.NewText))
+            if (String.IsNullOrWhiteSpace(e.Query))
             {
 #pragma warning disable 618
                 _newInviteAdapter.ContactsList = SplitIntoSections(_filteredContacts);
@@ -406,7 +412,7 @@ namespace QuaneLia.Activities.UserInvites
                 // Matching is a case-insensitive substring test on the name only, so contacts with
                 // no name never match. The matches are sorted again with OrderBy because
                 // SplitIntoSections depends on name order.
-                _filteredContacts = _contactsList.Where(x => x.name != null && x.name.ToLowerInvariant().Contains(e.NewText.ToLowerInvariant())).OrderBy(x => x.name).ToList();
+                _filteredContacts = _contactsList.Where(x => x.name != null && x.name.ToLowerInvariant().Contains(e.Query.ToLowerInvariant())).OrderBy(x => x.name).ToList();
 #pragma warning disable 618
                 _newInviteAdapter.ContactsList = SplitIntoSections(_filteredContacts);
 #pragma warning restore 618
