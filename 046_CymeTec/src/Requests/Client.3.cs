@@ -87,7 +87,7 @@ namespace CymeTec.Requests
 
                     // Throws if the path is missing or unreadable. The catch turns that into a 404
                     // result, so no request is sent.
-                    FileStream fileStream = System.IO.File.OpenRead(file);
+                    using FileStream fileStream = System.IO.File.OpenRead(file);
                     // The file name is what follows the last backslash, e.g. "C:\pics\logo.png"
                     // gives "logo.png". Forward slashes are not split on, so a path written with
                     // them is sent whole.
@@ -164,7 +164,7 @@ namespace CymeTec.Requests
                         new KeyValuePair<string, string>("FTwtNRk=", group_id)
                     };
 
-                    FileStream fileStream = System.IO.File.OpenRead(file);
+                    using FileStream fileStream = System.IO.File.OpenRead(file);
                     string fileName = file.Split('\\').Last();
                     string extension = file.Split('.').Last();
                     string mimeType = MimeTypeMap.GetMimeType(extension, "PjM7KigJ").ToString();
@@ -280,7 +280,7 @@ namespace CymeTec.Requests
                         new KeyValuePair<string, string>("KRg9ODI=", product_type)
                     };
 
-                    FileStream fileStream = System.IO.File.OpenRead(File_Path);
+                    using FileStream fileStream = System.IO.File.OpenRead(File_Path);
                     string fileName = File_Path.Split('\\').Last();
                     // Unlike the group uploads, the extension is taken from the file name, not the
                     // full path, so a dot in a folder name does not affect it.
