@@ -145,6 +145,7 @@ namespace CymeTec.Requests
             /// </summary>
             public static async Task<(int, object)> Update_Page_Avatar(string page_id, string path_image_file)
             {
+                System.IO.FileStream fileStream = null;
                 try
                 {
                     // if Domain Website Url not valid >> Throw "Please check your details"
@@ -158,7 +159,7 @@ namespace CymeTec.Requests
 
                     // A missing or locked file throws here, before any request is sent, and the
                     // call returns 404.
-                    var fileStream = System.IO.File.OpenRead(path_image_file);
+                    fileStream = System.IO.File.OpenRead(path_image_file);
                     // Only backslashes split the path, so "C:\img\logo.png" gives "logo.png". A
                     // path with forward slashes is sent whole as the file name.
                     var fileName = path_image_file.Split('\\').Last();
@@ -220,6 +221,10 @@ namespace CymeTec.Requests
                     Console.WriteLine(@"Error---> " + e.Message);
                     return (404, @"Error---> " + e.Message);
                 }
+                finally
+                {
+                    fileStream?.Dispose();
+                }
             }
 
             /// <summary>
@@ -227,6 +232,7 @@ namespace CymeTec.Requests
             /// </summary>
             public static async Task<(int, object)> Update_Page_Cover(string page_id, string path_image_file)
             {
+                System.IO.FileStream fileStream = null;
                 try
                 {
                     // if Domain Website Url not valid >> Throw "Please check your details"
@@ -239,7 +245,7 @@ namespace CymeTec.Requests
                     var values = new[] { serverKey, user_id };
 
                     // A missing or unreadable file throws here and ends as 404 before any request.
-                    var fileStream = System.IO.File.OpenRead(path_image_file);
+                    fileStream = System.IO.File.OpenRead(path_image_file);
                     // Only backslash-separated paths are reduced to a bare file name.
                     var fileName = path_image_file.Split('\\').Last();
                     // The extension is whatever follows the last dot; with no dot the MIME lookup
@@ -288,6 +294,10 @@ namespace CymeTec.Requests
                 {
                     Console.WriteLine(@"Error---> " + e.Message);
                     return (404, @"Error---> " + e.Message);
+                }
+                finally
+                {
+                    fileStream?.Dispose();
                 }
             }
 
