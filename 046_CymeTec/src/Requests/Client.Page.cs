@@ -196,12 +196,12 @@ namespace CymeTec.Requests
                     {
                         try
                         {
-                            // Each text field is wrapped in its own URL-encoded part, so the part
-                            // body is "name=value" instead of the bare value.
+                            // Each text field is sent as its own string part, so the part body is
+                            // the bare value.
                             var formContent = new MultipartFormDataContent
                             {
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("server_key", Current.CurrentInstance.ServerKey) }), "server_key" },
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("page_id ", page_id), }), "page_id" },
+                                { new StringContent(Current.CurrentInstance.ServerKey), "server_key" },
+                                { new StringContent(page_id), "page_id" },
                             };
 
                             // With an empty or null path no image part is added and only the two
@@ -260,8 +260,8 @@ namespace CymeTec.Requests
                             var formContent = new MultipartFormDataContent
                             {
 
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("server_key", Current.CurrentInstance.ServerKey) }), "server_key" },
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("page_id ", page_id), }), "page_id" },
+                                { new StringContent(Current.CurrentInstance.ServerKey), "server_key" },
+                                { new StringContent(page_id), "page_id" },
                             };
 
                             if (!string.IsNullOrEmpty(file_path))
@@ -317,15 +317,14 @@ namespace CymeTec.Requests
                         try
                         {
                             // Sent as multipart even though there is no file; each value is
-                            // wrapped in its own URL-encoded part, so the part body is
-                            // "name=value".
+                            // sent as its own string part, so the part body is the bare value.
                             var formContent = new MultipartFormDataContent
                             {
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("server_key", Current.CurrentInstance.ServerKey) }), "server_key" },
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("page_name", page_name), }), "page_name" },
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("page_title", page_title), }), "page_title" },
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("page_category", page_category), }), "page_category" },
-                                { new FormUrlEncodedContent(new[] { new KeyValuePair<string, string>("page_description", page_description), }), "page_description" },
+                                { new StringContent(Current.CurrentInstance.ServerKey), "server_key" },
+                                { new StringContent(page_name), "page_name" },
+                                { new StringContent(page_title), "page_title" },
+                                { new StringContent(page_category), "page_category" },
+                                { new StringContent(page_description ?? ""), "page_description" },
                             };
 
                             var response = await client.PostAsync(Current.URLS.UrlInstance.API_Create_Page, formContent).ConfigureAwait(false);
