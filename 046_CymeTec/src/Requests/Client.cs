@@ -42,6 +42,7 @@ namespace CymeTec.Requests
                         {
                            new KeyValuePair<string, string>(MethodBase.GetCurrentMethod().DeclaringType.Name
                            , CurrentInstance.ServerKey),
+                            new KeyValuePair<string, string>(nameof(provider), provider),
                             new KeyValuePair<string, string>(nameof(access_token_secret), access_token_secret),
                            new KeyValuePair<string, string>(nameof(access_token), access_token),
                             new KeyValuePair<string, string>(nameof(device_id), device_id),
