@@ -40,8 +40,8 @@ namespace CymeTec.Requests
 
                     };
 
-                    // The stream is handed to the request content and is not closed here.
-                    var fileStream = File.OpenRead(File_Path);
+                    // The stream is handed to the request content and is closed when the method ends.
+                    using var fileStream = File.OpenRead(File_Path);
                     // The file name is taken after the last backslash, so a path that uses forward
                     // slashes is sent whole as the file name.
                     var fileName = File_Path.Split('\\').Last();
@@ -60,7 +60,7 @@ namespace CymeTec.Requests
 
                     // A new GUID is used as the multipart boundary, so one request's parts do not
                     // mix with another's.
-                    var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                    using var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
                     var httpClient = new HttpClient();
                     foreach (var item in values)
                     {
