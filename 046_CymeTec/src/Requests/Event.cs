@@ -94,7 +94,7 @@ namespace CymeTec.Requests
                     });
 
 
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Events, formContent);
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Events + Current.AccessToken, formContent);
                     var responseBody = await response.Content.ReadAsStringAsync();
 
                     // Success is decided by the api_status field in the body, not by the HTTP
