@@ -165,7 +165,7 @@ namespace CymeTec.Requests
                     {
                         // The multipart boundary includes the current time formatted with the
                         // invariant culture, so its text does not depend on the machine's locale.
-                        var formContent = new MultipartFormDataContent("Upload----" + DateTime.Now.ToString(CultureInfo.InvariantCulture))
+                        using var formContent = new MultipartFormDataContent("Upload----" + DateTime.Now.ToString(CultureInfo.InvariantCulture))
                         {
                             {new StringContent(Current.CurrentInstance.ServerKey), "server_key"},
                             {new StringContent(group_id), "group_id"},
@@ -175,7 +175,7 @@ namespace CymeTec.Requests
 
                         // FileMode.Open requires the file to exist; a missing path throws and the
                         // call returns 404 without sending anything.
-                        var fileStream = new System.IO.FileStream(file_path, System.IO.FileMode.Open);
+                        using var fileStream = new System.IO.FileStream(file_path, System.IO.FileMode.Open);
 
                         var fileName = System.IO.Path.GetFileName(file_path);
                         var streamContent = new StreamContent(fileStream);
@@ -226,7 +226,7 @@ namespace CymeTec.Requests
                     using (var client = new HttpClient())
                     {
                         // This boundary also includes the current time.
-                        var formContent = new MultipartFormDataContent("Upload----" + DateTime.Now.ToString())
+                        using var formContent = new MultipartFormDataContent("Upload----" + DateTime.Now.ToString(CultureInfo.InvariantCulture))
                         {
                             {new StringContent(Current.CurrentInstance.ServerKey), "server_key"},
                             {new StringContent(group_id), "group_id"},
@@ -234,7 +234,7 @@ namespace CymeTec.Requests
                             {new StringContent("Upload_Media_File"), "File_Upload"},
                         };
 
-                        var fileStream = new System.IO.FileStream(file_path, System.IO.FileMode.Open);
+                        using var fileStream = new System.IO.FileStream(file_path, System.IO.FileMode.Open);
                         var fileName = System.IO.Path.GetFileName(file_path);
                         var streamContent = new StreamContent(fileStream);
                         streamContent.Headers.Add("Content-Type", MimeTypes.MimeTypeMap.GetMimeType(file_path));
