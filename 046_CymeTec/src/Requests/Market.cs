@@ -76,10 +76,10 @@ namespace CymeTec.Requests
                     // "file".
                     request.Add(requestContentFile);
 
-                    // Sets BaseAddress on the shared client on every call; HttpClient throws if
-                    // this is changed after its first request, which then surfaces here as a 404
-                    // result.
-                    RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
+                    // Sets BaseAddress on the shared client only when it is not yet set, since
+                    // HttpClient does not allow it to change after its first request.
+                    if (RestHttp.ApiClient.BaseAddress == null)
+                        RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Create_Product + Current.AccessToken, request);
                     var getRequest = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
