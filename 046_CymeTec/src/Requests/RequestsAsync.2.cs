@@ -244,7 +244,7 @@ namespace CymeTec.Requests
                         //Required request
                         new KeyValuePair<string, string>("app_id", Client.AppId),
                         new KeyValuePair<string, string>("user_id", user_id),
-                         new KeyValuePair<string, string>("block_action",(Block_action ? "0" : "1") )
+                         new KeyValuePair<string, string>("block_action",(Block_action ? "1" : "0") )
 
 
                     });
