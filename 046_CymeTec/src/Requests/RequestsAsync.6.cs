@@ -128,7 +128,7 @@ namespace CymeTec.Requests
                     
                     client.BaseAddress = new Uri(Client.WebsiteUrl);
 
-                    HttpResponseMessage response = await client.PostAsync(URLS.API_Update_Page_Data, formData);
+                    HttpResponseMessage response = await client.PostAsync(URLS.API_Update_Page_Data + Current.AccessToken, formData);
                     var content = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     // Any reply body is first read as a message object to get its status, then
@@ -193,7 +193,7 @@ namespace CymeTec.Requests
                     
                     client.BaseAddress = new Uri(Client.WebsiteUrl);                    
 
-                    using HttpResponseMessage response = await client.PostAsync(URLS.API_Update_Page_Data, formData);
+                    using HttpResponseMessage response = await client.PostAsync(URLS.API_Update_Page_Data + Current.AccessToken, formData);
                     // Only an HTTP 200 reply has its body parsed; any other HTTP status returns
                     // the fixed failure text without reading the body.
                     if (response.StatusCode == HttpStatusCode.OK)
@@ -316,6 +316,7 @@ namespace CymeTec.Requests
                         throw new Exception(Constant.EmptyConfiguration);
 
                     using HttpClient client = new HttpClient();
+                    client.BaseAddress = new Uri(Client.WebsiteUrl);
 
                     var formContent = new FormUrlEncodedContent(new[]
                     {
