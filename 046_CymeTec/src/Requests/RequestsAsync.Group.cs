@@ -236,9 +236,9 @@ namespace CymeTec.Requests
 
                     // This changes the shared ApiClient's base address, which every later call
                     // through that client inherits. HttpClient refuses changes to BaseAddress once
-                    // it has sent a request, so a second upload on the same client is expected to
-                    // throw and be reported as code 404.
-                    RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
+                    // it has sent a request, so it is only set while it is still unset.
+                    if (RestHttp.ApiClient.BaseAddress == null)
+                        RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
 
                     // The access token is not appended here, unlike the form-encoded calls; this
                     // request relies on server_key and the base address set just above.
@@ -296,7 +296,8 @@ namespace CymeTec.Requests
                         multipart.Add(new StringContent(field.Value), field.Key);
                     multipart.Add(fileContent);
 
-                    RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
+                    if (RestHttp.ApiClient.BaseAddress == null)
+                        RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
 
                     // The cover goes to the same endpoint as the file upload in Update_Group_Data;
                     // the server tells the two apart by the multipart part name, "cover" rather
