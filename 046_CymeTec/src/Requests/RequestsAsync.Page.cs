@@ -37,7 +37,7 @@ namespace CymeTec.Requests
                     };
                     
                     //Suggested way to detect the file's mime type
-                    var fileStream = File.OpenRead(file_path); 
+                    using var fileStream = File.OpenRead(file_path); 
                     // Takes the text after the last backslash as the upload name. A path using
                     // forward slashes only is sent whole, for example "a/b/c.jpg" stays
                     // "a/b/c.jpg".
@@ -46,7 +46,7 @@ namespace CymeTec.Requests
                     // a dot yields the whole path, and the fallback type is then used.
                     var extension = file_path.Split('.').Last(); 
                     var getMimeType =  MimeTypeMap.GetMimeType(extension, EncryptedStrings.Get(15760)).ToString();
-                    var streamContent = new StreamContent(fileStream);
+                    using var streamContent = new StreamContent(fileStream);
                     streamContent.Headers.ContentType = new MediaTypeHeaderValue(getMimeType);
                     streamContent.Headers.ContentDisposition = new ContentDispositionHeaderValue(EncryptedStrings.Get(15759))
                     {
@@ -55,7 +55,7 @@ namespace CymeTec.Requests
                     }; 
 
                     // A fresh GUID boundary cannot collide with text in the field values.
-                    var formData = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                    using var formData = new MultipartFormDataContent(Guid.NewGuid().ToString());
                     var httpClient = new HttpClient();
                         
                     foreach (var content in formContent)
