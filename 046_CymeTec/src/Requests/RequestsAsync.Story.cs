@@ -59,10 +59,10 @@ namespace CymeTec.Requests
 
                     formData.Add(streamContent);
 
-                    // The base address is set on the shared client every call, so each story
-                    // request resolves against the current site address.
-                    RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Create_Story + Current.AccessToken, formData);
+                    // The request address is resolved against the current site address on every
+                    // call, so each story request uses it without changing the shared client.
+                    var requestUri = new Uri(new Uri(Client.WebsiteUrl), URLS.API_Create_Story + Current.AccessToken);
+                    var response = await RestHttp.ApiClient.PostAsync(requestUri, formData);
                     var json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var message = JsonConvert.DeserializeObject<CreateStoryObject>(json);
