@@ -276,12 +276,10 @@ namespace CymeTec.Requests
                             multiPartForm.Add(new StringContent(pair.Value), pair.Key);
                         multiPartForm.Add(fileStreamContent);
 
-                        // This sets BaseAddress on the shared HttpClient each time an event is
-                        // created. HttpClient throws once it has sent a request and BaseAddress is
-                        // changed, so on a client that was already used this line raises an
-                        // exception and the call returns 404.
-                        RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
-                        var response = await RestHttp.ApiClient.PostAsync(URLS.API_Create_Event + Current.AccessToken, multiPartForm);
+                        // The request URI is resolved against the website URL here, so the shared
+                        // HttpClient's BaseAddress is left untouched.
+                        var baseAddress = new System.Uri(Client.WebsiteUrl);
+                        var response = await RestHttp.ApiClient.PostAsync(new System.Uri(baseAddress, URLS.API_Create_Event + Current.AccessToken), multiPartForm);
                         HttpResponseMessage httpResponseMessage = response;
                         // ConfigureAwait(false) lets the rest of the method continue on any
                         // thread, so nothing after this await may depend on the caller's
