@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
@@ -68,15 +69,15 @@ namespace GaldaLia.Requests
                 content.Add(fileContent);
                 // This upload uses its own HttpClient with the Client2.RequestTimeOut value read
                 // as minutes, not the shared Client2.Client.
-                var client2 = new HttpClient { Timeout = TimeSpan.FromMinutes(Client2.RequestTimeOut) };
+                var client2 = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip }) { Timeout = TimeSpan.FromMinutes(Client2.RequestTimeOut) };
                 var request = new HttpRequestMessage
                 {
                     RequestUri = new Uri(Endpoints.ApiV2 + Current.AccessToken),
                     Method = HttpMethod.Post,
                     Content = content
                 };
-                // Asks the server for a gzip-compressed reply; the client is created without any
-                // decompression handler.
+                // Asks the server for a gzip-compressed reply; the client's handler decompresses it
+                // automatically.
                 request.Headers.Add("Accept-Encoding", new[] { "gzip" });
 
 
