@@ -34,11 +34,11 @@ namespace GaldaLia.Requests
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Context.GetText("Lbl_error_Text"));
 
-                    // Each caller key and value is escaped here before the form content is built
-                    // from the list.
+                    // Each caller key and value is passed as given; the form content built from
+                    // the list does the escaping.
                     var values2 = dictionary.Select(pair => new KeyValuePair<string, string>(
-                        Uri.EscapeDataString(pair.Key),
-                        Uri.EscapeDataString(pair.Value)));
+                        pair.Key,
+                        pair.Value));
 
                     var list = values2.ToList();
                     // The server key and group id go after the caller's fields. A caller key of
