@@ -271,9 +271,8 @@ namespace GaldaLia.Requests
                         {new StringContent(groupId), "id"}
                     };
                      
-                    // The upload stream is opened from fileNameWithExtension, and filePath is not
-                    // read anywhere in this method.
-                    var fileStream = fileNameWithExtension.UploadStreamRequest();
+                    // The upload stream is opened from filePath.
+                    var fileStream = filePath.UploadStreamRequest();
 
                     // The file part is named "avatar", and the given file name is sent as its
                     // filename. Passing Length lets the content report its size up front.
