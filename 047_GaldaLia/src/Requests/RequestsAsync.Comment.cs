@@ -26,7 +26,7 @@ namespace GaldaLia.Requests
                     var postData = new List<KeyValuePair<string, string>>
                     {
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
-                        new KeyValuePair<string, string>("post_id", type),
+                        new KeyValuePair<string, string>("post_id", id),
                         new KeyValuePair<string, string>("limit", limit),
                         new KeyValuePair<string, string>("offset", offset),
                     };
