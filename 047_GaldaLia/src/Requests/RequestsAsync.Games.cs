@@ -137,8 +137,8 @@ namespace GaldaLia.Requests
 
 
             /// <summary>
-            /// Searches games by term with paging. This one posts to ApiRequestUrl plus the
-            /// FetchGames link and adds no access token, unlike the other game calls.
+            /// Searches games by term with paging. This one posts to the FetchGames link with the
+            /// access token, like the other game calls.
             /// </summary>
             public static async Task<(int respondCode, object respond)> SearchGames(string query, string limit, string offset)
             {
@@ -156,7 +156,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("limit", limit),
                         new KeyValuePair<string, string>("offset", offset)
                     });
-                    var response = await Client.CymeTecClient.PostAsync(Client.ApiRequestUrl + ApiLinkWithAccessToken.FetchGames, formContent);
+                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     FetchGamesObject dataObject = JsonConvert.DeserializeObject<FetchGamesObject>(data);
