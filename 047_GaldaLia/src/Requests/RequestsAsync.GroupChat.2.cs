@@ -64,8 +64,8 @@ namespace GaldaLia.Requests
 						return (400, errorObject);
 					}
 
-					// With a file, the form is rebuilt from only these four fields, so
-					// media_filename and the product fields added above are not sent.
+					// With a file, the form is rebuilt from these four fields plus the optional
+					// fields that are non-empty.
 					var postData = new List<KeyValuePair<string, string>>
 					{
 						new KeyValuePair<string, string>("server_key", Client.ServerKey),
@@ -73,6 +73,16 @@ namespace GaldaLia.Requests
 						new KeyValuePair<string, string>("group_id", recipientId),
 						new KeyValuePair<string, string>("text", text),
 					};
+					if (!string.IsNullOrEmpty(mediaFilename))
+						postData.Add(new KeyValuePair<string, string>("media_filename", mediaFilename));
+					if (!string.IsNullOrEmpty(soProduct))
+						postData.Add(new KeyValuePair<string, string>("so_product", soProduct));
+					if (!string.IsNullOrEmpty(productId))
+						postData.Add(new KeyValuePair<string, string>("product_id", productId));
+					if (!string.IsNullOrEmpty(productType))
+						postData.Add(new KeyValuePair<string, string>("product_type", productType));
+					if (!string.IsNullOrEmpty(productPrice))
+						postData.Add(new KeyValuePair<string, string>("product_price", productPrice));
 					var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
 					foreach (var item in postData)
 					{
