@@ -35,6 +35,17 @@ namespace GaldaLia.Requests
                         user_ids = userIds
                     };
 
+                    if (!string.IsNullOrEmpty(avatarPath))
+                    {
+                        var (apiStatus, respond) = await Client.UploadFile(avatarPath, messageData.icon);
+                        if (apiStatus != 200 || !(respond is MessageObject result) || result.filename == null)
+                        {
+                            return (404, null);
+                        }
+
+                        messageData.icon = result.filename;
+                    }
+
                     // Fields left unset in MessageData are serialized with their default values,
                     // unless that type's attributes say otherwise.
                     string jsonData = JsonConvert.SerializeObject(messageData);
