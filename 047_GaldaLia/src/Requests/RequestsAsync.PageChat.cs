@@ -31,11 +31,12 @@ namespace GaldaLia.Requests
                     {
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                         new KeyValuePair<string, string>("limit", limit), 
+                        new KeyValuePair<string, string>("offset", offset),
                     });
 
                     // The access token is appended to the end of the endpoint path, while the
                     // server key travels in the form body.
-                    string response = await HttpClient.PostAsync(Current.APIRequestNames.PageChatList + Current.AccessToken, formContent).Result.Content.ReadAsStringAsync();
+                    string response = await (await HttpClient.PostAsync(Current.APIRequestNames.PageChatList + Current.AccessToken, formContent)).Content.ReadAsStringAsync();
                     // A response that fails this check is not parsed. Its raw text is returned
                     // with 400.
                     if (QuaneLiaTask.CheckRegex(response))
@@ -93,7 +94,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("limit", limit),
                     });
 
-                    string response = await HttpClient.PostAsync(Current.APIRequestNames.PageChatFetchMessages + Current.AccessToken, formContent).Result.Content.ReadAsStringAsync();
+                    string response = await (await HttpClient.PostAsync(Current.APIRequestNames.PageChatFetchMessages + Current.AccessToken, formContent)).Content.ReadAsStringAsync();
                     // The same result contract applies as in GetPageChatList: 200 data, 400 error
                     // or raw text, 404 exception message.
                     if (QuaneLiaTask.CheckRegex(response))
@@ -171,7 +172,7 @@ namespace GaldaLia.Requests
 
                     // This call goes to the send endpoint and its reply is parsed as a
                     // MessageObject rather than a member list.
-                    var response = await HttpClient.PostAsync(Current.APIRequestNames.PageChatSendMessages + Current.AccessToken, formDataContent).Result.Content.ReadAsStringAsync();
+                    var response = await (await HttpClient.PostAsync(Current.APIRequestNames.PageChatSendMessages + Current.AccessToken, formDataContent)).Content.ReadAsStringAsync();
 
                     if (QuaneLiaTask.CheckRegex(response))
                     {
