@@ -126,11 +126,11 @@ namespace CymeTec.Requests
 
                             formContent.Add(streamContent);
                         }
-                        // Changes the shared client's BaseAddress, which affects every later
-                        // relative request on RestHttp.ApiClient; HttpClient throws
-                        // InvalidOperationException if this is set after the client has sent a
-                        // request, which lands in the catch below and returns 404.
-                        RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
+                        // Sets the shared client's BaseAddress, which affects every later
+                        // relative request on RestHttp.ApiClient; HttpClient does not allow it to
+                        // change after the client has sent a request, so it is only set while unset.
+                        if (RestHttp.ApiClient.BaseAddress == null)
+                            RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
                         // This branch posts without appending Current.AccessToken, unlike the
                         // text-only branch.
                         var response = await RestHttp.ApiClient.PostAsync(URLS.API_Send_Message, formContent);
