@@ -128,9 +128,10 @@ namespace CymeTec.Requests
 
                         // BaseAddress is set here on the shared client, so
                         // URLS.API_Update_User_Data resolves against Client.WebsiteUrl. HttpClient
-                        // rejects a BaseAddress change once that client has sent a request, so a
-                        // second upload, or one after any other call, can throw and return 404.
-                        RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
+                        // rejects a BaseAddress change once that client has sent a request, so it
+                        // is only set while it is still unset.
+                        if (RestHttp.ApiClient.BaseAddress == null)
+                            RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
                         var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, multiPartContent);
 
                         var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
@@ -199,9 +200,9 @@ namespace CymeTec.Requests
                     multiPartContent.Add(imageContent);
 
                     // This assigns BaseAddress on the shared client as Update_User_Data_V2 does,
-                    // and a client that has already sent a request rejects the change, so this
-                    // call can also end in the 404 branch.
-                    RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
+                    // only while it is unset, as a client that has sent a request rejects the change.
+                    if (RestHttp.ApiClient.BaseAddress == null)
+                        RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
                     // Unlike the form-encoded calls, this path carries no access token, so the
                     // request is identified only by the fields in the multipart body.
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, multiPartContent);
