@@ -425,6 +425,14 @@ namespace Cysaza.EmojiView.Views
 				this.p0 = p0;
 				this.p1 = p1;
 			}
+
+			public global::Cysaza.EmojiView.Views.AXEmojiEditText P0 {
+				get { return p0; }
+			}
+
+			public global::Cysaza.EmojiView.Emojis.Emoji P1 {
+				get { return p1; }
+			}
 		}
 
 		/// <summary>
