@@ -23,16 +23,18 @@ namespace QuaneLia.Tests.App
 
         private static int Id(string name) => (int)typeof(QuaneLia.Resource.Id).GetField(name).GetValue(null);
 
-        [Fact]
-        public async Task RowsShowTheOptionsAndATapVotesRefreshesThemAndASecondTapIsRefused()
+        private static async Task<PostDataObject> Poll(string answers)
         {
             await Site.SignUp();
             string pollId = null;
-            await Site.Licensed(async () => pollId = ((MessageObject)(await RequestsAsync.Global.PostPageYoutube(new Dictionary<string, string> { ["postText"] = "tea or coffee?", ["answers"] = "tea,coffee &amp; cake" })).callback).Message);
+            await Site.Licensed(async () => pollId = ((MessageObject)(await RequestsAsync.Global.PostPageYoutube(new Dictionary<string, string> { ["postText"] = "tea or coffee?", ["answers"] = answers })).callback).Message);
             await Site.SignUp();
             var (_, reply) = await RequestsAsync.Global.Get_Post_Data(pollId, "post_data");
-            var post = ((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostData;
+            return ((GaldaLia.Classes.Posts.GetPostDataObject.RootObject)reply).PostData;
+        }
 
+        private static PollsOptionLayoutView Rows(PostDataObject post)
+        {
             var feed = Device.Open<TabbedMainActivity>();
             PollsOptionLayoutView poll = null;
             MainThread.Run(() =>
@@ -40,6 +42,14 @@ namespace QuaneLia.Tests.App
                 poll = new PollsOptionLayoutView(feed);
                 poll.SetPollsList(post.Options, post);
             });
+            return poll;
+        }
+
+        [Fact]
+        public async Task RowsShowTheOptionsAndATapVotesRefreshesThemAndASecondTapIsRefused()
+        {
+            var post = await Poll("tea,coffee &amp; cake");
+            var poll = Rows(post);
             Assert.Equal(new[] { "\uF3A6 tea 0% 0", "\uF3A6 coffee & cake 0% 0" }, poll.Children.Select(Row));
 
             MainThread.Run(() => poll.Children[1].PerformClick());
@@ -48,6 +58,17 @@ namespace QuaneLia.Tests.App
 
             MainThread.Run(() => poll.Children[0].PerformClick());
             Assert.Equal("toast: You voted in this poll already", Device.Shown.Last());
+        }
+
+        [Fact]
+        public async Task AVoteRefreshesEachRowFromItsOwnOptionWhenAnOptionWithoutTextHasNoRow()
+        {
+            var post = await Poll("tea,coffee");
+            post.Options[0].Text = "";
+            var poll = Rows(post);
+
+            MainThread.Run(() => poll.Children[0].PerformClick());
+            Assert.Equal(new[] { "\uF120 coffee 100% 100" }, poll.Children.Select(Row));
         }
     }
 }
