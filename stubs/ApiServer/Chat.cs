@@ -142,7 +142,7 @@ namespace ApiServer
                 var data = Data(call);
                 if (string.IsNullOrEmpty((string)data?["group_name"]))
                     return Error(36, "The group chat needs a name");
-                var chat = new GroupChat { Id = NextId(), OwnerId = me.Id, Name = (string)data["group_name"] };
+                var chat = new GroupChat { Id = NextId(), OwnerId = me.Id, Name = (string)data["group_name"], Icon = (string)data["icon"] };
                 chat.Members.Add(me.Id);
                 foreach (var id in ((string)data["user_ids"] ?? "").Split(',').Where(id => Find(id) != null && id != me.Id))
                     chat.Invited.Add(id);

@@ -63,8 +63,10 @@ namespace QuaneLia.Tests.Client
             var guest = await Site.SignUp();
             var other = await Site.SignUp();
             var owner = await Site.SignUp();
-            var (code, reply) = await RequestsAsync.GroupChat.CreateGroupChat("Trip", guest.UserId, "");
+            var (code, reply) = await RequestsAsync.GroupChat.CreateGroupChat("Trip", guest.UserId, Site.File("icon.png"));
             var chatId = ((MessageObject)reply).Message;
+            (_, reply) = await RequestsAsync.GroupChat.GetGroupChatList("10", "0");
+            Assert.EndsWith("icon.png", (string)Assert.Single(((ParseGroupsObject)reply).Data)["avatar"]);
             (code, _) = await RequestsAsync.GroupChat.EditGroupChat(chatId, "Summer trip", Site.File("icon.png"));
             Assert.Equal(200, code);
             (code, _) = await RequestsAsync.GroupChat.Send_MessageToGroupChat(chatId, "h1", "welcome");
