@@ -60,6 +60,8 @@ namespace QuaneLia.Tests.Client
             var groupId = ((CreateGroupObject)reply).group_data.group_id;
             var (code, _) = await RequestsAsync.Group.Update_Group_Data(groupId, new Dictionary<string, string> { ["about"] = "We walk far" });
             Assert.Equal(200, code);
+            (code, _) = await RequestsAsync.Group.UpdateGroupData(new Dictionary<string, string> { ["group_title"] = "Long walkers" }, groupId);
+            Assert.Equal(200, code);
             (code, _) = await RequestsAsync.Group.Update_Group_Cover(groupId, Site.File("cover.png"));
             Assert.Equal(200, code);
 
@@ -78,6 +80,7 @@ namespace QuaneLia.Tests.Client
             await Site.As(member);
             (_, reply) = await RequestsAsync.Group.Get_Group_Data(groupId);
             Assert.Equal(("We walk far", true), (((GetGroupDataObject)reply).group_data.about, ((GetGroupDataObject)reply).group_data.is_joined));
+            Assert.Equal("Long walkers", ((GetGroupDataObject)reply).group_data.group_title);
             Assert.EndsWith("cover.png", ((GetGroupDataObject)reply).group_data.cover);
             (code, reply) = await RequestsAsync.Group.RemoveGroupMembers(groupId, owner.UserId);
             Assert.Equal("This user is not a member", ((ErrorObject)reply)._errors.Error_text);
