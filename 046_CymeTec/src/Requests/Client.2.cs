@@ -198,7 +198,7 @@ namespace CymeTec.Requests
                     };
 
                     // A missing or locked file throws here and comes back as a 404 result.
-                    var fileStream = File.OpenRead(filename);
+                    using var fileStream = File.OpenRead(filename);
                     // Only '\\' is treated as a path separator. For example, "C:\\pics\\me.jpg"
                     // becomes "me.jpg", but a path using '/' keeps its folders.
                     var shortName = filename.Split('\\').Last();
@@ -269,7 +269,7 @@ namespace CymeTec.Requests
                     };
 
                     // A missing or locked file throws here and comes back as a 404 result.
-                    var fileStream = File.OpenRead(filename);
+                    using var fileStream = File.OpenRead(filename);
                     // Only '\\' is treated as a path separator, so "C:\\pics\\bg.png" becomes
                     // "bg.png".
                     var shortName = filename.Split('\\').Last();
