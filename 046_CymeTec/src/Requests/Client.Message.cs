@@ -70,9 +70,9 @@ namespace CymeTec.Requests
                                     new KeyValuePair<string, string>("image_url", image_url),
                                 };
 
-                            // The stream is handed to StreamContent and is not wrapped in a using
-                            // block.
-                            var content = File.OpenRead(file_path);
+                            // The stream is handed to StreamContent and is disposed when this block
+                            // ends.
+                            using var content = File.OpenRead(file_path);
                             // Splitting on backslash only works for Windows-style paths. A path
                             // using '/' keeps its directory part in the sent filename.
                             var filename = file_path.Split('\\').Last();
