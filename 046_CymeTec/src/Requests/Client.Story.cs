@@ -81,7 +81,7 @@ namespace CymeTec.Requests
                     };
 
                     // Throws if the file is missing or unreadable, which returns 404.
-                    var stream = File.OpenRead(fileStory);
+                    using var stream = File.OpenRead(fileStory);
                     // Only '\\' is treated as a separator. A path such as "a/b.png" is sent whole
                     // as the file name.
                     var fileName = fileStory.Split('\\')?.Last();
