@@ -46,7 +46,7 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var fileStream = File.OpenRead(File_Path);
+                    using var fileStream = File.OpenRead(File_Path);
                     // Only backslash separators are split, so a path written with forward slashes
                     // keeps its directories in the name.
                     var name = File_Path.Split('\\').Last();
