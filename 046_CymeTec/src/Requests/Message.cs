@@ -84,7 +84,7 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    var requestTowContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                    using var requestTowContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
                     foreach (var parameter in fullContent)
                         requestTowContent.Add(new StringContent(parameter.Value), parameter.Key);
 
