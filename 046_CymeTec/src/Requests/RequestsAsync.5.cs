@@ -90,13 +90,13 @@ namespace CymeTec.Requests
                             new KeyValuePair<string, string>("audio_seconds", audioSeconds)
                         };
 
-                        var formContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                        using var formContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
                         // StringContent throws on a null value, so a null message_hash_id,
                         // stickers or audioSeconds ends in the catch and a 404 result.
                         foreach (var keyValuePair in dict)
                             formContent.Add(new StringContent(keyValuePair.Value), keyValuePair.Key);
 
-                        var stream = System.IO.File.OpenRead(@file);
+                        using var stream = System.IO.File.OpenRead(@file);
                         // Only backslashes split the path, so a path using '/' separators is sent
                         // whole as the file name.
                         var fileName = file.Split('\\').Last();
