@@ -93,7 +93,7 @@ namespace CymeTec.Requests
 
                     // A missing or unreadable file throws here and is reported through the 404
                     // branch.
-                    var fileStream = File.OpenRead(file_path);
+                    using var fileStream = File.OpenRead(file_path);
                     // The file name is whatever follows the last backslash; a path using forward
                     // slashes is sent whole as the file name.
                     var fileName = file_path.Split('\\').Last();
@@ -169,7 +169,7 @@ namespace CymeTec.Requests
                         new KeyValuePair<string, string>("page_id", page_id)
                     };
 
-                    var fileStream = File.OpenRead(file_path);
+                    using var fileStream = File.OpenRead(file_path);
                     var fileName = file_path.Split('\\').Last();
                     var extension = file_path?.Split('.').Last();
                     var mimeType = MimeTypeMap.GetMimeType(extension, "image/jpeg").ToString();
