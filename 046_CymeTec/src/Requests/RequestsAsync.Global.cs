@@ -91,10 +91,9 @@ namespace CymeTec.Requests
                         {
                             new KeyValuePair<string, string>("", Client.ServerKey),
                         };
-                        // The stream passes to StreamContent and is read during the post; nothing
-                        // here disposes it, so the file handle stays open until the content is
-                        // released.
-                        var stream = File.OpenRead(pathFile);
+                        // The stream passes to StreamContent and is read during the post; it is
+                        // disposed when the method ends.
+                        using var stream = File.OpenRead(pathFile);
                         // The file name is whatever follows the last backslash; a path with
                         // forward slashes only is sent whole as the file name.
                         var filename = pathFile.Split('\\').Last();
@@ -178,7 +177,7 @@ namespace CymeTec.Requests
 
                     // The stream is opened before the request is built; a missing or locked file
                     // throws here and comes back as (404, message).
-                    var stream = File.OpenRead(pathFile);
+                    using var stream = File.OpenRead(pathFile);
                     // Splitting on backslash alone means "a/b/c.png" is sent as the file name
                     // unchanged.
                     var filename = pathFile.Split('\\').Last();
