@@ -207,7 +207,7 @@ namespace CymeTec.Requests
 
                     // A missing or unreadable file throws here and is reported through the catch
                     // as code 404 rather than as an exception to the caller.
-                    FileStream fs = File.OpenRead(pathFile);
+                    using FileStream fs = File.OpenRead(pathFile);
 
                     // Splitting on '\\' yields the file name only for Windows-style paths; a path
                     // with '/' separators comes through whole, so the uploaded name can carry
@@ -275,10 +275,10 @@ namespace CymeTec.Requests
                         new KeyValuePair<string, string>("group_id", group_id),
                     };
 
-                    // The stream is opened before anything else in the upload and is not disposed
-                    // on any shown path, so the file handle outlives the call. A missing or
+                    // The stream is opened before anything else in the upload and is disposed
+                    // when the method ends. A missing or
                     // unreadable file throws here and is reported as code 404.
-                    FileStream fileStream = File.OpenRead(pathFile);
+                    using FileStream fileStream = File.OpenRead(pathFile);
 
                     var name = pathFile.Split('\\').Last();
                     var extension = pathFile.Split('.').Last();
