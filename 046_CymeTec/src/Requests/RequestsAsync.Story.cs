@@ -36,7 +36,7 @@ namespace CymeTec.Requests
                     };
                     
                     //Suggested way to detect the file's mime type
-                    var fileStream = File.OpenRead(file_path); 
+                    using var fileStream = File.OpenRead(file_path); 
                     // Takes the text after the last backslash as the upload name. Paths with
                     // forward slashes are sent whole.
                     var fileName = file_path.Split('\\').Last(); 
