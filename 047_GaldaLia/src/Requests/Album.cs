@@ -118,7 +118,7 @@ namespace GaldaLia.Requests
                 {
                     // A fresh GUID is used as the multipart boundary, so it is unlikely to collide
                     // with file contents.
-                    var dataParameters = new MultipartFormDataContent(Guid.NewGuid().ToString())
+                    using var dataParameters = new MultipartFormDataContent(Guid.NewGuid().ToString())
                     {
                         {new StringContent(Client.ServerKey), Client.ServerKeyConstant},
                         {new StringContent(Current.AccessToken), "access_token"},
@@ -130,7 +130,7 @@ namespace GaldaLia.Requests
                         foreach (var attachment in postAttachments)
                         {
                             // Opens each file from its path. A missing file throws here and yields
-                            // 404. The opened streams are not disposed in this method.
+                            // 404. The opened streams are disposed with dataParameters.
                             var stringContent = new StreamContent(File.OpenRead(attachment.FileUrl));
 
                             // The MIME type is chosen from the text after the last dot. For
