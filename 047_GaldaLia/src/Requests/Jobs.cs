@@ -45,7 +45,7 @@ namespace GaldaLia.Requests
                 // field twice.
                 postData.AddRange(dict.Select(t => new KeyValuePair<string, string>(t.Key, t.Value)));
 
-                var stream = File.OpenRead(filePath);
+                using var stream = File.OpenRead(filePath);
                 // The file name is whatever follows the last backslash; a path using forward
                 // slashes is sent whole as the name.
                 var filename = filePath.Split('\\').Last();
