@@ -101,7 +101,7 @@ namespace GaldaLia.Requests
 
                     // The file is opened before anything is sent, so a missing or locked path
                     // throws here and returns 404.
-                    var stream = File.OpenRead(avatar);
+                    using var stream = File.OpenRead(avatar);
                     // The file name is taken after the last backslash. For example,
                     // "C:\pics\logo.png" gives "logo.png", while a path written with forward
                     // slashes is sent whole.
@@ -191,7 +191,7 @@ namespace GaldaLia.Requests
 
                     // This is the same flow as the avatar upload, except that the file part is
                     // named "group_cover".
-                    var stream = File.OpenRead(avatar);
+                    using var stream = File.OpenRead(avatar);
                     string filename = avatar.Split('\\').Last();
                     string mimeType = MimeTypeMap.GetMimeType(avatar.Split('.').Last());
 
