@@ -265,7 +265,7 @@ namespace GaldaLia.Requests
                 DataNetwork dataNetwork = new DataNetwork(Client.WebsiteUrl + "/api/v2/update-group-picture?access_token=" + Current.AccessToken);
                 try
                 {
-                    var content = new MultipartFormDataContent
+                    using var content = new MultipartFormDataContent
                     {
                         {new StringContent(Client.ServerKey), "server_key"},
                         {new StringContent(groupId), "id"}
