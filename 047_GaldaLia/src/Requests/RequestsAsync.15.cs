@@ -43,7 +43,7 @@ namespace GaldaLia.Requests
                     };
 
                     // for select File
-                    var fileStream = File.OpenRead(groupAvatarFilePath);
+                    using var fileStream = File.OpenRead(groupAvatarFilePath);
                     // Only backslashes are split on, so a path using forward slashes sends the
                     // whole path as the file name.
                     var fileName = groupAvatarFilePath.Split('\\').Last();
