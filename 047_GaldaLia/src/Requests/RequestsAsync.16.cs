@@ -158,7 +158,7 @@ namespace GaldaLia.Requests
                             new[] {GaldaLiaConstants.Text, text}
                         };
 
-                        MultipartFormDataContent multiStream = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                        using MultipartFormDataContent multiStream = new MultipartFormDataContent(Guid.NewGuid().ToString());
                         foreach (var keyValuePair in Querys)
                         {
                             multiStream.Add(new StringContent(keyValuePair[1]), keyValuePair[0]);
