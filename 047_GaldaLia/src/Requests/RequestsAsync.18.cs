@@ -87,7 +87,7 @@ namespace GaldaLia.Requests
 
                     // The stream is handed to StreamContent and read only when the request is
                     // sent; a missing or locked file throws here and ends as the 404 result.
-                    FileStream fileStream = File.OpenRead(filepath);
+                    using FileStream fileStream = File.OpenRead(filepath);
                     // Only a backslash is treated as a separator, so a path using '/' keeps its
                     // directories in the uploaded file name.
                     string fileName = filepath.Split('\\').Last();
@@ -160,7 +160,7 @@ namespace GaldaLia.Requests
 
                     // Same as the avatar upload, except the file part is named "cover"; the stream
                     // is opened before the request and read only when it is sent.
-                    FileStream coverStream = File.OpenRead(filepath);
+                    using FileStream coverStream = File.OpenRead(filepath);
                     string coverName = filepath.Split('\\').Last();
                     string coverMimeType = MimeTypeMap.GetMimeType(filepath.Split('.').Last());
                     StreamContent coverContent = new StreamContent(coverStream);
