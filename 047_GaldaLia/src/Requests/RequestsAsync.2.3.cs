@@ -44,7 +44,7 @@ namespace GaldaLia.Requests
                     {
                         // Reached only when a path is given; an empty or null path takes the
                         // form-encoded branch and leaves the avatar unchanged.
-                        var fileStream = File.OpenRead(groupAvatarFilePath);
+                        using var fileStream = File.OpenRead(groupAvatarFilePath);
                         // Only backslashes are split on, so a forward-slash path keeps its folders
                         // in the sent file name.
                         var fileName = groupAvatarFilePath.Split('\\').Last();
