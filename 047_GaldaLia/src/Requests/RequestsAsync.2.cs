@@ -81,7 +81,7 @@ namespace GaldaLia.Requests
                             // A fresh Guid gives each request its own multipart boundary, one
                             // unlikely to appear inside the text fields or the image bytes.
                             Guid boundary = Guid.NewGuid();
-                            MultipartFormDataContent formContent = new MultipartFormDataContent(boundary.ToString());
+                            using MultipartFormDataContent formContent = new MultipartFormDataContent(boundary.ToString());
 
                             // The text fields go in first and the image part is appended after
                             // them, each under its own form name.
