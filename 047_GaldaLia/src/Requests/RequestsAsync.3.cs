@@ -51,7 +51,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("end_time", eventEndTime)
                     };
 
-                    var stream = System.IO.File.OpenRead(filePath);
+                    using var stream = System.IO.File.OpenRead(filePath);
                     // The file name is the last backslash-separated segment, so
                     // "C:\pics\party.jpg" gives "party.jpg". A path written with forward slashes
                     // has no backslash, so the whole path is sent as the name.
@@ -335,7 +335,7 @@ namespace GaldaLia.Requests
 
                     // The image path is opened unconditionally, so an edit without a readable file
                     // path ends in the catch with 404 and sends nothing.
-                    var stream = System.IO.File.OpenRead(filePath);
+                    using var stream = System.IO.File.OpenRead(filePath);
                     var fileName = filePath.Split('\\')[filePath.Split('\\').Length - 1];
 
                     var extension = filePath.Split('\\').Last().Split('.').Last();
