@@ -124,7 +124,7 @@ namespace GaldaLia.Requests
 
                     // This throws if the path does not exist or cannot be read, and that is
                     // reported as 404 through the catch below.
-                    var fileStream = File.OpenRead(filePath);
+                    using var fileStream = File.OpenRead(filePath);
 
                     // The extension is what follows the last '.' in the last backslash-separated
                     // segment; for example "C:\pics\cover.jpg" gives "jpg". A name with no dot
@@ -275,7 +275,7 @@ namespace GaldaLia.Requests
 
                     // The image is required; the method cannot create a funding entry without a
                     // readable file at this path.
-                    var fileStream = File.OpenRead(filePath);
+                    using var fileStream = File.OpenRead(filePath);
 
                     // The MIME type comes from the extension only, not from the file's contents,
                     // so a misnamed file is sent with the wrong content type.
