@@ -139,7 +139,7 @@ namespace GaldaLia.Requests
 
                     // File.OpenRead throws for a missing or locked file, which the catch turns
                     // into 404.
-                    FileStream stream = File.OpenRead(imageDir);
+                    using FileStream stream = File.OpenRead(imageDir);
                     // Only backslashes split the path, so "C:\pics\a.jpg" gives "a.jpg", but a
                     // path with forward slashes is sent whole as the file name.
                     string filename = imageDir.Split('\\').Last();
@@ -216,7 +216,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("server_key", Client.ServerKey),
                     };
 
-                    FileStream stream = File.OpenRead(imageDir);
+                    using FileStream stream = File.OpenRead(imageDir);
                     // Only backslashes split the path, so "C:\clips\v.mp4" gives "v.mp4"; other
                     // separators leave the full path as the file name.
                     string filename = imageDir.Split('\\').Last();
