@@ -83,7 +83,7 @@ namespace GaldaLia.Requests
 						postData.Add(new KeyValuePair<string, string>("product_type", productType));
 					if (!string.IsNullOrEmpty(productPrice))
 						postData.Add(new KeyValuePair<string, string>("product_price", productPrice));
-					var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
+					using var content = new MultipartFormDataContent(Guid.NewGuid().ToString());
 					foreach (var item in postData)
 					{
 						content.Add(new StringContent(item.Value), item.Key);
