@@ -79,7 +79,7 @@ namespace GaldaLia.Requests
                     Guid gameGuid = Guid.NewGuid();
                     // The new GUID is only the multipart boundary, so each request gets a boundary
                     // that will not clash with field or file content.
-                    var multiForm = new MultipartFormDataContent(gameGuid.ToString())
+                    using var multiForm = new MultipartFormDataContent(gameGuid.ToString())
                     {
                         {new StringContent(Client.ServerKey), "server_key"},
                         {new StringContent(name), "name"},
