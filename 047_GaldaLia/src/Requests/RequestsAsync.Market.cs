@@ -29,7 +29,7 @@ namespace GaldaLia.Requests
 
 					// A fresh GUID is used as the multipart boundary. Each text value goes through
 					// StringContent, so a null argument throws and the whole call returns 404.
-					var formContent = new MultipartFormDataContent(Guid.NewGuid().ToString())
+					using var formContent = new MultipartFormDataContent(Guid.NewGuid().ToString())
 					{
 						{ new StringContent(Client.ServerKey), "server_key" },
 						{ new StringContent(productTitle), "product_title" },
@@ -151,7 +151,7 @@ namespace GaldaLia.Requests
 
 					// Same multipart layout as product creation plus the product id and the
 					// remove_images value; any null text argument throws and returns 404.
-					var formContent = new MultipartFormDataContent(Guid.NewGuid().ToString())
+					using var formContent = new MultipartFormDataContent(Guid.NewGuid().ToString())
 					{
 						{ new StringContent(Client.ServerKey), "server_key" },
 						{ new StringContent(productId), "product_id" },
