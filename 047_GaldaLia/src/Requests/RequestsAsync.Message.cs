@@ -67,7 +67,7 @@ namespace GaldaLia.Requests
                 {
                     Guid gameGuid = Guid.NewGuid();
                     // The GUID string acts as the multipart boundary for this request.
-                    var multiForm = new MultipartFormDataContent(gameGuid.ToString())
+                    using var multiForm = new MultipartFormDataContent(gameGuid.ToString())
                     {
                         {new StringContent(Client.ServerKey), "server_key"},
                         {new StringContent(userId), "user_id"},
