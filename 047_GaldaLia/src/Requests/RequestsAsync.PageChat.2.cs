@@ -168,7 +168,7 @@ namespace GaldaLia.Requests
                         };
                         
 
-                        var multiFormContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                        using var multiFormContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
 
                         foreach (KeyValuePair<string, string> item in formList)
                         {
