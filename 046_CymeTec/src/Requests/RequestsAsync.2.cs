@@ -364,10 +364,9 @@ namespace CymeTec.Requests
                         throw new Exception("You need Set Website Domain First to start work from --> Client wo = new Client ( WebsiteURl , AppID , SecretKey )");
 
                     HttpResponseMessage response;
-                    MultipartFormDataContent re;
 
                     {
-                        re = new MultipartFormDataContent {{new StringContent(Client.AppId), StringTable.Get(16062)}};
+                        using var re = new MultipartFormDataContent {{new StringContent(Client.AppId), StringTable.Get(16062)}};
 
                         // With a null or empty path, the request is still sent, carrying only the
                         // app id part and no file part.
@@ -427,10 +426,9 @@ namespace CymeTec.Requests
                         throw new Exception("You need Set Website Domain First to start work from --> Client wo = new Client ( WebsiteURl , AppID , SecretKey )");
 
                     HttpResponseMessage response;
-                    MultipartFormDataContent re;
 
                     {
-                        re = new MultipartFormDataContent {{new StringContent(Client.AppId), StringTable.Get(16062)}};
+                        using var re = new MultipartFormDataContent {{new StringContent(Client.AppId), StringTable.Get(16062)}};
 
                         // An empty path sends the app id only, as in Update_User_Avatar.
                         if (!string.IsNullOrEmpty(file_path))
