@@ -346,9 +346,9 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
 					if (((object) this).GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((Android.Runtime.IJavaObject) this).Handle, id_pushStringArray_Ljava_util_ArrayList_, __args);
+						JNIEnv.CallVoidMethod (Handle, id_pushStringArray_Ljava_util_ArrayList_, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((Android.Runtime.IJavaObject) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushStringArray", "(Ljava/util/ArrayList;)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pushStringArray", "(Ljava/util/ArrayList;)V"), __args);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 				}
@@ -366,12 +366,12 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 				get {
 					if (elapsed_jfieldId == IntPtr.Zero)
 						elapsed_jfieldId = JNIEnv.GetFieldID (class_ref, "elapsed", "I");
-					return JNIEnv.GetIntField (((Android.Runtime.IJavaObject) this).Handle, elapsed_jfieldId);
+					return JNIEnv.GetIntField (Handle, elapsed_jfieldId);
 				}
 				set {
 					if (elapsed_jfieldId == IntPtr.Zero)
 						elapsed_jfieldId = JNIEnv.GetFieldID (class_ref, "elapsed", "I");
-					JNIEnv.SetField (((Android.Runtime.IJavaObject) this).Handle, elapsed_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, elapsed_jfieldId, value);
 				}
 			}
 			
@@ -382,12 +382,12 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 				get {
 					if (height_jfieldId == IntPtr.Zero)
 						height_jfieldId = JNIEnv.GetFieldID (class_ref, "height", "I");
-					return JNIEnv.GetIntField (((Android.Runtime.IJavaObject) this).Handle, height_jfieldId);
+					return JNIEnv.GetIntField (Handle, height_jfieldId);
 				}
 				set {
 					if (height_jfieldId == IntPtr.Zero)
 						height_jfieldId = JNIEnv.GetFieldID (class_ref, "height", "I");
-					JNIEnv.SetField (((Android.Runtime.IJavaObject) this).Handle, height_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, height_jfieldId, value);
 				}
 			}
 
@@ -398,12 +398,12 @@ namespace FENLAVIA.Xamarin.Agora.Internal {
 				get {
 					if (width_jfieldId == IntPtr.Zero)
 						width_jfieldId = JNIEnv.GetFieldID (class_ref, "width", "I");
-					return JNIEnv.GetIntField (((Android.Runtime.IJavaObject) this).Handle, width_jfieldId);
+					return JNIEnv.GetIntField (Handle, width_jfieldId);
 				}
 				set {
 					if (width_jfieldId == IntPtr.Zero)
 						width_jfieldId = JNIEnv.GetFieldID (class_ref, "width", "I");
-					JNIEnv.SetField (((Android.Runtime.IJavaObject) this).Handle, width_jfieldId, (int) value);
+					JNIEnv.SetField (Handle, width_jfieldId, value);
 				}
 			}
 
