@@ -2,7 +2,7 @@ using Com.Solrenix.Styleabletoastlibrary;
 using Java.Interop;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk2
+namespace QuaneLia.Tests.Sdk
 {
 	public class StyleableToastTests
 	{

@@ -7,7 +7,7 @@ using Com.Alrarex.Relinker.Elf;
 using Java.Interop;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk1
+namespace QuaneLia.Tests.Sdk
 {
 	public class ReLinkerTests
 	{

@@ -6,7 +6,7 @@ using Com.Google.Ads.Interactivemedia.V3.Api;
 using Java.Interop;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk1
+namespace QuaneLia.Tests.Sdk
 {
 	public class VideoAdTests
 	{

@@ -6,7 +6,7 @@ using Galtelor.SiliCompressorrLib;
 using Java.Interop;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk2
+namespace QuaneLia.Tests.Sdk
 {
 	public class CompressionTests
 	{

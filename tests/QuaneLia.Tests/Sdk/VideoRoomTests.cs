@@ -7,7 +7,7 @@ using Java.Interop;
 using LorlaRio;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk2
+namespace QuaneLia.Tests.Sdk
 {
 	public class VideoRoomTests
 	{

@@ -9,7 +9,7 @@ using Com.Google.Android.Play.Core.Tasks;
 using Java.Interop;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk1
+namespace QuaneLia.Tests.Sdk
 {
 	public class PlayCoreTests
 	{

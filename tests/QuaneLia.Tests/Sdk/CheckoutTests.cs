@@ -6,7 +6,7 @@ using Java.Interop;
 using Org.Json;
 using Xunit;
 
-namespace QuaneLia.Tests.Sdk1
+namespace QuaneLia.Tests.Sdk
 {
 	public class CheckoutTests
 	{
