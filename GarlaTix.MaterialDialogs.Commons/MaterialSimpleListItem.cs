@@ -608,7 +608,7 @@ namespace GarlaTix.MaterialDialogs.SimpleList
 				// A null string stays null, so Java receives a null CharSequence. Otherwise a Java
 				// String is created just for this call.
 				var __p0 = p0 == null ? null : new Java.Lang.String (p0);
-				var __ret = Content ((Java.Lang.ICharSequence) __p0);
+				var __ret = Content (__p0);
 				// Dispose releases this wrapper's reference to the Java string at once instead of
 				// waiting for collection. If the Java builder stored the value, it keeps its own
 				// reference.

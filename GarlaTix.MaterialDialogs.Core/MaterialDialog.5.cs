@@ -78,7 +78,7 @@ namespace GarlaTix.MaterialDialogs
 			{
 				Java.Lang.String hint = p0 == null ? null : new Java.Lang.String (p0);
 				Java.Lang.String prefillValue = p1 == null ? null : new Java.Lang.String (p1);
-				var result = Input ((Java.Lang.ICharSequence) hint, (Java.Lang.ICharSequence) prefillValue, p2, p3);
+				var result = Input (hint, prefillValue, p2, p3);
 				// The temporary Java strings are disposed only after the native call returns,
 				// since it takes its own references to them; a null hint or prefill is passed
 				// through as null.
@@ -144,7 +144,7 @@ namespace GarlaTix.MaterialDialogs
 			{
 				Java.Lang.String hint = p0 == null ? null : new Java.Lang.String (p0);
 				Java.Lang.String prefillValue = p1 == null ? null : new Java.Lang.String (p1);
-				var result = Input ((Java.Lang.ICharSequence) hint, (Java.Lang.ICharSequence) prefillValue, p2);
+				var result = Input (hint, prefillValue, p2);
 				hint?.Dispose ();
 				prefillValue?.Dispose ();
 				return result;

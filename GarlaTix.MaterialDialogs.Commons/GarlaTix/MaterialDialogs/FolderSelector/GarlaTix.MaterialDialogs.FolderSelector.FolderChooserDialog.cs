@@ -134,7 +134,7 @@ namespace GarlaTix.MaterialDialogs.FolderSelector {
 			// temporary Java string is disposed only after the call returns, because the JValue
 			// holds just its handle.
 			global::Java.Lang.String jls_p3 = p3 == null ? null : new global::Java.Lang.String (p3);
-			OnSelection (p0, p1, p2, (Java.Lang.ICharSequence) jls_p3);
+			OnSelection (p0, p1, p2, jls_p3);
 			// The string is not disposed if the call throws; it is then left to the finalizer.
 			if (jls_p3 != null)
 				jls_p3.Dispose ();
