@@ -524,22 +524,22 @@ using Android.Runtime;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 			[Register ("APPLICATION_ID")]
-			public const string ApplicationId = (string) "me.quavizo.android.materialprogressbar";
+			public const string ApplicationId = "me.quavizo.android.materialprogressbar";
 			// Metadata.xml XPath field reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 			[Register ("BUILD_TYPE")]
-			public const string BuildType = (string) "release";
+			public const string BuildType = "release";
 			// Metadata.xml XPath field reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/class[@name='BuildConfig']/field[@name='DEBUG']"
 			[Register ("DEBUG")]
 			public const bool Debug = false;
 			// Metadata.xml XPath field reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 			[Register ("FLAVOR")]
-			public const string Flavor = (string) "";
+			public const string Flavor = "";
 			// Metadata.xml XPath field reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 			[Register ("VERSION_CODE")]
-			public const int VersionCode = (int) 16;
+			public const int VersionCode = 16;
 			// Metadata.xml XPath field reference: path="/api/package[@name='me.quavizo.android.materialprogressbar']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 			[Register ("VERSION_NAME")]
-			public const string VersionName = (string) "1.4.2";
+			public const string VersionName = "1.4.2";
 
 			/// <summary>
 			/// `BuildConfig` is bound only so the type can be referenced. Its constants are

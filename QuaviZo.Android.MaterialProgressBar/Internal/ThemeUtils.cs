@@ -47,7 +47,7 @@ namespace QuaviZo.Android.MaterialProgressBar.Internal
 			__args [2] = new JValue (context);
 			// The colour comes back as a primitive int. No local references are created, so there
 			// is nothing to release.
-			int __rm = (int) JNIEnv.CallStaticIntMethod (class_ref, id_getColorFromAttrRes_IILandroid_content_Context_, __args);
+			int __rm = JNIEnv.CallStaticIntMethod (class_ref, id_getColorFromAttrRes_IILandroid_content_Context_, __args);
 			return __rm;
 		}
 
@@ -64,7 +64,7 @@ namespace QuaviZo.Android.MaterialProgressBar.Internal
 			__args [2] = new JValue (context);
 			// The result is a primitive float, and all three arguments go straight into JValues,
 			// so this call needs no cleanup.
-			float __rm = (float) JNIEnv.CallStaticFloatMethod (class_ref, id_getFloatFromAttrRes_IFLandroid_content_Context_, __args);
+			float __rm = JNIEnv.CallStaticFloatMethod (class_ref, id_getFloatFromAttrRes_IFLandroid_content_Context_, __args);
 			return __rm;
 		}
 	}

@@ -32,7 +32,7 @@ namespace Java.Interop {
 			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			if (managedType == null)
 				return null;
-			return (Type) Type.GetType (managedType);
+			return Type.GetType (managedType);
 		}
 
 		private static Type lookup_me_quavizo_android_materialprogressbar_package (string klass)
