@@ -420,27 +420,27 @@ namespace LorlaRio
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='CameraCapturer']/field[@name='ERROR_CAMERA_FREEZE']"
 		[Register ("ERROR_CAMERA_FREEZE")]
-		public const int ErrorCameraFreeze = (int) 0;
+		public const int ErrorCameraFreeze = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='CameraCapturer']/field[@name='ERROR_CAMERA_PERMISSION_NOT_GRANTED']"
 		[Register ("ERROR_CAMERA_PERMISSION_NOT_GRANTED")]
-		public const int ErrorCameraPermissionNotGranted = (int) 3;
+		public const int ErrorCameraPermissionNotGranted = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='CameraCapturer']/field[@name='ERROR_CAMERA_SERVER_STOPPED']"
 		[Register ("ERROR_CAMERA_SERVER_STOPPED")]
-		public const int ErrorCameraServerStopped = (int) 1;
+		public const int ErrorCameraServerStopped = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='CameraCapturer']/field[@name='ERROR_CAMERA_SWITCH_FAILED']"
 		[Register ("ERROR_CAMERA_SWITCH_FAILED")]
-		public const int ErrorCameraSwitchFailed = (int) 5;
+		public const int ErrorCameraSwitchFailed = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='CameraCapturer']/field[@name='ERROR_UNKNOWN']"
 		[Register ("ERROR_UNKNOWN")]
-		public const int ErrorUnknown = (int) 6;
+		public const int ErrorUnknown = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='CameraCapturer']/field[@name='ERROR_UNSUPPORTED_SOURCE']"
 		[Register ("ERROR_UNSUPPORTED_SOURCE")]
-		public const int ErrorUnsupportedSource = (int) 2;
+		public const int ErrorUnsupportedSource = 2;
 
 	}
 }

@@ -377,23 +377,23 @@ namespace LorlaRio {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='VideoConstraints']/field[@name='FPS_10']"
 		[Register ("FPS_10")]
-		public const int Fps10 = (int) 10;
+		public const int Fps10 = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='VideoConstraints']/field[@name='FPS_15']"
 		[Register ("FPS_15")]
-		public const int Fps15 = (int) 15;
+		public const int Fps15 = 15;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='VideoConstraints']/field[@name='FPS_20']"
 		[Register ("FPS_20")]
-		public const int Fps20 = (int) 20;
+		public const int Fps20 = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='VideoConstraints']/field[@name='FPS_24']"
 		[Register ("FPS_24")]
-		public const int Fps24 = (int) 24;
+		public const int Fps24 = 24;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.twilio.video']/class[@name='VideoConstraints']/field[@name='FPS_30']"
 		[Register ("FPS_30")]
-		public const int Fps30 = (int) 30;
+		public const int Fps30 = 30;
 
 		/// <summary>
 		/// The class handle for VideoConstraints itself. It is separate from Builder's so each
