@@ -115,14 +115,14 @@ namespace Com.Alrarex.Relinker.Elf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alrarex.relinker.elf']/class[@name='Elf.DynamicStructure']/field[@name='DT_NEEDED']"
 		[Register ("DT_NEEDED")]
-		public const int DtNeeded = (int) 1;
+		public const int DtNeeded = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alrarex.relinker.elf']/class[@name='Elf.DynamicStructure']/field[@name='DT_NULL']"
 		[Register ("DT_NULL")]
-		public const int DtNull = (int) 0;
+		public const int DtNull = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.alrarex.relinker.elf']/class[@name='Elf.DynamicStructure']/field[@name='DT_STRTAB']"
 		[Register ("DT_STRTAB")]
-		public const int DtStrtab = (int) 5;
+		public const int DtStrtab = 5;
 	}
 }
