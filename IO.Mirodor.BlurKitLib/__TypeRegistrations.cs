@@ -22,10 +22,10 @@ namespace Java.Interop {
 		static Type Lookup (string[] mappings, string javaType)
 		{
 			// Returns null when the Java name has no entry, which is then passed back unchanged.
-			var r = TypeManager.LookupTypeMapping (mappings, javaType);
-			if (r == null)
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
+			if (managedType == null)
 				return null;
-			return Type.GetType (r);
+			return Type.GetType (managedType);
 		}
 
 		private static Type lookup_io_mirodor_blurkit_package (string klass)

@@ -15,13 +15,13 @@ namespace Java.Interop {
 
 		static System.Type Lookup (string[] mappings, string javaType)
 		{
-			var c = TypeManager.LookupTypeMapping (mappings, javaType);
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// A Java name missing from the table yields null rather than an exception.
-			if (c == null)
+			if (managedType == null)
 				return null;
 			// The names carry no assembly, so Type.GetType finds them only in this assembly or the
 			// core library, and otherwise returns null.
-			return System.Type.GetType (c);
+			return System.Type.GetType (managedType);
 		}
 
 		static System.Type lookup_me_relex_circleindicator_package (string klass)

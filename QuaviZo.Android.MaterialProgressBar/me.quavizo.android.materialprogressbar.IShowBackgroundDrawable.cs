@@ -168,10 +168,10 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			string findType = TypeManager.LookupTypeMapping (mappings, javaType);
+			string managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// This returns null when the Java type has no entry, or when Type.GetType cannot
 			// resolve the managed name.
-			return findType != null ? Type.GetType (findType) : null;
+			return managedType != null ? Type.GetType (managedType) : null;
 		}
 
 		static Type lookup_me_quavizo_android_materialprogressbar_package (string klass)

@@ -20,13 +20,13 @@ namespace Java.Interop {
 
 		static Type Lookup (string[] mappings, string javaType)
 		{
-			var p = TypeManager.LookupTypeMapping (mappings, javaType);
+			var managedType = TypeManager.LookupTypeMapping (mappings, javaType);
 			// A Java class with no entry yields null rather than an exception. Type.GetType also
 			// yields null if the managed name cannot be loaded.
-			if (p == null) {
+			if (managedType == null) {
 				return null;
 			}
-			return Type.GetType (p);
+			return Type.GetType (managedType);
 		}
 
 		static string[] package_developer_semojis_actions_mappings;
