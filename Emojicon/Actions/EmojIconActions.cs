@@ -266,9 +266,9 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Actions
             // instance, so no second Java object is made.
             if (Handle != IntPtr.Zero)
                 return;
-            IntPtr intPtr = JNIEnv.NewString(p4);
-            IntPtr intPtr2 = JNIEnv.NewString(p5);
-            IntPtr intPtr3 = JNIEnv.NewString(p6);
+            IntPtr native_p4 = JNIEnv.NewString(p4);
+            IntPtr native_p5 = JNIEnv.NewString(p5);
+            IntPtr native_p6 = JNIEnv.NewString(p6);
             try
             {
                 JValue* ptr = stackalloc JValue[7];
@@ -276,9 +276,9 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Actions
                 ptr[1] = new JValue(p1);
                 ptr[2] = new JValue(p2);
                 ptr[3] = new JValue(p3);
-                ptr[4] = new JValue(intPtr);
-                ptr[5] = new JValue(intPtr2);
-                ptr[6] = new JValue(intPtr3);
+                ptr[4] = new JValue(native_p4);
+                ptr[5] = new JValue(native_p5);
+                ptr[6] = new JValue(native_p6);
                 // A managed subclass has a Java class of its own, so it is created by type;
                 // otherwise the bound class's constructor is called.
                 if (GetType() != typeof(EmojIconActions))
@@ -300,9 +300,9 @@ namespace Pellevio.Dradeto.Supernova_emoji_library.Actions
             {
                 // Frees the string references whatever the result; the Java object keeps any copy
                 // it needs.
-                JNIEnv.DeleteLocalRef(intPtr);
-                JNIEnv.DeleteLocalRef(intPtr2);
-                JNIEnv.DeleteLocalRef(intPtr3);
+                JNIEnv.DeleteLocalRef(native_p4);
+                JNIEnv.DeleteLocalRef(native_p5);
+                JNIEnv.DeleteLocalRef(native_p6);
             }
         }
 

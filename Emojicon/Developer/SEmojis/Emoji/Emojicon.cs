@@ -27,7 +27,7 @@ namespace Developer.SEmojis.Emoji {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __id_c = JNIEnv.NewString (emoji);
+			var native_emoji = JNIEnv.NewString (emoji);
 			try {
 				const string __id_pattern = "(ICLjava/lang/String;)V";
 				// Argument order and count must match the signature (ICLjava/lang/String;)V: int
@@ -35,7 +35,7 @@ namespace Developer.SEmojis.Emoji {
 				var __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (icon);
 				__args [1] = new JniArgumentValue (value);
-				__args [2] = new JniArgumentValue (__id_c);
+				__args [2] = new JniArgumentValue (native_emoji);
 				// The Java object is allocated for this.GetType(). The handle is attached before
 				// FinishCreateInstance so that any call the Java constructor makes back into .NET
 				// reaches this instance.
@@ -45,7 +45,7 @@ namespace Developer.SEmojis.Emoji {
 			} finally {
 				// The local reference to the Java copy of emoji is released even if construction
 				// throws. The Java object holds its own reference to the string.
-				JNIEnv.DeleteLocalRef (__id_c);
+				JNIEnv.DeleteLocalRef (native_emoji);
 			}
 		}
 
@@ -57,16 +57,16 @@ namespace Developer.SEmojis.Emoji {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			var __id_c = JNIEnv.NewString (emoji);
+			var native_emoji = JNIEnv.NewString (emoji);
 			try {
 				const string __id_pattern = "(Ljava/lang/String;)V";
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__id_c);
+				__args [0] = new JniArgumentValue (native_emoji);
 				var __r = _members.InstanceMethods.StartCreateInstance (__id_pattern, this.GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id_pattern, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (__id_c);
+				JNIEnv.DeleteLocalRef (native_emoji);
 			}
 		}
 
@@ -180,15 +180,15 @@ namespace Developer.SEmojis.Emoji {
 		[global::Android.Runtime.RegisterAttribute ("fromChars", "(Ljava/lang/String;)Ldeveloper/semojis/emoji/Emojicon;", "")]
 		public static unsafe global::Developer.SEmojis.Emoji.Emojicon FromChars (string chars)
 		{
-			var __id_chars = JNIEnv.NewString (chars);
+			var native_chars = JNIEnv.NewString (chars);
 			try {
 				const string __id = "fromChars.(Ljava/lang/String;)Ldeveloper/semojis/emoji/Emojicon;";
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (__id_chars);
+				__args [0] = new JniArgumentValue (native_chars);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Developer.SEmojis.Emoji.Emojicon> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (__id_chars);
+				JNIEnv.DeleteLocalRef (native_chars);
 			}
 		}
 
