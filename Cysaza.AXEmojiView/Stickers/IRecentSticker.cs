@@ -98,9 +98,9 @@ namespace Cysaza.EmojiView.Stickers {
 		{
 			// GetObjectClass returns a local reference that dies with the current JNI frame. It is
 			// promoted to a global reference, and the local one is freed at once.
-			IntPtr __jobject = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (__jobject);
-			JNIEnv.DeleteLocalRef (__jobject);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 		static Delegate cb_isEmpty;
 #pragma warning disable 0169
