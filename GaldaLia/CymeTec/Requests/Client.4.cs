@@ -58,8 +58,7 @@ namespace CymeTec.Requests
                         // back as 404 with the exception message, never as 400.
                         response.EnsureSuccessStatusCode();
 
-                        var stringContent = await response.Content.ReadAsStringAsync();
-                        var result = stringContent;
+                        var result = await response.Content.ReadAsStringAsync();
 
                         // A null or empty body deserializes to null, so reading Api_status then
                         // throws and the catch returns 404.
@@ -120,8 +119,7 @@ namespace CymeTec.Requests
 
                         response.EnsureSuccessStatusCode();
 
-                        var stringContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                        var result = stringContent;
+                        var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                         var data = JsonConvert.DeserializeObject<Classes.Page.Update_Page_Data_Object>(result);
                         if (data.Api_status == 200)
                         {
@@ -204,8 +202,7 @@ namespace CymeTec.Requests
                     // 404.
                     var response = await client.PostAsync(Current.URLS.UrlInstance.API_Update_Page_Data, multiFormContent);
 
-                    var stringContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var result = stringContent;
+                    var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var data = JsonConvert.DeserializeObject<Classes.Page.Update_Page_Data_Object>(result);
                     if (data.Api_status == 200)
@@ -278,8 +275,7 @@ namespace CymeTec.Requests
                     // parsed as Update_Page_Data_Object.
                     var response = await client.PostAsync(Current.URLS.UrlInstance.API_Update_Page_Data, multiFormContent);
 
-                    var stringContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var result = stringContent;
+                    var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     var data = JsonConvert.DeserializeObject<Classes.Page.Update_Page_Data_Object>(result);
                     if (data.Api_status == 200)
@@ -328,8 +324,7 @@ namespace CymeTec.Requests
                         // A non-2xx status throws and is reported as 404, not 400.
                         response.EnsureSuccessStatusCode();
 
-                        var stringContent = await response.Content.ReadAsStringAsync();
-                        var result = stringContent;
+                        var result = await response.Content.ReadAsStringAsync();
 
                         // Create replies use their own Create_Page_Object type, and only
                         // Api_status 200 is treated as success.

@@ -62,10 +62,9 @@ namespace CymeTec.Requests
                 {
                     // Every failure, including network errors and bad JSON, is collapsed into 404
                     // with the exception message, and the stack trace is not kept.
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -108,10 +107,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -152,10 +150,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -192,10 +189,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
         }

@@ -51,10 +51,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -98,10 +97,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -131,10 +129,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -169,10 +166,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -207,10 +203,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
           
@@ -247,10 +242,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
             
@@ -294,10 +288,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
 
@@ -337,10 +330,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
 #endif
@@ -380,10 +372,9 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Error API: " + exception.Message);
+                    Console.WriteLine("Error API: " + e.Message);
 
-                    return (404, "Error API: " + exception.Message);
+                    return (404, "Error API: " + e.Message);
                 }
             }
 #endif

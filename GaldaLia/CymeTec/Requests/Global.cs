@@ -48,8 +48,7 @@ namespace CymeTec.Requests
                         };
 
                         var formContent = new FormUrlEncodedContent(values);
-                        var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_Post_Data, formContent).ConfigureAwait(false);
-                        var response = task;
+                        var response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_Post_Data, formContent).ConfigureAwait(false);
 
                         // A non-2xx HTTP status throws here and becomes a 404 result, so a 400
                         // result only ever comes from a reply the server sent with a success
@@ -96,8 +95,7 @@ namespace CymeTec.Requests
                         };
 
                         var formContent = new FormUrlEncodedContent(values);
-                        var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Delete_Conversation, formContent).ConfigureAwait(false);
-                        var response = task;
+                        var response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Delete_Conversation, formContent).ConfigureAwait(false);
 
                         response.EnsureSuccessStatusCode();
                         var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
@@ -148,14 +146,12 @@ namespace CymeTec.Requests
                             // With users included, a fixed suffix is appended to the general-data
                             // endpoint. The form fields are identical in both branches, so the
                             // suffix is the only difference in the request.
-                            var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_General_Data + StringTable.Get(20797), formContent).ConfigureAwait(false);
-                            response = task;
+                            response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_General_Data + StringTable.Get(20797), formContent).ConfigureAwait(false);
                         }
                         else
                         {
                             var formContent = new FormUrlEncodedContent(values);
-                            var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_General_Data, formContent).ConfigureAwait(false);
-                            response = task;
+                            response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_General_Data, formContent).ConfigureAwait(false);
                         }
 
                         response.EnsureSuccessStatusCode();
@@ -209,8 +205,7 @@ namespace CymeTec.Requests
                         };
 
                         var formContent = new FormUrlEncodedContent(values);
-                        var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Create_Account, formContent).ConfigureAwait(false);
-                        var response = task;
+                        var response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Create_Account, formContent).ConfigureAwait(false);
 
                         response.EnsureSuccessStatusCode();
                         var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
@@ -268,8 +263,7 @@ namespace CymeTec.Requests
                             ConfigurationSettings(settings);
 
                         var formContent = new FormUrlEncodedContent(values);
-                        var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_User_data, formContent).ConfigureAwait(false);
-                        var response = task;
+                        var response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Get_User_data, formContent).ConfigureAwait(false);
 
                         response.EnsureSuccessStatusCode();
                         var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
@@ -313,8 +307,7 @@ namespace CymeTec.Requests
                         };
 
                         var formContent = new FormUrlEncodedContent(values);
-                        var task = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Follow_User, formContent).ConfigureAwait(false);
-                        var response = task;
+                        var response = await httpClient.PostAsync(Current.URLS.UrlInstance.API_Follow_User, formContent).ConfigureAwait(false);
 
                         response.EnsureSuccessStatusCode();
                         var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);

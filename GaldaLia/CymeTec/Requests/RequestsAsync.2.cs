@@ -42,11 +42,10 @@ namespace CymeTec.Requests
                     // judged only by the status field inside the JSON body.
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_GetGeneralData, formContent);
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
                     // An empty body deserializes to null, so reading status throws and the call
                     // ends as the 404 tuple rather than the 400 tuple.
-                    var API_Object = JsonConvert.DeserializeObject<GeneralDataObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<GeneralDataObject>(json);
                     if (API_Object.status == 200)
                     {
                         // A 200 reply is still turned into the 404 failure tuple when this check
@@ -58,7 +57,7 @@ namespace CymeTec.Requests
                     {
                         // The same body is parsed a second time as ErrorObject, so error details
                         // are read from the fields that body carries.
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -103,17 +102,16 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_login, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
                     // Only the status field decides between the AuthObject and the ErrorObject.
-                    var API_Object = JsonConvert.DeserializeObject<AuthObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<AuthObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -151,9 +149,8 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_GetUserData, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<UserObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<UserObject>(json);
                     if (API_Object.status == 200)
                     {
                         // The same check as in Get_General_Data: a successful reply becomes a 404
@@ -163,7 +160,7 @@ namespace CymeTec.Requests
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -199,18 +196,17 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Follow_User, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
                     // A follow reply is read as UserObject, and only its status field picks 200 or
                     // 400.
-                    var API_Object = JsonConvert.DeserializeObject<UserObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<UserObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -252,16 +248,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Block_User, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<UserObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<UserObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -330,16 +325,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<UserObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<UserObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -497,16 +491,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Blocked_Users, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<BlockedUsersObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<BlockedUsersObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -549,16 +542,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_User_Suggestions, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<SuggestedUsersObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<SuggestedUsersObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -603,16 +595,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_GetCommunity, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<CommunityObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<CommunityObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -675,9 +666,8 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Search, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<SearchObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<SearchObject>(json);
                     // A SearchObject is returned only when the body's status field is 200.
                     if (API_Object.status == 200)
                     {
@@ -685,7 +675,7 @@ namespace CymeTec.Requests
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -722,16 +712,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Activities, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<ActivitiesObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<ActivitiesObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -773,18 +762,17 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Delete_User, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
                     // Success returns ApiStatusObject, which holds only the status result and no
                     // user data.
-                    var API_Object = JsonConvert.DeserializeObject<ApiStatusObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<ApiStatusObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }
@@ -822,16 +810,15 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Categories, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
-                    string data = json;
 
-                    var API_Object = JsonConvert.DeserializeObject<CategoriesObject>(data);
+                    var API_Object = JsonConvert.DeserializeObject<CategoriesObject>(json);
                     if (API_Object.status == 200)
                     {
                         return (200, API_Object);
                     }
                     else
                     {
-                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(data);
+                        var Error_Object = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, Error_Object);
                     }
                 }

@@ -68,9 +68,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Requests Exception: " + exception.Message);
-                    return (404, "Requests Exception: " + exception.Message);
+                    Console.WriteLine("Requests Exception: " + e.Message);
+                    return (404, "Requests Exception: " + e.Message);
                 }
             }
 
@@ -146,9 +145,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Requests Exception: " + exception.Message);
-                    return (404, "Requests Exception: " + exception.Message);
+                    Console.WriteLine("Requests Exception: " + e.Message);
+                    return (404, "Requests Exception: " + e.Message);
                 }
             }
 
@@ -217,9 +215,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Requests Exception: " + exception.Message);
-                    return (404, "Requests Exception: " + exception.Message);
+                    Console.WriteLine("Requests Exception: " + e.Message);
+                    return (404, "Requests Exception: " + e.Message);
                 }
             }
 
@@ -259,9 +256,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Requests Exception: " + exception.Message);
-                    return (404, "Requests Exception: " + exception.Message);
+                    Console.WriteLine("Requests Exception: " + e.Message);
+                    return (404, "Requests Exception: " + e.Message);
                 }
             }
 
@@ -299,9 +295,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Requests Exception: " + exception.Message);
-                    return (404, "Requests Exception: " + exception.Message);
+                    Console.WriteLine("Requests Exception: " + e.Message);
+                    return (404, "Requests Exception: " + e.Message);
                 }
             }
 
@@ -340,9 +335,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var exception = e;
-                    Console.WriteLine("Requests Exception: " + exception.Message);
-                    return (404, "Requests Exception: " + exception.Message);
+                    Console.WriteLine("Requests Exception: " + e.Message);
+                    return (404, "Requests Exception: " + e.Message);
                 }
             }
         }

@@ -44,8 +44,7 @@ namespace CymeTec.Requests
 
                         var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data + Current.AccessToken, formEncodedContent);
 
-                        var responseContent = await response.Content.ReadAsStringAsync();
-                        string json = responseContent;
+                        var json = await response.Content.ReadAsStringAsync();
 
                         // The reply is parsed as a success object first; only when Api_status is
                         // not 200 is the same text parsed again as an error object. A body that
@@ -68,12 +67,11 @@ namespace CymeTec.Requests
                     }
                     catch (Exception e)
                     {
-                        var ex = e;
-                        Console.WriteLine("" + ex.Message);
+                        Console.WriteLine("" + e.Message);
                         // Code 404 here means any local failure, whether network, file or parse
                         // error, not an HTTP status; 400 means the server replied with a non-200
                         // Api_status.
-                        return (404, "" + ex.Message);
+                        return (404, "" + e.Message);
                     }
                 }
             }
@@ -133,9 +131,7 @@ namespace CymeTec.Requests
                             RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
                         var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, multiPartContent);
 
-                        var responseContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-
-                        string json = responseContent;
+                        var json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                         var respond = JsonConvert.DeserializeObject<MessageObject>(json);
                         if (respond.Api_status == 200)
@@ -153,9 +149,8 @@ namespace CymeTec.Requests
                     }
                     catch (Exception e)
                     {
-                        var ex = e;
-                        Console.WriteLine("" + ex.Message);
-                        return (404, "" + ex.Message);
+                        Console.WriteLine("" + e.Message);
+                        return (404, "" + e.Message);
                     }
                 }
             }
@@ -242,8 +237,7 @@ namespace CymeTec.Requests
                     // Current.AccessToken must be set before calling.
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Blocked_Users + Current.AccessToken, formEncodedContent);
 
-                    var responseContent = await response.Content.ReadAsStringAsync();
-                    string json = responseContent;
+                    var json = await response.Content.ReadAsStringAsync();
 
                     var respond = JsonConvert.DeserializeObject<GetBlockedUsersObject>(json);
                     if (respond.Api_status == 200)
@@ -261,9 +255,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine("" + ex.Message);
-                    return (404, "" + ex.Message);
+                    Console.WriteLine("" + e.Message);
+                    return (404, "" + e.Message);
                 }
             }
             // Left out of the build: repeats RequestsAsync.Global.Get_User_Suggestions, built from Requests/RequestsAsync.2.cs instead.
@@ -283,8 +276,7 @@ namespace CymeTec.Requests
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_User_Suggestions + Current.AccessToken, formEncodedContent);
 
-                    var responseContent = await response.Content.ReadAsStringAsync();
-                    string json = responseContent;
+                    var json = await response.Content.ReadAsStringAsync();
 
                     var respond = JsonConvert.DeserializeObject<GetUserSuggestionsObject>(json);
                     // Unlike the profile and blocked-member calls, a 200 reply here skips the
@@ -301,9 +293,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine("" + ex.Message);
-                    return (404, "" + ex.Message);
+                    Console.WriteLine("" + e.Message);
+                    return (404, "" + e.Message);
                 }
             }
 #endif
@@ -326,8 +317,7 @@ namespace CymeTec.Requests
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Community + Current.AccessToken, formEncodedContent);
 
-                    var responseContent = await response.Content.ReadAsStringAsync();
-                    string json = responseContent;
+                    var json = await response.Content.ReadAsStringAsync();
 
                     var respond = JsonConvert.DeserializeObject<GetCommunityObject>(json);
                     // As with suggestions, a successful community reply is returned without the
@@ -344,9 +334,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine("" + ex.Message);
-                    return (404, "" + ex.Message);
+                    Console.WriteLine("" + e.Message);
+                    return (404, "" + e.Message);
                 }
             }
 #endif

@@ -48,8 +48,7 @@ namespace CymeTec.Requests
                     // The access token is appended straight onto the endpoint path, so it must
                     // already be in the form the URL expects.
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_User_Albums + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+                    string responseString = await response.Content.ReadAsStringAsync();
 
                     GaldaLia.Classes.User.GetUserAlbumsObject obj = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetUserAlbumsObject>(responseString);
                     // A successful reply is recognised by Api_status in the body; the HTTP status
@@ -62,9 +61,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
             // Left out of the build: repeats RequestsAsync.Event.Go_To_Event, built from Requests/Event.cs instead.
@@ -89,8 +87,7 @@ namespace CymeTec.Requests
                     });
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Go_To_Event + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+                    string responseString = await response.Content.ReadAsStringAsync();
 
                     CymeTec.Classes.Event.GoToEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.GoToEvent>(responseString);
                     if (obj.Api_status == 200)
@@ -101,9 +98,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
 #endif
@@ -130,8 +126,7 @@ namespace CymeTec.Requests
                     });
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Interest_Event + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+                    string responseString = await response.Content.ReadAsStringAsync();
 
                     CymeTec.Classes.Event.InterestedEvent obj = JsonConvert.DeserializeObject<CymeTec.Classes.Event.InterestedEvent>(responseString);
                     if (obj.Api_status == 200)
@@ -142,9 +137,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
 #endif
@@ -187,8 +181,7 @@ namespace CymeTec.Requests
                     });
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Articles + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+                    string responseString = await response.Content.ReadAsStringAsync();
 
                     GaldaLia.Classes.User.GetUsersArticlesObject obj = JsonConvert.DeserializeObject<GaldaLia.Classes.User.GetUsersArticlesObject>(responseString);
                     if (obj.Api_status == 200)
@@ -199,9 +192,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
         }
@@ -280,11 +272,10 @@ namespace CymeTec.Requests
                         // HttpClient's BaseAddress is left untouched.
                         var baseAddress = new System.Uri(Client.WebsiteUrl);
                         var response = await RestHttp.ApiClient.PostAsync(new System.Uri(baseAddress, URLS.API_Create_Event + Current.AccessToken), multiPartForm);
-                        HttpResponseMessage httpResponseMessage = response;
                         // ConfigureAwait(false) lets the rest of the method continue on any
                         // thread, so nothing after this await may depend on the caller's
                         // synchronization context.
-                        string string_result = await httpResponseMessage.Content.ReadAsStringAsync().ConfigureAwait(false);
+                        string string_result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                         // Success is decided by Api_status in the body, not by the HTTP status
                         // code. A body that does not match the type, or is empty, leaves obj null
@@ -304,9 +295,8 @@ namespace CymeTec.Requests
                     // Every failure, whether a missing site URL, a network error, a parse error or
                     // a file error, collapses into code 404 with a string message instead of an
                     // ErrorObject, so callers must check the code before casting Data.
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
 
@@ -332,8 +322,7 @@ namespace CymeTec.Requests
 
                     //Sending a request to get a response
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Events + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+                    string responseString = await response.Content.ReadAsStringAsync();
 
                     GetEventsObject obj = JsonConvert.DeserializeObject<GetEventsObject>(responseString);
                     if (obj.Api_status == 200)
@@ -344,9 +333,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
 
@@ -376,8 +364,7 @@ namespace CymeTec.Requests
 
                     //Sending a request to get a response
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_MyEvents + Current.AccessToken, formContent);
-                    HttpResponseMessage httpResponseMessage = response;
-                    string responseString = await httpResponseMessage.Content.ReadAsStringAsync();
+                    string responseString = await response.Content.ReadAsStringAsync();
 
                     GetEventsObject obj = JsonConvert.DeserializeObject<GetEventsObject>(responseString);
                     if (obj.Api_status == 200)
@@ -388,9 +375,8 @@ namespace CymeTec.Requests
                 }
                 catch (Exception e)
                 {
-                    var ex = e;
-                    Console.WriteLine(bg.fxq(14035) + ex.Message);
-                    return (404, bg.fxq(14035) + ex.Message);
+                    Console.WriteLine(bg.fxq(14035) + e.Message);
+                    return (404, bg.fxq(14035) + e.Message);
                 }
             }
 
