@@ -23,8 +23,8 @@ namespace CymeTec.Requests
             /// <summary>
             /// Follow some User by [UserID]
             /// </summary>
-            /// <param name="fUserId">The account ID of the user to follow</param>
-            public static async Task<(int ApiStatus, object ObjectResult)> Follow_User(string fUserId)
+            /// <param name="userId">The account ID of the user to follow</param>
+            public static async Task<(int ApiStatus, object ObjectResult)> Follow_User(string userId)
             {
                 // Every call returns 200 with the typed reply, 400 with the server's error body,
                 // or 404 with a message string when anything throws.
@@ -40,7 +40,7 @@ namespace CymeTec.Requests
                     var formContent = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>("164=/", Current.CurrentInstance.ServerKey),
-                        new KeyValuePair<string, string>("9A=82", fUserId)
+                        new KeyValuePair<string, string>("9A=82", userId)
                     });
 
                     // The relative API path needs a base address on the client, and none is set on
@@ -80,8 +80,8 @@ namespace CymeTec.Requests
             /// <summary>
             /// Block or unblock an user [UserID]
             /// </summary>
-            /// <param name="bUserId">The account ID of the user to block or unblock</param>
-            public static async Task<(int ApiStatus, object ObjectResult)> Block_User(string bUserId,
+            /// <param name="userId">The account ID of the user to block or unblock</param>
+            public static async Task<(int ApiStatus, object ObjectResult)> Block_User(string userId,
                 bool actionIsBlock)
             {
                 try
@@ -99,7 +99,7 @@ namespace CymeTec.Requests
                     var formContent = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>("164=/", Current.CurrentInstance.ServerKey),
-                        new KeyValuePair<string, string>("9A=82", bUserId),
+                        new KeyValuePair<string, string>("9A=82", userId),
                         new KeyValuePair<string, string>("82/;9;0/:A8=", type)
                     });
 

@@ -357,8 +357,8 @@ namespace CymeTec.Requests
                         throw new Exception(Current.Function.Binarydata("Please check your details"));
 
                     var serverKey = new KeyValuePair<string, string>("server_key", Current.CurrentInstance.ServerKey);
-                    var userName = new KeyValuePair<string, string>("story_title", story_title);
-                    var userPassword = new KeyValuePair<string, string>("story_description", story_description);
+                    var storyTitle = new KeyValuePair<string, string>("story_title", story_title);
+                    var storyDescription = new KeyValuePair<string, string>("story_description", story_description);
 
                     var formData = new List<string>()
                     {

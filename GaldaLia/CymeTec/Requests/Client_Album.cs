@@ -54,9 +54,9 @@ namespace CymeTec.Requests
                         if (data.Api_status == 200)
                             return (200, data);
 
-                        var errorHandler = JsonConvert.DeserializeObject<Error_Object>(responseString);
+                        var error = JsonConvert.DeserializeObject<Error_Object>(responseString);
 
-                        return (400, errorHandler);
+                        return (400, error);
                     }
                 }
                 catch (Exception e)

@@ -47,7 +47,7 @@ namespace CymeTec.Requests
                     var fileName = File_Path.Split('\\').Last();
                     var fileExt = fileName.Split('.').Last();
                     var mimeType = MimeTypeMap.GetMimeType(fileExt, "*/*").ToString();
-                    var gifFileName = File_Path.Split('\\').Last();
+                    var uploadFileName = File_Path.Split('\\').Last();
 
                     var streamContent = new StreamContent(fileStream);
                     streamContent.Headers.ContentType = new MediaTypeHeaderValue(mimeType);
@@ -55,7 +55,7 @@ namespace CymeTec.Requests
                     streamContent.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data")
                     {
                         Name = "file",
-                        FileName = gifFileName
+                        FileName = uploadFileName
                     };
 
                     // A new GUID is used as the multipart boundary, so one request's parts do not
@@ -80,14 +80,14 @@ namespace CymeTec.Requests
 
                     var stringContent = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
-                    var data_htag = JsonConvert.DeserializeObject<Create_Event>(stringContent);
+                    var data = JsonConvert.DeserializeObject<Create_Event>(stringContent);
 
-                    if (data_htag.Api_status == 200)
-                        return (200, data_htag);
+                    if (data.Api_status == 200)
+                        return (200, data);
 
-                    var errorHandler = JsonConvert.DeserializeObject<Error_Object>(stringContent);
+                    var error = JsonConvert.DeserializeObject<Error_Object>(stringContent);
 
-                    return (400, errorHandler);
+                    return (400, error);
                 }
                 catch (Exception e)
                 {
@@ -134,9 +134,9 @@ namespace CymeTec.Requests
                         if (data.Api_status == 200)
                             return (200, data);
 
-                        var errorHandler = JsonConvert.DeserializeObject<Error_Object>(responseString);
+                        var error = JsonConvert.DeserializeObject<Error_Object>(responseString);
 
-                        return (400, errorHandler);
+                        return (400, error);
                     }
                     catch (Exception e)
                     {
@@ -189,9 +189,9 @@ namespace CymeTec.Requests
                         if (data.Api_status == 200)
                             return (200, data);
 
-                        var errorHandler = JsonConvert.DeserializeObject<Error_Object>(responseString);
+                        var error = JsonConvert.DeserializeObject<Error_Object>(responseString);
 
-                        return (400, errorHandler);
+                        return (400, error);
                     }
                     catch (Exception e)
                     {
@@ -240,9 +240,9 @@ namespace CymeTec.Requests
                         if (data.Api_status == 200)
                             return (200, data);
 
-                        var errorHandler = JsonConvert.DeserializeObject<Error_Object>(responseString);
+                        var error = JsonConvert.DeserializeObject<Error_Object>(responseString);
 
-                        return (400, errorHandler);
+                        return (400, error);
                     }
                     catch (Exception e)
                     {
@@ -293,9 +293,9 @@ namespace CymeTec.Requests
                         if (data.Api_status == 200)
                             return (200, data);
 
-                        var errorHandler = JsonConvert.DeserializeObject<Error_Object>(responseString);
+                        var error = JsonConvert.DeserializeObject<Error_Object>(responseString);
 
-                        return (400, errorHandler);
+                        return (400, error);
                     }
                     catch (Exception e)
                     {

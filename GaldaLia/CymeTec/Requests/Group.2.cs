@@ -42,11 +42,11 @@ namespace CymeTec.Requests
                 {
                     var response =
                         await RestHttp.ApiClient.PostAsync(URLS.API_Create_Group + Current.AccessToken, fullContent);
-                    var getRequest = await response.Content.ReadAsStringAsync();
+                    var responseBody = await response.Content.ReadAsStringAsync();
 
                     // The HTTP status code is never inspected; only the api_status inside the body
                     // decides success.
-                    var dataResult = JsonConvert.DeserializeObject<CreateGroupObject>(getRequest);
+                    var dataResult = JsonConvert.DeserializeObject<CreateGroupObject>(responseBody);
                     if (dataResult.Api_status == 200) // Success Code
                     {
                         return (200, dataResult);
@@ -55,7 +55,7 @@ namespace CymeTec.Requests
                     {
                         // The same body is parsed a second time as an error shape, so a non-200
                         // reply must still be valid JSON.
-                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(getRequest);
+                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
                         return (400, errorDataResult);
                     }
                 }

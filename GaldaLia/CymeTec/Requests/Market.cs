@@ -52,19 +52,19 @@ namespace CymeTec.Requests
                     var name = File_Path.Split('\\').Last();
                     // For "C:\\img\\shoe.jpg" this gives "jpg"; a name without a dot yields the
                     // whole name as the extension.
-                    var file = name.Split('.').Last();
+                    var extension = name.Split('.').Last();
 
                     // Unknown extensions fall back to image/png.
-                    string mimeType = MimeTypeMap.GetMimeType(file, "image/png").ToString();
+                    string mimeType = MimeTypeMap.GetMimeType(extension, "image/png").ToString();
 
-                    var fileBits = File_Path.Split('\\').Last();
+                    var fileName = File_Path.Split('\\').Last();
 
                     var requestContentFile = new StreamContent(fileStream);
                     requestContentFile.Headers.ContentType = new MediaTypeHeaderValue(mimeType);
                     requestContentFile.Headers.ContentDisposition = new ContentDispositionHeaderValue("form-data")
                     {
                         Name = "file",
-                        FileName = fileBits
+                        FileName = fileName
                     };
 
                     // A fresh GUID is used as the multipart boundary so it cannot collide with
@@ -82,17 +82,17 @@ namespace CymeTec.Requests
                         RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Create_Product + Current.AccessToken, request);
-                    var getRequest = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var responseBody = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     // As with groups, success is read only from the api_status in the body.
-                    var dataResult = JsonConvert.DeserializeObject<CreateProductObject>(getRequest);
+                    var dataResult = JsonConvert.DeserializeObject<CreateProductObject>(responseBody);
                     if (dataResult.Api_status == 200) // Success Code
                     {
                         return (200, dataResult);
                     }
                     else
                     {
-                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(getRequest);
+                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
                         return (400, errorDataResult);
                     }
                 }
@@ -127,16 +127,16 @@ namespace CymeTec.Requests
                 try
                 {
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Products + Current.AccessToken, fullContent);
-                    var getRequest = await response.Content.ReadAsStringAsync();
+                    var responseBody = await response.Content.ReadAsStringAsync();
 
-                    var dataResult = JsonConvert.DeserializeObject<GetProductsObject>(getRequest);
+                    var dataResult = JsonConvert.DeserializeObject<GetProductsObject>(responseBody);
                     if (dataResult.Api_status == 200) // Success Code
                     {
                         return (200, dataResult);
                     }
                     else
                     {
-                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(getRequest);
+                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
                         return (400, errorDataResult);
                     }
                 }

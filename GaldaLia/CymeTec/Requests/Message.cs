@@ -40,16 +40,16 @@ namespace CymeTec.Requests
                 try
                 {
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Set_Chat_Typing_Status + Current.AccessToken, fullContent);
-                    var getRequest = await response.Content.ReadAsStringAsync();
+                    var responseBody = await response.Content.ReadAsStringAsync();
 
-                    var dataResult = JsonConvert.DeserializeObject<ApiStatusObject>(getRequest);
+                    var dataResult = JsonConvert.DeserializeObject<ApiStatusObject>(responseBody);
                     if (dataResult.Api_status == 200) // Success Code
                     {
                         return (200, dataResult);
                     }
 
                     // Reached only when api_status is not 200; the body must still parse as JSON.
-                    var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(getRequest);
+                    var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
                     return (400, errorDataResult);
                 }
                 catch (Exception e)
@@ -84,9 +84,9 @@ namespace CymeTec.Requests
 
                 try
                 {
-                    using var requestTowContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                    using var requestContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
                     foreach (var parameter in fullContent)
-                        requestTowContent.Add(new StringContent(parameter.Value), parameter.Key);
+                        requestContent.Add(new StringContent(parameter.Value), parameter.Key);
 
                     // The local file goes out under the field name "file", with its type taken
                     // from the extension and image/png when unknown.
@@ -95,8 +95,8 @@ namespace CymeTec.Requests
                         var fileStream = File.OpenRead(file_path);
                         // Only backslashes are treated as separators when taking the file name.
                         var name = file_path.Split('\\').Last();
-                        var fileBits = name.Split('.').Last();
-                        var mime = MimeTypeMap.GetMimeType(fileBits, "image/png").ToString();
+                        var extension = name.Split('.').Last();
+                        var mime = MimeTypeMap.GetMimeType(extension, "image/png").ToString();
 
                         var fileName = file_path.Split('\\').Last();
                         var requestContentFile = new StreamContent(fileStream)
@@ -111,7 +111,7 @@ namespace CymeTec.Requests
                             Name = "file",
                             FileName = fileName
                         };
-                        requestTowContent.Add(requestContentFile);
+                        requestContent.Add(requestContentFile);
                     }
 
                     // When both file_path and gifUrl are set, two parts share the field name
@@ -137,21 +137,21 @@ namespace CymeTec.Requests
                             Name = "file",
                             FileName = "image.gif"
                         };
-                        requestTowContent.Add(requestContentFile);
+                        requestContent.Add(requestContentFile);
                     }
 
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Send_Message + Current.AccessToken, requestTowContent);
-                    var getRequest = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Send_Message + Current.AccessToken, requestContent);
+                    var responseBody = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                     // Success depends only on the body's api_status, not on the HTTP status.
-                    var dataResult = JsonConvert.DeserializeObject<SendMessageObject>(getRequest);
+                    var dataResult = JsonConvert.DeserializeObject<SendMessageObject>(responseBody);
                     if (dataResult.Api_status == 200) // Success Code
                     {
                         return (200, dataResult);
                     }
                     else
                     {
-                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(getRequest);
+                        var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
                         return (400, errorDataResult);
                     }
                 }
@@ -185,9 +185,9 @@ namespace CymeTec.Requests
                 try
                 {
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Change_Chat_Color + Current.AccessToken, fullContent);
-                    var getRequest = await response.Content.ReadAsStringAsync();
+                    var responseBody = await response.Content.ReadAsStringAsync();
 
-                    var dataResult = JsonConvert.DeserializeObject<ApiStatusObject>(getRequest);
+                    var dataResult = JsonConvert.DeserializeObject<ApiStatusObject>(responseBody);
                     if (dataResult.Api_status == 200) // Success Code
                     {
                         return (200, dataResult);
@@ -195,7 +195,7 @@ namespace CymeTec.Requests
 
                     // Only reached when api_status is not 200; the body is parsed again as an
                     // error shape.
-                    var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(getRequest);
+                    var errorDataResult = JsonConvert.DeserializeObject<ErrorObject>(responseBody);
                     return (400, errorDataResult);
                 }
                 catch (Exception e)

@@ -299,17 +299,17 @@ namespace CymeTec.Requests
                 {
                     // The block flag selects the value of a form field, not a different endpoint.
                     // Both actions post to API_Block_User.
-                    var uri = "";
+                    var type = "";
                     if (block)
-                        uri = bg.fxq(15368);
+                        type = bg.fxq(15368);
                     else
-                        uri = bg.fxq(15361);
+                        type = bg.fxq(15361);
 
                     var formContent = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>(bg.fxq(14050), Client.gbc),
                         new KeyValuePair<string, string>(bg.fxq(15933), user_id),
-                        new KeyValuePair<string, string>(bg.fxq(15474), uri)
+                        new KeyValuePair<string, string>(bg.fxq(15474), type)
                     });
 
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Block_User + Current.AccessToken, formContent);

@@ -103,8 +103,8 @@ namespace CymeTec.Requests
                         // The segment after the last '.' is the extension, passed to the MIME
                         // lookup; a path with no '.' yields the whole path, which falls back to
                         // "application/octet-stream".
-                        var fileNameWithOutExtension = file.Split('.').Last();
-                        var mimeType = MimeTypeMap.GetMimeType(fileNameWithOutExtension, "application/octet-stream").ToString();
+                        var extension = file.Split('.').Last();
+                        var mimeType = MimeTypeMap.GetMimeType(extension, "application/octet-stream").ToString();
 
                         // When the file does not exist the request still goes out with only the
                         // text fields; the earlier File.OpenRead would already have thrown
@@ -113,9 +113,9 @@ namespace CymeTec.Requests
                         if (System.IO.File.Exists(@file))
                         {
                             var data = System.IO.File.ReadAllBytes(@file);
-                            var stream2 = File.OpenRead(@file);
+                            var fileStream = File.OpenRead(@file);
 
-                            var streamContent = new StreamContent(stream2);
+                            var streamContent = new StreamContent(fileStream);
                             streamContent.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(mimeType);
                             streamContent.Headers.ContentDisposition =
                                 new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data")

@@ -99,8 +99,8 @@ namespace CymeTec.Requests
                         // The extension is the text after the last dot anywhere in the path, so a
                         // name without a dot yields the whole path, e.g. "C:\\pics\\avatar" gives
                         // "C:\\pics\\avatar".
-                        var extenstion = pathFile.Split('.').Last();
-                        var mimeType = MimeTypeMap.GetMimeType(extenstion, "").ToString();
+                        var extension = pathFile.Split('.').Last();
+                        var mimeType = MimeTypeMap.GetMimeType(extension, "").ToString();
 
                         var fileContent = new StreamContent(stream);
                         // When the extension has no mapping, the lookup falls back to its default
@@ -176,8 +176,8 @@ namespace CymeTec.Requests
                     // Splitting on backslash alone means "a/b/c.png" is sent as the file name
                     // unchanged.
                     var filename = pathFile.Split('\\').Last();
-                    var extenstion = pathFile.Split('.').Last();
-                    var mimeType = MimeTypeMap.GetMimeType(extenstion, "").ToString();
+                    var extension = pathFile.Split('.').Last();
+                    var mimeType = MimeTypeMap.GetMimeType(extension, "").ToString();
 
                     var imageContent = new StreamContent(stream);
                     imageContent.Headers.ContentType = new MediaTypeHeaderValue(mimeType);

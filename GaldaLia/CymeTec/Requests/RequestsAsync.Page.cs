@@ -45,9 +45,9 @@ namespace CymeTec.Requests
                     // Text after the last dot, for example "photo.jpg" gives "jpg". A path without
                     // a dot yields the whole path, and the fallback type is then used.
                     var extension = file_path.Split('.').Last(); 
-                    var getMimeType =  MimeTypeMap.GetMimeType(extension, EncryptedStrings.Get(15760)).ToString();
+                    var mimeType =  MimeTypeMap.GetMimeType(extension, EncryptedStrings.Get(15760)).ToString();
                     using var streamContent = new StreamContent(fileStream);
-                    streamContent.Headers.ContentType = new MediaTypeHeaderValue(getMimeType);
+                    streamContent.Headers.ContentType = new MediaTypeHeaderValue(mimeType);
                     streamContent.Headers.ContentDisposition = new ContentDispositionHeaderValue(EncryptedStrings.Get(15759))
                     {
                         Name = EncryptedStrings.Get(15462),
@@ -99,7 +99,7 @@ namespace CymeTec.Requests
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Decoder.BinaryData(EncryptedStrings.Get(13983)));
                      
-                    using var application = new HttpClient();
+                    using var client = new HttpClient();
                     var formContent = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>(EncryptedStrings.Get(14050), Client.AccessToken),
@@ -108,7 +108,7 @@ namespace CymeTec.Requests
                         new KeyValuePair<string, string>(EncryptedStrings.Get(14885), page_description),
                         new KeyValuePair<string, string>(EncryptedStrings.Get(14871), page_category)
                     });
-                    var response = await application.PostAsync(URLS.API_Create_Page + Current.AccessToken, formContent);
+                    var response = await client.PostAsync(URLS.API_Create_Page + Current.AccessToken, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
 

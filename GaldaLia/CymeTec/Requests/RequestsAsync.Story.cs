@@ -43,9 +43,9 @@ namespace CymeTec.Requests
                     // Text after the last dot picks the MIME type, for example "clip.mp4" gives
                     // "mp4". Unknown extensions get the fallback passed as the second argument.
                     var extension = file_path.Split('.').Last(); 
-                    var getMimeType = MimeTypeMap.GetMimeType(extension, EncryptedStrings.Get(15760)).ToString();
+                    var mimeType = MimeTypeMap.GetMimeType(extension, EncryptedStrings.Get(15760)).ToString();
                     var streamContent = new StreamContent(fileStream);
-                    streamContent.Headers.ContentType = new MediaTypeHeaderValue(getMimeType);
+                    streamContent.Headers.ContentType = new MediaTypeHeaderValue(mimeType);
                     streamContent.Headers.ContentDisposition = new ContentDispositionHeaderValue(EncryptedStrings.Get(15759))
                     {
                         Name = EncryptedStrings.Get(15086),
@@ -99,14 +99,14 @@ namespace CymeTec.Requests
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Decoder.BinaryData(EncryptedStrings.Get(13983)));
                      
-                    using var application = new HttpClient();
+                    using var client = new HttpClient();
                     var formContent = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>(EncryptedStrings.Get(14050), Client.AccessToken),
                         new KeyValuePair<string, string>(EncryptedStrings.Get(14958), story_id),
                     });
                     // The access token goes both in the form body and appended to the URL.
-                    var response = await application.PostAsync(URLS.API_Delete_Story + Current.AccessToken, formContent);
+                    var response = await client.PostAsync(URLS.API_Delete_Story + Current.AccessToken, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
 
@@ -137,12 +137,12 @@ namespace CymeTec.Requests
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Decoder.BinaryData(EncryptedStrings.Get(13983)));
                      
-                    using var application = new HttpClient();
+                    using var client = new HttpClient();
                     var formContent = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>(EncryptedStrings.Get(14050), Client.AccessToken),
                     });
-                    var response = await application.PostAsync(URLS.API_Get_Stories + Current.AccessToken, formContent);
+                    var response = await client.PostAsync(URLS.API_Get_Stories + Current.AccessToken, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
 

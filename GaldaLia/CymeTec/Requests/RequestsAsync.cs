@@ -239,7 +239,7 @@ namespace CymeTec.Requests
                     // The stream is opened before the request is built and is not disposed here;
                     // it stays open until the StreamContent holding it is released. A missing or
                     // locked file throws at this point and ends in the 404 branch.
-                    FileStream fsL = File.OpenRead(File_Path);
+                    FileStream fileStream = File.OpenRead(File_Path);
 
                     // Only the last backslash-separated segment is kept, so a path using forward
                     // slashes passes through whole and the extension is taken from the text after
@@ -247,13 +247,13 @@ namespace CymeTec.Requests
                     // and the extension "jpg"; a name with no dot yields the whole name as the
                     // extension.
                     var F_Path = File_Path.Split('\\').Last();
-                    var F_mimeType = F_Path.Split('.').Last();
+                    var extension = F_Path.Split('.').Last();
                     // An extension the map does not know falls back to the default value passed as
                     // the second argument instead of throwing.
-                    var mimeType = MimeTypes.Core.MimeTypeMap.GetMimeType(F_mimeType, bg.fxq(15760)).ToString();
+                    var mimeType = MimeTypes.Core.MimeTypeMap.GetMimeType(extension, bg.fxq(15760)).ToString();
                     var fileName = File_Path.Split('\\').Last();
 
-                    var fileStreamContent = new StreamContent(fsL);
+                    var fileStreamContent = new StreamContent(fileStream);
                     fileStreamContent.Headers.ContentType = new MediaTypeHeaderValue(mimeType);
                     fileStreamContent.Headers.ContentDisposition = new ContentDispositionHeaderValue(bg.fxq(15759))
                     { Name = bg.fxq(15861), FileName = fileName };
