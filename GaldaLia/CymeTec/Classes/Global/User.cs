@@ -6,7 +6,7 @@ namespace GaldaLia.Classes.Global
     public class Get_Reset_Password_Email_Object
     {
         [DebuggerBrowsable (DebuggerBrowsableState.Never)]
-        private int Did;
+        private int _apiStatus;
 
         /// <summary>
         /// Bound from the JSON "api_status" field; an int default of 0 remains when the response
@@ -15,13 +15,13 @@ namespace GaldaLia.Classes.Global
         [JsonProperty("api_status")]
         public int Api_status
         {
-            get => Did;
+            get => _apiStatus;
             set
             {
                 // Assigning an equal value is skipped, so setting the same status twice leaves the
                 // field untouched.
-                if (Did != value)
-                    Did = value;
+                if (_apiStatus != value)
+                    _apiStatus = value;
             }
         }
     }
@@ -29,21 +29,21 @@ namespace GaldaLia.Classes.Global
     public class Post_Actions_Object
     {
         [DebuggerBrowsable (DebuggerBrowsableState.Never)]
-        private int Did;
+        private int _apiStatus;
 
         [JsonProperty("api_status")]
         public int Api_status
         {
-            get => Did;
+            get => _apiStatus;
             set
             {
-                if (Did != value)
-                    Did = value;
+                if (_apiStatus != value)
+                    _apiStatus = value;
             }
         }
 
         [DebuggerBrowsable (DebuggerBrowsableState.Never)]
-        private string Daction;
+        private string _action;
 
         /// <summary>
         /// Bound from "action"; stays null if the response has no such field.
@@ -51,11 +51,11 @@ namespace GaldaLia.Classes.Global
         [JsonProperty("action")]
         public string Action
         {
-            get => Daction;
+            get => _action;
             set
             {
-                if (Daction != value)
-                    Daction = value;
+                if (_action != value)
+                    _action = value;
             }
         }
     }
