@@ -72,21 +72,21 @@ namespace CymeTec.Requests
 
                             // The stream is handed to StreamContent and is disposed when this block
                             // ends.
-                            using var content = File.OpenRead(file_path);
+                            using var fileStream = File.OpenRead(file_path);
                             // Splitting on backslash only works for Windows-style paths. A path
                             // using '/' keeps its directory part in the sent filename.
                             var filename = file_path.Split('\\').Last();
                             // The extension is taken after the last '.', so "a.tar.gz" gives "gz".
                             // A name with no dot yields the whole path, which falls back to
                             // application/octet-stream.
-                            var type = file_path.Split('.').Last();
-                            var fileMimeType = MimeTypes.Core.MimeTypeMap.GetMimeType(type, "application/octet-stream").ToString(); 
+                            var extension = file_path.Split('.').Last();
+                            var fileMimeType = MimeTypes.Core.MimeTypeMap.GetMimeType(extension, "application/octet-stream").ToString(); 
                             // dataAsByte is read but never sent, so the file is read from disk a
                             // second time.
                             var dataAsByte = File.ReadAllBytes(file_path);
 
 
-                            var formData = new StreamContent(content)
+                            var formData = new StreamContent(fileStream)
                             {
                                 Headers =
                                 {
@@ -99,16 +99,16 @@ namespace CymeTec.Requests
                                 }
                             };
 
-                            var formContent12 = new MultipartFormDataContent(Guid.NewGuid().ToString());
+                            var fileFormContent = new MultipartFormDataContent(Guid.NewGuid().ToString());
                             foreach (var keyValuePair in fields)
-                                formContent12.Add(new StringContent(keyValuePair.Value), keyValuePair.Key);
-                            formContent12.Add(formData);
+                                fileFormContent.Add(new StringContent(keyValuePair.Value), keyValuePair.Key);
+                            fileFormContent.Add(formData);
 
                             // BaseAddress is set only in this branch, so API_Send_Message resolves
                             // here against WebsiteUrl when it is relative.
                             client.BaseAddress = new Uri(CymeTec.Client.WebsiteUrl);
 
-                            var response1 = await client.PostAsync(Current.URLS.UrlInstance.API_Send_Message, formContent12);
+                            var response1 = await client.PostAsync(Current.URLS.UrlInstance.API_Send_Message, fileFormContent);
                             // Unlike the text path, this branch does not call
                             // EnsureSuccessStatusCode, so an HTTP error body goes straight to JSON
                             // parsing.
