@@ -284,7 +284,7 @@ namespace CymeTec.Requests
                 }
             }
 
-            // Left out of the build: repeats Client.Global.Follow_User, built from Requests/Client.2.cs instead.
+            // Left out of the build: repeats Client.Global.Follow_User, built from Requests/Client.UserProfile.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Follow users

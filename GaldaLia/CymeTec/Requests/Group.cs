@@ -153,7 +153,7 @@ namespace CymeTec.Requests
 
             //##############   Upload Group Avatar     ####################
 
-            // Left out of the build: repeats Client.Group.Update_Group_Avatar, built from Requests/Client.3.cs instead.
+            // Left out of the build: repeats Client.Group.Update_Group_Avatar, built from Requests/Client.GroupAndProduct.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Update_Group_Avatar(string group_id, string file_path)
             {
@@ -215,7 +215,7 @@ namespace CymeTec.Requests
 
             //##############   Upload Group Cover      ####################
 
-            // Left out of the build: repeats Client.Group.Update_Group_Cover, built from Requests/Client.3.cs instead.
+            // Left out of the build: repeats Client.Group.Update_Group_Cover, built from Requests/Client.GroupAndProduct.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Update_Group_Cover(string group_id, string file_path)
             {
@@ -269,7 +269,7 @@ namespace CymeTec.Requests
 #endif
 
             //#############    Create group    #############
-            // Left out of the build: repeats Client.Group.Create_Group, built from Requests/Client.3.cs instead.
+            // Left out of the build: repeats Client.Group.Create_Group, built from Requests/Client.GroupAndProduct.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Create_Group(string group_name, string group_title, string about, string category)
             {

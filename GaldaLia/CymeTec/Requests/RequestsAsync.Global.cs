@@ -259,7 +259,7 @@ namespace CymeTec.Requests
                     return (404, "" + e.Message);
                 }
             }
-            // Left out of the build: repeats RequestsAsync.Global.Get_User_Suggestions, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_User_Suggestions, built from Requests/RequestsAsync.GeneralAndUser.cs instead.
 #if LEFT_OUT_REPEAT
             public async Task<(int respondCode, object result)> Get_User_Suggestions(string offset)
             {
@@ -299,7 +299,7 @@ namespace CymeTec.Requests
             }
 #endif
 
-            // Left out of the build: repeats RequestsAsync.Global.Get_Community, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_Community, built from Requests/RequestsAsync.GeneralAndUser.cs instead.
 #if LEFT_OUT_REPEAT
             public async Task<(int respondCode, object result)> Get_Community(string creator_id, string type)
             {

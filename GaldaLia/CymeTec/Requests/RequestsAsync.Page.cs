@@ -86,7 +86,7 @@ namespace CymeTec.Requests
                 }
             }
             
-            // Left out of the build: repeats RequestsAsync.Page.Create_Page, built from Requests/RequestsAsync.6.cs instead.
+            // Left out of the build: repeats RequestsAsync.Page.Create_Page, built from Requests/RequestsAsync.PageData.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Sends the four page fields URL-encoded. It returns the same status and payload pairs

@@ -295,7 +295,7 @@ namespace CymeTec.Requests
             }
 
             
-            // Left out of the build: repeats RequestsAsync.Global.Get_Post_Data, built from Requests/RequestsAsync.3.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_Post_Data, built from Requests/RequestsAsync.SessionAndPostActions.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// The user can get the post meta data by its id
@@ -337,7 +337,7 @@ namespace CymeTec.Requests
             }
 #endif
 
-            // Left out of the build: repeats RequestsAsync.Global.Delete_Conversation, built from Requests/RequestsAsync.4.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Delete_Conversation, built from Requests/RequestsAsync.AccountAndBlock.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Delete_Conversation

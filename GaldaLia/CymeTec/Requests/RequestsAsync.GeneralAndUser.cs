@@ -224,7 +224,7 @@ namespace CymeTec.Requests
 
 
 
-            // Left out of the build: repeats RequestsAsync.Global.Block_User, built from Requests/RequestsAsync.4.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Block_User, built from Requests/RequestsAsync.AccountAndBlock.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int Code, object Data)> Block_User(string user_id, bool Block_action)
             {

@@ -107,7 +107,7 @@ namespace CymeTec.Requests
             }
 
 
-            // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.GeneralAndUser.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Page and limit are passed through as text. Any range checking is left to the server.
@@ -178,7 +178,7 @@ namespace CymeTec.Requests
                 }
             }
 
-            // Left out of the build: repeats RequestsAsync.Global.Get_Categories, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_Categories, built from Requests/RequestsAsync.GeneralAndUser.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Builds its address from Client.WebsiteUrl, not from the URLS table, and sends no

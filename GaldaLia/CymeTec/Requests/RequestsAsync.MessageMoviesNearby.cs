@@ -273,7 +273,7 @@ namespace CymeTec.Requests
             #region Pages
 
 
-            // Left out of the build: repeats RequestsAsync.Page.Like_Page, built from Requests/RequestsAsync.6.cs instead.
+            // Left out of the build: repeats RequestsAsync.Page.Like_Page, built from Requests/RequestsAsync.PageData.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Likes the page; same result scheme, with ApiStatusObject on success.
@@ -307,7 +307,7 @@ namespace CymeTec.Requests
             }
 #endif
 
-            // Left out of the build: repeats RequestsAsync.Page.Get_Page_Data, built from Requests/RequestsAsync.6.cs instead.
+            // Left out of the build: repeats RequestsAsync.Page.Get_Page_Data, built from Requests/RequestsAsync.PageData.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Loads page details; same result scheme, with GetPageDataObject on success.

@@ -68,7 +68,7 @@ namespace CymeTec.Requests
             }
 
 
-            // Left out of the build: repeats RequestsAsync.Global.Get_General_Data, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_General_Data, built from Requests/RequestsAsync.GeneralAndUser.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Returns 200 with GetGeneralDataObject, 400 with ErrorObject, or 404 with a message
@@ -240,7 +240,7 @@ namespace CymeTec.Requests
             }
 
 
-            // Left out of the build: repeats RequestsAsync.Global.Follow_User, built from Requests/RequestsAsync.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Follow_User, built from Requests/RequestsAsync.GeneralAndUser.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Follow User. && Un-Follow User
