@@ -39,7 +39,7 @@ namespace QuaneLia.Core
             });
         }
 
-        public static Task<(int, object)> SkipButton(string name, string isBusiness, string isChannel)
+        public static Task<(int, object)> SkipChannelDetails(string name, string isBusiness, string isChannel)
         {
             return Send<MessageObject>("skip-channel-details", new Dictionary<string, string>
             {

@@ -258,9 +258,9 @@ namespace QuaneLia.Activities.BusinessChannel
                 // The dialog shows each country's DisplayName. OnSelection maps the tapped text
                 // back to a country by DisplayName, so if two entries share a display name, the
                 // first one wins.
-                var arrayAdapter = CountryList.Select(item => item.DisplayName).ToList();
+                var countryNames = CountryList.Select(item => item.DisplayName).ToList();
                 dialogList.Title(GetText(Resource.String.Lbl_Countries)).TitleColorRes(Resource.Color.primary);
-                dialogList.Items(arrayAdapter);
+                dialogList.Items(countryNames);
                 // Cancel goes to OnClick as DialogAction.Negative, which only dismisses the list.
                 dialogList.NegativeText(GetText(Resource.String.Lbl_Cancel)).OnNegative(this);
                 // The selection callback fires as soon as an item is tapped, with no separate
@@ -369,7 +369,7 @@ namespace QuaneLia.Activities.BusinessChannel
                 //Show a progress
                 AndHUD.Shared.Show(this, GetText(Resource.String.Lbl_Loading));
 
-                (int apiStatus, var respond) = await Core.Request.SkipButton("", "1", "1");
+                (int apiStatus, var respond) = await Core.Request.SkipChannelDetails("", "1", "1");
                 if (apiStatus == 200)
                 {
                     if (respond is MessageObject result)

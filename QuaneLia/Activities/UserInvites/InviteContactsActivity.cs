@@ -346,10 +346,10 @@ namespace QuaneLia.Activities.UserInvites
             }
         }
 
-        private async Task<List<ContactInfoModel>> checkContactIsRegisteredUserAsync(bool _isEmail, List<ContactInfoModel> contactsList) {
+        private async Task<List<ContactInfoModel>> checkContactIsRegisteredUserAsync(bool isEmail, List<ContactInfoModel> contactsList) {
             try
             {
-                var (apiStatus, respond) = await Request.CheckUserExistanceAsync((_isEmail ? "email" : "number"), contactsList);
+                var (apiStatus, respond) = await Request.CheckUserExistanceAsync((isEmail ? "email" : "number"), contactsList);
                 if (respond is ContactInfo_API_Model result && result.data != null)
                 {
                     return result.data;
@@ -559,11 +559,11 @@ namespace QuaneLia.Activities.UserInvites
                 // same shape for email and phone invites.
                 if (_newInviteAdapter.SelectedContacts.Any())
                 {
-                    string response = _isEmail
+                    string contactsJson = _isEmail
                         ? JsonConvert.SerializeObject(_newInviteAdapter.SelectedContacts.Select(x => new { x.name, x.contacts }).ToArray())
                         : JsonConvert.SerializeObject(_newInviteAdapter.SelectedContacts.Select(x => new { x.name, x.contacts }).ToArray());
 
-                    (int apiStatus, object respond) = await Request.SendInviteAsync(response);
+                    (int apiStatus, object respond) = await Request.SendInviteAsync(contactsJson);
 
                     // Only status 200 leaves this screen. Any other status closes the dialog in
                     // finally and keeps the selection so the user can try again.

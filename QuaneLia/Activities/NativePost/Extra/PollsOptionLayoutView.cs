@@ -239,8 +239,8 @@ namespace QuaneLia.Activities.NativePost.Extra
                     Object t = item.Id;
                     // A row is added only if no child already carries this option id, so repeated
                     // ids produce one visible row.
-                    View view2 = FindViewWithTag(t);
-                    if (view2 == null)
+                    View existingRow = FindViewWithTag(t);
+                    if (existingRow == null)
                         AddView(rowView);
 
 
@@ -473,10 +473,10 @@ namespace QuaneLia.Activities.NativePost.Extra
                         Object t = InflaterClass.VoteItem.Id;
                         // Checks for an existing child with this option id before adding, as in
                         // the synchronous path.
-                        View view2 = pollsMainLayoutView.FindViewWithTag(t);
+                        View existingRow = pollsMainLayoutView.FindViewWithTag(t);
                         // parent is the PollsOptionLayoutView given to Inflate, so this adds the
                         // row to the poll layout.
-                        if (view2 == null)
+                        if (existingRow == null)
                             parent.AddView(view);
 
                         var layoutParameter = (LayoutParams)rowView.LayoutParameters;
