@@ -380,8 +380,7 @@ namespace QuaneLia.Activities.UserInvites
             var menuItem = menu.FindItem(Resource.Id.action_search);
             if (menuItem != null)
             {
-                var searchItem = menuItem.ActionView;
-                _searchView = searchItem.JavaCast<AndroidX.AppCompat.Widget.SearchView>();
+                _searchView = menuItem.ActionView.JavaCast<AndroidX.AppCompat.Widget.SearchView>();
                 _searchView.SetIconifiedByDefault(true);
                 _searchView.QueryTextChange += SearchView_QueryTextChange;
                 _searchView.QueryTextSubmit += SearchView_QueryTextSubmit;

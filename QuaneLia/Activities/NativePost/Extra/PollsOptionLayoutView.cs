@@ -182,8 +182,7 @@ namespace QuaneLia.Activities.NativePost.Extra
                                         checkIcon2.SetTextColor(Color.ParseColor("#999999"));
                                         FontUtils.SetTextViewIcon(FontsIconFrameWork.IonIcons, checkIcon2, "\uF3A6");
 
-                                        var vi = ListOfViews.IndexOf(view);
-                                        if (vi != -1)
+                                        if (ListOfViews.IndexOf(view) != -1)
                                         {
                                             // The result entry is matched to the row by its
                                             // option id, stored as the row's tag.
@@ -236,10 +235,9 @@ namespace QuaneLia.Activities.NativePost.Extra
                         };
                     }
 
-                    Object t = item.Id;
                     // A row is added only if no child already carries this option id, so repeated
                     // ids produce one visible row.
-                    View existingRow = FindViewWithTag(t);
+                    View existingRow = FindViewWithTag(item.Id);
                     if (existingRow == null)
                         AddView(rowView);
 
@@ -422,8 +420,7 @@ namespace QuaneLia.Activities.NativePost.Extra
                                             checkIcon2.SetTextColor(Color.ParseColor("#999999"));
                                             FontUtils.SetTextViewIcon(FontsIconFrameWork.IonIcons, checkIcon2, "\uF3A6");
 
-                                            var vi = pollsMainLayoutView.ListOfViews.IndexOf(item);
-                                            if (vi != -1)
+                                            if (pollsMainLayoutView.ListOfViews.IndexOf(item) != -1)
                                             {
                                                 var data = result.Votes.FirstOrDefault(v => v != null && v.Id == item.Tag?.ToString());
                                                 if (data == null)
@@ -470,10 +467,9 @@ namespace QuaneLia.Activities.NativePost.Extra
                             };
                         }
 
-                        Object t = InflaterClass.VoteItem.Id;
                         // Checks for an existing child with this option id before adding, as in
                         // the synchronous path.
-                        View existingRow = pollsMainLayoutView.FindViewWithTag(t);
+                        View existingRow = pollsMainLayoutView.FindViewWithTag(InflaterClass.VoteItem.Id);
                         // parent is the PollsOptionLayoutView given to Inflate, so this adds the
                         // row to the poll layout.
                         if (existingRow == null)
