@@ -142,7 +142,7 @@ namespace QuaneLia.Activities.UserInvites
                     // The cap is checked before each addition, so at most 50 contacts are
                     // selected, counting any that were already selected. Contacts already
                     // registered are never added.
-                    if (_newInviteAdapter.SelectedContacts.Count >= 50) break;
+                    if (_newInviteAdapter.SelectedContacts.Count >= NewInviteAdapter.MaxSelected) break;
 
                     if (!_newInviteAdapter.SelectedContacts.Contains(contact) && !contact.is_user)
                         _newInviteAdapter.SelectedContacts.Add(contact);

@@ -19,7 +19,7 @@ namespace QuaneLia.Activities.UserInvites.Adapters
     {
         private const int TypeSection = 0;
         private const int TypeContact = 1;
-        private const int MaxSelected = 50;
+        internal const int MaxSelected = 50;
 
         private readonly Activity ActivityContext;
         private readonly FastScrollRecyclerView ContactsRecyclerView;
