@@ -210,7 +210,7 @@ namespace GaldaLia
         public static string GetUserSuggestions => Url("get_user_suggestions");
         public static string GetSuggestedData => Url("get_community");
         public static string Search => Url("search");
-        public static string gifs => Url("get_activities");
+        public static string Activities => Url("get_activities");
         public static string DeleteAccount => Url("delete_user");
         public static string pokes => Url("fetch_pokes");
         public static string GamesApi => Url("games");

@@ -56,9 +56,9 @@ namespace GaldaLia
         public const string CountryS = "country";
         public const string GenereS = "genre";
         public const string MediaS = "media";
-        public const string IdE = "id";
-        public const string LatD = "lat";
-        public const string LongD = "lng";
+        public const string Id = "id";
+        public const string Lat = "lat";
+        public const string Lng = "lng";
         public const string Comment_id_Movie = "comment_id";
         public const string Movie_Id = "movie_id";
         public const string User_Id = "user_id";
@@ -69,8 +69,8 @@ namespace GaldaLia
 
     internal static class Endpoints
     {
-        public static string ApiV2 => Client.ApiUrl("jobs");
-        public static string ApiV2GroupChat => Client.ApiUrl("group_chat");
+        public static string Jobs => Client.ApiUrl("jobs");
+        public static string GroupChat => Client.ApiUrl("group_chat");
         public static string Articles => Client.ApiUrl("get_articles");
         public static string Comments => Client.ApiUrl("comments");
         public static string GetArticles => Client.ApiUrl("get_articles");
@@ -167,7 +167,7 @@ namespace GaldaLia
     {
         public static string Link => Client.WebsiteUrl;
         public static string ApiUrl => Client.ApiUrl("chat");
-        public static string ApiUrlTab => Client.ApiUrl("get_products");
+        public static string GetProducts => Client.ApiUrl("get_products");
         public static string ApiUrlCreateProduct => Client.ApiUrl("create_product");
     }
 
@@ -184,7 +184,7 @@ namespace GaldaLia
         public static string Create_My_Event => Client.ApiUrl("create_event");
         public static string Go_To_Event => Client.ApiUrl("go_to_event");
         public static string Interest_Event => Client.ApiUrl("interest_event");
-        public static string Update_Audio => Client.ApiUrl("edit_event");
+        public static string Edit_Event => Client.ApiUrl("edit_event");
     }
 
     internal static class BridgeConstants
@@ -201,7 +201,7 @@ namespace GaldaLia
         public static string Funding => Client.ApiUrl("funding");
     }
 
-    internal static class WerTemp
+    internal static class GroupUrls
     {
         public static string CreateGroup => Client.ApiUrl("create_group");
         public static string GetGroupJoinRequests => Client.ApiUrl("get_group_join_requests");
@@ -217,9 +217,9 @@ namespace GaldaLia
     internal static class Common
     {
         public const string API_LABEL_SERVER_KEY = "server_key";
-        public static string MainFileGetFriends => Client.ApiUrl("get_friends");
-        public static string MainFileSendMessages => Client.ApiUrl("send_message");
-        public static string PocksMainFile => Client.ApiUrl("create_poke");
+        public static string GetFriends => Client.ApiUrl("get_friends");
+        public static string SendMessage => Client.ApiUrl("send_message");
+        public static string Pokes => Client.ApiUrl("create_poke");
     }
 
     internal static class RequestsConstant
@@ -315,7 +315,6 @@ namespace GaldaLia
     internal static class ClientSettings
     {
         public static HttpClient HttpClient => Client.HttpClient;
-        public static HttpClient Should_Send_cookie => Client.HttpClient;
         public static int RequestTimeout => Client.TimeOut;
         public static int TimeoutMinutes => Client.TimeOut;
     }
@@ -546,7 +545,7 @@ namespace GaldaLia.Requests
         {
             public static class Url
             {
-                public static string AddGroupChatUsers => GaldaLia.Client.ApiUrl("group_chat");
+                public static string GroupChat => GaldaLia.Client.ApiUrl("group_chat");
             }
 
             public static class Client
@@ -557,7 +556,7 @@ namespace GaldaLia.Requests
 
                 public static class API
                 {
-                    public static string ApiV2Url => GaldaLia.Client.ApiUrl("group_chat");
+                    public static string GroupChatUrl => GaldaLia.Client.ApiUrl("group_chat");
                     public static string AuthSmsApi => GaldaLia.Client.ApiUrl("auth_sms");
                     public static string CheckStatusApi => GaldaLia.Client.ApiUrl("check_call");
                     public static string GetPostDataApi => GaldaLia.Client.ApiUrl("get_post_data");

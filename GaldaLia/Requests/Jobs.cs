@@ -72,7 +72,7 @@ namespace GaldaLia.Requests
                 var client2 = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip }) { Timeout = TimeSpan.FromMinutes(Client2.RequestTimeOut) };
                 var request = new HttpRequestMessage
                 {
-                    RequestUri = new Uri(Endpoints.ApiV2 + Current.AccessToken),
+                    RequestUri = new Uri(Endpoints.Jobs + Current.AccessToken),
                     Method = HttpMethod.Post,
                     Content = content
                 };
@@ -133,7 +133,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("category", category),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.ApiV2 + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<MessageJobObject>(jsonResult);
                 if (data.Status == 200)
@@ -179,7 +179,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("offset", offset),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.ApiV2 + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
                 if (data.Status == 200)
@@ -228,7 +228,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("offset", offset),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.ApiV2 + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
                 if (data.Status == 200)
@@ -269,7 +269,7 @@ namespace GaldaLia.Requests
 
                 var formContent = new FormUrlEncodedContent(dict);
                  
-                var response = await Client2.Client.PostAsync(Endpoints.ApiV2 + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<MessageJobObject>(jsonResult);
                 // Unlike the list calls, this success path has no IsTester gate.
@@ -310,7 +310,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("offset", offset),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.ApiV2 + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
                 if (data.Status == 200)

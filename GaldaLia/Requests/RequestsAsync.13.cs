@@ -50,7 +50,7 @@ namespace GaldaLia.Requests
 
                     // The access token is appended straight onto the endpoint address, so that
                     // address must end where the token value belongs.
-                    var response = await Client.WebClient.PostAsync(WerTemp.UpdateGroupData + Current.AccessToken, content);
+                    var response = await Client.WebClient.PostAsync(GroupUrls.UpdateGroupData + Current.AccessToken, content);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     // Success depends only on the parsed "Status" being 200. An empty reply gives
@@ -137,7 +137,7 @@ namespace GaldaLia.Requests
                     var request = new HttpRequestMessage
                     {
                         // ReSharper disable once PossibleNullReferenceException
-                        RequestUri = new Uri(WerTemp.UpdateGroupData + Current.AccessToken),
+                        RequestUri = new Uri(GroupUrls.UpdateGroupData + Current.AccessToken),
                         Method = HttpMethod.Post,
                         Content = multipartContent
                     };
@@ -218,7 +218,7 @@ namespace GaldaLia.Requests
                     var request = new HttpRequestMessage
                     {
                         // ReSharper disable once PossibleNullReferenceException
-                        RequestUri = new Uri(WerTemp.UpdateGroupData + Current.AccessToken),
+                        RequestUri = new Uri(GroupUrls.UpdateGroupData + Current.AccessToken),
                         Method = HttpMethod.Post,
                         Content = multipartContent
                     };
@@ -276,7 +276,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("subcategory", groupSubCategory)
                     });
 
-                    var response = await Client.WebClient.PostAsync(WerTemp.CreateGroup + Current.AccessToken, values);
+                    var response = await Client.WebClient.PostAsync(GroupUrls.CreateGroup + Current.AccessToken, values);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     // A successful create is read as CreateGroupObject, so fields for the new
@@ -321,7 +321,7 @@ namespace GaldaLia.Requests
                         type == true ? new KeyValuePair<string, string>("type", "getMemberRequests") : new KeyValuePair<string, string>("type", "getInviteRequests")
                     });
 
-                    var response = await Client.WebClient.PostAsync(WerTemp.GetGroupJoinRequests + Current.AccessToken, values);
+                    var response = await Client.WebClient.PostAsync(GroupUrls.GetGroupJoinRequests + Current.AccessToken, values);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     // A failed reply is not of this type. When its Status is anything but 200, the

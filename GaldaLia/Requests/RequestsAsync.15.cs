@@ -73,7 +73,7 @@ namespace GaldaLia.Requests
                     var client = new HttpClient { Timeout = TimeSpan.FromMinutes(ClientSettings.TimeoutMinutes) };
                     var request = new HttpRequestMessage
                     {
-                        RequestUri = new Uri(Methods.Url.AddGroupChatUsers + Current.AccessToken),
+                        RequestUri = new Uri(Methods.Url.GroupChat + Current.AccessToken),
                         Method = HttpMethod.Post,
                         Content = formData
                     };

@@ -128,10 +128,10 @@ namespace GaldaLia.Requests
                     // Latitude and longitude are checked separately, so one can be sent without
                     // the other.
                     if (!string.IsNullOrEmpty(lat))
-                        multi.Add(new StringContent(lat), GaldaLiaConstants.LatD);
+                        multi.Add(new StringContent(lat), GaldaLiaConstants.Lat);
 
                     if (!string.IsNullOrEmpty(@long))
-                        multi.Add(new StringContent(@long), GaldaLiaConstants.LongD);
+                        multi.Add(new StringContent(@long), GaldaLiaConstants.Lng);
 
                     if (!string.IsNullOrEmpty(productId))
                         multi.Add(new StringContent(productId), GaldaLiaConstants.ProductIdS);
@@ -270,7 +270,7 @@ namespace GaldaLia.Requests
                         new[] {GaldaLiaConstants.ServerKeyS, Client.ServerKey},
                         new[] {GaldaLiaConstants.LimitS, limit},
                         new[] {GaldaLiaConstants.OffsetS, offset},
-                        new[] {GaldaLiaConstants.IdE, id},
+                        new[] {GaldaLiaConstants.Id, id},
                         new[] {GaldaLiaConstants.GenereS, genre},
                         new[] {GaldaLiaConstants.CountryS, country},
 

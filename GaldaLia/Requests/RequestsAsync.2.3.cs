@@ -72,7 +72,7 @@ namespace GaldaLia.Requests
                         var client = new HttpClient {Timeout = TimeSpan.FromMinutes(ClientSettings.TimeoutMinutes)};
                         var request = new HttpRequestMessage
                         {
-                            RequestUri = new Uri(Methods.Url.AddGroupChatUsers + Current.AccessToken),
+                            RequestUri = new Uri(Methods.Url.GroupChat + Current.AccessToken),
                             Method = HttpMethod.Post,
                             Content = formData
                         };
@@ -99,7 +99,7 @@ namespace GaldaLia.Requests
                         var formUrlEncodedContent = new FormUrlEncodedContent(values);
 
                         // Both branches post to the same address with the access token appended.
-                        var response = await ClientSettings.HttpClient.PostAsync(Methods.Url.AddGroupChatUsers + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
+                        var response = await ClientSettings.HttpClient.PostAsync(Methods.Url.GroupChat + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
                         var respond = await response.Content.ReadAsStringAsync();
 
                         var result = JsonConvert.DeserializeObject<CreateGroupChatObject>(respond);

@@ -38,7 +38,7 @@ namespace GaldaLia.Requests
                     // A null offset is sent as a field too; pass an empty string when not paging.
                     var formUrlEncodedContent = new FormUrlEncodedContent(values);
 
-                    var response = await ClientSettings.HttpClient.PostAsync(Methods.Url.AddGroupChatUsers + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
+                    var response = await ClientSettings.HttpClient.PostAsync(Methods.Url.GroupChat + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // Success is judged only by a Status of 200 in the body, not by the HTTP

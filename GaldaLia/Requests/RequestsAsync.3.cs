@@ -155,9 +155,9 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("type", "events"),
                     });
 
-                    // The shared Should_Send_cookie client is used here instead of a new one, so
+                    // The shared ClientSettings.HttpClient is used here instead of a new one, so
                     // its settings apply to this call.
-                    var response = await ClientSettings.Should_Send_cookie.PostAsync(EndToPointUrl.Get_Events + Current.AccessToken, formContent);
+                    var response = await ClientSettings.HttpClient.PostAsync(EndToPointUrl.Get_Events + Current.AccessToken, formContent);
                     string responseString = await response.Content.ReadAsStringAsync();
 
                     // GetEventsObject is used only for the "events" list; the "my" list parses
@@ -200,7 +200,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("type", "my"),
                     });
 
-                    var response = await ClientSettings.Should_Send_cookie.PostAsync(EndToPointUrl.Get_Events + Current.AccessToken, formContent);
+                    var response = await ClientSettings.HttpClient.PostAsync(EndToPointUrl.Get_Events + Current.AccessToken, formContent);
                     string responseString = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetMyEventObject>(responseString);
@@ -237,7 +237,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("event_id", eventId),
                     });
 
-                    var response = await ClientSettings.Should_Send_cookie.PostAsync(EndToPointUrl.Go_To_Event + Current.AccessToken, formContent);
+                    var response = await ClientSettings.HttpClient.PostAsync(EndToPointUrl.Go_To_Event + Current.AccessToken, formContent);
                     string responseString = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GoToEventObject>(responseString);
@@ -276,7 +276,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("event_id", eventId),
                     });
 
-                    var response = await ClientSettings.Should_Send_cookie.PostAsync(EndToPointUrl.Interest_Event + Current.AccessToken, formContent);
+                    var response = await ClientSettings.HttpClient.PostAsync(EndToPointUrl.Interest_Event + Current.AccessToken, formContent);
                     string responseString = await response.Content.ReadAsStringAsync();
 
                     // The interest reply is parsed as IsInterestedMedia, and only its status
@@ -369,7 +369,7 @@ namespace GaldaLia.Requests
 
                     var request = new HttpRequestMessage
                     {
-                        RequestUri = new Uri(EndToPointUrl.Update_Audio + Current.AccessToken),
+                        RequestUri = new Uri(EndToPointUrl.Edit_Event + Current.AccessToken),
                         Method = HttpMethod.Post,
                         Content = content
                     };

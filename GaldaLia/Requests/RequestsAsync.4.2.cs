@@ -43,7 +43,7 @@ namespace GaldaLia.Requests
 
                     var formUrlEncodedContent = new FormUrlEncodedContent(values);
 
-                    var response = await ClientSettings.HttpClient.PostAsync(Methods.Url.AddGroupChatUsers + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
+                    var response = await ClientSettings.HttpClient.PostAsync(Methods.Url.GroupChat + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // The body decides success: Status 200 returns the messages with code 200.

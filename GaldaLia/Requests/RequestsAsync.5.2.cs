@@ -57,7 +57,7 @@ namespace GaldaLia.Requests
 
                     // This call posts through Client.HttpClient, while the other group calls use
                     // ClientSettings.HttpClient.
-                    var response = await Client.HttpClient.PostAsync(Methods.Url.AddGroupChatUsers + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(Methods.Url.GroupChat + Current.AccessToken, formUrlEncodedContent).ConfigureAwait(false);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // A Status of 200 in the body gives code 200 with the sent message; anything

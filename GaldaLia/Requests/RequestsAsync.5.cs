@@ -948,9 +948,9 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset)
                     });
 
-                    // Activities are posted to the gifs endpoint and parsed as Gif, and "type" =
+                    // Activities are posted to the activities endpoint and parsed as Gif, and "type" =
                     // "get_activities" tells the server which data to return.
-                    var response = await Client.Client.PostAsync(WebService.gifs + Current.AccessToken, bundle).ConfigureAwait(false);
+                    var response = await Client.Client.PostAsync(WebService.Activities + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Gif>(sourceResponse);
 

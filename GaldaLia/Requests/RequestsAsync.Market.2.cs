@@ -40,7 +40,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("max_price", maxPrice)
                     });
 
-                    var response = await QuaneLiaTools.CymeTecRequest.PostAsync(UrlParams.ApiUrlTab + Current.AccessToken, formContent);
+                    var response = await QuaneLiaTools.CymeTecRequest.PostAsync(UrlParams.GetProducts + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     // A null or unparsable body makes json null and json.Status throws, so that
                     // case lands in the catch and is returned as 404.
