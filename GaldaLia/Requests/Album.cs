@@ -131,20 +131,20 @@ namespace GaldaLia.Requests
                         {
                             // Opens each file from its path. A missing file throws here and yields
                             // 404. The opened streams are disposed with dataParameters.
-                            var stringContent = new StreamContent(File.OpenRead(attachment.FileUrl));
+                            var fileContent = new StreamContent(File.OpenRead(attachment.FileUrl));
 
                             // The MIME type is chosen from the text after the last dot. For
                             // "C:\a\pic.jpg" the extension is "jpg"; a path without a dot passes
                             // the whole path.
-                            stringContent.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(MimeTypeMap.GetMimeType(attachment.FileUrl?.Split('.').LastOrDefault()));
+                            fileContent.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(MimeTypeMap.GetMimeType(attachment.FileUrl?.Split('.').LastOrDefault()));
                             // TypeAttachment becomes the form field name for each file, so the
                             // server distinguishes attachments by that field.
-                            stringContent.Headers.ContentDisposition = new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data")
+                            fileContent.Headers.ContentDisposition = new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data")
                             {
                                 Name = attachment.TypeAttachment,
                                 FileName = attachment.FileUrl?.Split('\\').LastOrDefault()?.Split('/').LastOrDefault(),
                             };
-                            dataParameters.Add(stringContent);
+                            dataParameters.Add(fileContent);
                         }
 
                     // A separate client is built so that its timeout, in minutes, can cover large

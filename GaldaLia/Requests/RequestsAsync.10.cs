@@ -200,13 +200,13 @@ namespace GaldaLia.Requests
 
                     var response = await HttpProvider.Client.PostAsync(ApiUrls.RecentRequest + Current.AccessToken, formContent);
                     var stringContent = await response.Content.ReadAsStringAsync();
-                    var emailExistence = JsonConvert.DeserializeObject<FetchCommonThingsObject>(stringContent);
-                    if (emailExistence.Status == 200)
+                    var data = JsonConvert.DeserializeObject<FetchCommonThingsObject>(stringContent);
+                    if (data.Status == 200)
                     {
                         if (!ClientLicense.Instance.IsValid)
                             throw new Exception(Client.Localizer.Get(StringTable.Get(19564)));
 
-                        return (200, emailExistence);
+                        return (200, data);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(stringContent);

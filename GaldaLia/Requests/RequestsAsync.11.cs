@@ -32,26 +32,26 @@ namespace GaldaLia.Requests
                     // The access token is appended straight to the endpoint path, so the path
                     // constant must already end where the token belongs.
                     var response2 = await HttpClientProvider.Client.PostAsync(BridgeConstants.DeleteSession + Current.AccessToken, formContent2);
-                    string data2 = await response2.Content.ReadAsStringAsync();
+                    string json = await response2.Content.ReadAsStringAsync();
                     // A reply that is not valid JSON throws here and comes back as 404; an empty
                     // reply gives null, so the Status read that follows throws and also ends as
                     // 404.
-                    var dataError2 = JsonConvert.DeserializeObject<MessageObject>(data2);
+                    var data = JsonConvert.DeserializeObject<MessageObject>(json);
 
-                    if (dataError2.Status == 200)
+                    if (data.Status == 200)
                     {
                         // The user-info check runs only after the server has already accepted the
                         // request, so a missing local user still turns a completed deletion into a
                         // 404 result.
                         if (!UserSession.Current.HasUserInfo) throw new Exception(Client.Localization.GetString("MyUserInfoNotFound"));
 
-                        return (200, dataError2);
+                        return (200, data);
                     }
                     else
                     {
                         // The same body is parsed a second time as ErrorObject; any non-200
                         // status, even one the server sends on success, is reported as 400.
-                        var error = JsonConvert.DeserializeObject<ErrorObject>(data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, error);
                     }
                 }
@@ -83,22 +83,22 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("type", "get-all"),
                     });
                     var response2 = await HttpClientProvider.Client.PostAsync(BridgeConstants.FetchSessions + Current.AccessToken, formContent2);
-                    string data2 = await response2.Content.ReadAsStringAsync();
-                    var dataError2 = JsonConvert.DeserializeObject<FetchSessionsObject>(data2);
+                    string json = await response2.Content.ReadAsStringAsync();
+                    var data = JsonConvert.DeserializeObject<FetchSessionsObject>(json);
 
                     // Status is compared as the string "200" here, because FetchSessionsObject
                     // holds it as a string; MessageObject in the delete calls holds it as a
                     // number.
-                    if (dataError2.Status == "200")
+                    if (data.Status == "200")
                     {
                         if (!UserSession.Current.HasUserInfo)
                             throw new Exception(Client.Localization.GetString("MyUserInfoNotFound"));
 
-                        return (200, dataError2);
+                        return (200, data);
                     }
                     else
                     {
-                        var error = JsonConvert.DeserializeObject<ErrorObject>(data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, error);
                     }
                 }
@@ -126,19 +126,19 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("logout_token", logoutToken),
                     });
                     var response2 = await HttpClientProvider.Client.PostAsync(BridgeConstants.FetchSessions + Current.AccessToken, formContent2);
-                    string data2 = await response2.Content.ReadAsStringAsync();
-                    var dataError2 = JsonConvert.DeserializeObject<FetchSessionsObject>(data2);
+                    string json = await response2.Content.ReadAsStringAsync();
+                    var data = JsonConvert.DeserializeObject<FetchSessionsObject>(json);
 
-                    if (dataError2.Status == "200")
+                    if (data.Status == "200")
                     {
                         if (!UserSession.Current.HasUserInfo)
                             throw new Exception(Client.Localization.GetString("MyUserInfoNotFound"));
 
-                        return (200, dataError2);
+                        return (200, data);
                     }
                     else
                     {
-                        var error = JsonConvert.DeserializeObject<ErrorObject>(data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, error);
                     }
                 }
@@ -172,19 +172,19 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("before_group_id", beforeGroupId),
                     });
                     var response2 = await HttpClientProvider.Client.PostAsync(BridgeConstants.GetLastChat + Current.AccessToken, formContent2);
-                    string data2 = await response2.Content.ReadAsStringAsync();
-                    var dataError2 = JsonConvert.DeserializeObject<LastChatObject>(data2);
+                    string json = await response2.Content.ReadAsStringAsync();
+                    var data = JsonConvert.DeserializeObject<LastChatObject>(json);
 
-                    if (dataError2.Status == "200")
+                    if (data.Status == "200")
                     {
                         if (!UserSession.Current.HasUserInfo)
                             throw new Exception(Client.Localization.GetString("MyUserInfoNotFound"));
 
-                        return (200, dataError2);
+                        return (200, data);
                     }
                     else
                     {
-                        var error = JsonConvert.DeserializeObject<ErrorObject>(data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, error);
                     }
                 }
@@ -214,19 +214,19 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("recipient_id", recipientId),
                     });
                     var response2 = await HttpClientProvider.Client.PostAsync(BridgeConstants.DeleteMessage + Current.AccessToken, formContent2);
-                    string data2 = await response2.Content.ReadAsStringAsync();
-                    var dataError2 = JsonConvert.DeserializeObject<MessageObject>(data2);
+                    string json = await response2.Content.ReadAsStringAsync();
+                    var data = JsonConvert.DeserializeObject<MessageObject>(json);
 
-                    if (dataError2.Status == 200)
+                    if (data.Status == 200)
                     {
                         if (!UserSession.Current.HasUserInfo)
                             throw new Exception(Client.Localization.GetString("MyUserInfoNotFound"));
 
-                        return (200, dataError2);
+                        return (200, data);
                     }
                     else
                     {
-                        var error = JsonConvert.DeserializeObject<ErrorObject>(data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, error);
                     }
                 }
@@ -255,19 +255,19 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("recipient_id", recipientId),
                     });
                     var response2 = await HttpClientProvider.Client.PostAsync(BridgeConstants.DeleteMessage + Current.AccessToken, formContent2);
-                    string data2 = await response2.Content.ReadAsStringAsync();
-                    var dataError2 = JsonConvert.DeserializeObject<MessageObject>(data2);
+                    string json = await response2.Content.ReadAsStringAsync();
+                    var data = JsonConvert.DeserializeObject<MessageObject>(json);
 
-                    if (dataError2.Status == 200)
+                    if (data.Status == 200)
                     {
                         if (!UserSession.Current.HasUserInfo)
                             throw new Exception(Client.Localization.GetString("MyUserInfoNotFound"));
 
-                        return (200, dataError2);
+                        return (200, data);
                     }
                     else
                     {
-                        var error = JsonConvert.DeserializeObject<ErrorObject>(data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(json);
                         return (400, error);
                     }
                 }

@@ -39,13 +39,13 @@ namespace GaldaLia.Requests
                     // separator added here. The endpoint constant therefore has to end exactly
                     // where the token belongs. The HTTP status of the response is never read; only
                     // the Status field in the body decides success.
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
+                    string json = resultContent;
                     // An empty or non-JSON body makes this throw, or return null so the next line
                     // throws. Either way the call ends as a 404, not a 400.
-                    var data = JsonConvert.DeserializeObject<JoinGroupObject>(response);
+                    var data = JsonConvert.DeserializeObject<JoinGroupObject>(json);
                     // Success is judged only by the body's Status value of 200. Any other value,
                     // even on an HTTP 200 reply, goes down the error path.
                     if (data.Status == 200)
@@ -56,7 +56,7 @@ namespace GaldaLia.Requests
                     // The same body is parsed a second time as an ErrorObject. A failure body
                     // whose shape does not fit still gives a 400, with whatever fields could be
                     // mapped.
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -87,17 +87,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("group_id", groupId ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Get_datail + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Get_datail + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GetGroupDataObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GetGroupDataObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -129,17 +129,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("group_id", groupId),
                     }.Concat(groupSettings.Select(t => new KeyValuePair<string, string>(t.Key, t.Value))));
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_datail + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_datail + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<UpdateDataGroupObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<UpdateDataGroupObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -180,17 +180,17 @@ namespace GaldaLia.Requests
                     // The file is added after the text fields, so it is the last part of the body.
                     multiContent.Add(contentFile.Content, contentFile.Name, contentFile.FileName);
                     
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Avatar + Current.AccessToken, multiContent);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Avatar + Current.AccessToken, multiContent);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<UpdateGroupAvatarObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<UpdateGroupAvatarObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -221,17 +221,17 @@ namespace GaldaLia.Requests
                     var contentFile = await RequestsAsync.GetMultiPartObjectAsync(filePath);
                     multiContent.Add(contentFile.Content, contentFile.Name, contentFile.FileName);
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Cover + Current.AccessToken, multiContent);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Cover + Current.AccessToken, multiContent);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<UpdateGroupCoverObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<UpdateGroupCoverObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -263,17 +263,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("privacy", privacy),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Create_Group + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Create_Group + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<CreateGroupObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<CreateGroupObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -304,17 +304,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("approve", requestAction ? "1" : "0"),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Join_Request_Action + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Join_Request_Action + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<ApprovedRequestObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<ApprovedRequestObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -347,17 +347,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join_Requests + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join_Requests + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GetGroupJoinRequestsObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GetGroupJoinRequestsObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -387,17 +387,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Members + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Members + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -425,17 +425,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("group_id", groupId ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Not_in_Group + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Not_in_Group + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GetNotInGroupObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GetNotInGroupObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -464,17 +464,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id",userId ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Make_Admin_Group + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Make_Admin_Group + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<MakeGroupAdminObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<MakeGroupAdminObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -502,17 +502,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id",userId ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Remove_Group_Member + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Remove_Group_Member + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<RemoveMembersGroupObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<RemoveMembersGroupObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -541,17 +541,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("password",password ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Delete + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Delete + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<DeleteGroupObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<DeleteGroupObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -580,17 +580,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id",userId ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Add + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Add + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GroupAddObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GroupAddObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -620,17 +620,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_P_Group + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_P_Group + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GetGroupsByCategoryObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GetGroupsByCategoryObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }
@@ -659,17 +659,17 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var result = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Recommended_Groups + Current.AccessToken, dataPost);
-                    var resultContent = await result.Content.ReadAsStringAsync();
+                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Recommended_Groups + Current.AccessToken, dataPost);
+                    var resultContent = await response.Content.ReadAsStringAsync();
 
-                    string response = resultContent;
-                    var data = JsonConvert.DeserializeObject<GetRecommendedGroupsObject>(response);
+                    string json = resultContent;
+                    var data = JsonConvert.DeserializeObject<GetRecommendedGroupsObject>(json);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
 
-                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(response);
+                    var dataError = JsonConvert.DeserializeObject<ErrorObject>(json);
                     return (400, dataError);
 
                 }

@@ -64,8 +64,8 @@ namespace GaldaLia.Requests
                     {
                         // The same reply text is parsed a second time, as an error shape, so the
                         // caller gets the server's error details with code 400.
-                        var data2 = JsonConvert.DeserializeObject<ErrorObject>(responseString);
-                        return (400, data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(responseString);
+                        return (400, error);
                     }
                 }
                 catch (Exception e)
@@ -148,19 +148,19 @@ namespace GaldaLia.Requests
                     // This request goes through its own client with the longer timeout instead of
                     // the shared Client.WebClient.
                     var response = await httpClient.SendAsync(request);
-                    var response1 = await response.Content.ReadAsStringAsync();
+                    var responseString = await response.Content.ReadAsStringAsync();
 
 
                     // The reply is read as the same MessageObject shape used for field updates.
-                    var data = JsonConvert.DeserializeObject<MessageObject>(response1);
+                    var data = JsonConvert.DeserializeObject<MessageObject>(responseString);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
                     else
                     {
-                        var data2 = JsonConvert.DeserializeObject<ErrorObject>(response1);
-                        return (400, data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(responseString);
+                        return (400, error);
                     }
                 }
                 catch (Exception e)
@@ -227,18 +227,18 @@ namespace GaldaLia.Requests
                     request.Headers.Add("Connection", new[] { "Keep-Alive" });
 
                     var response = await httpClient.SendAsync(request);
-                    var response1 = await response.Content.ReadAsStringAsync();
+                    var responseString = await response.Content.ReadAsStringAsync();
 
 
-                    var data = JsonConvert.DeserializeObject<MessageObject>(response1);
+                    var data = JsonConvert.DeserializeObject<MessageObject>(responseString);
                     if (data.Status == 200)
                     {
                         return (200, data);
                     }
                     else
                     {
-                        var data2 = JsonConvert.DeserializeObject<ErrorObject>(response1);
-                        return (400, data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(responseString);
+                        return (400, error);
                     }
                 }
                 catch (Exception e)
@@ -288,8 +288,8 @@ namespace GaldaLia.Requests
                     }
                     else
                     {
-                        var data2 = JsonConvert.DeserializeObject<ErrorObject>(responseString);
-                        return (400, data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(responseString);
+                        return (400, error);
                     }
                 }
                 catch (Exception e)
@@ -333,8 +333,8 @@ namespace GaldaLia.Requests
                     }
                     else
                     {
-                        var data2 = JsonConvert.DeserializeObject<ErrorObject>(responseString);
-                        return (400, data2);
+                        var error = JsonConvert.DeserializeObject<ErrorObject>(responseString);
+                        return (400, error);
                     }
                 }
                 catch (Exception e)

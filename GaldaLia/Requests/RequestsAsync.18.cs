@@ -57,8 +57,8 @@ namespace GaldaLia.Requests
                     if (objects.Status == 200)
                         return (200, objects);
 
-                    var userObject = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
-                    return (400, userObject);
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
+                    return (400, error);
                 }
                 catch (Exception e)
                 {
@@ -132,8 +132,8 @@ namespace GaldaLia.Requests
                     if (respond.Status == 200)
                         return (200, respond);
 
-                    var userObject = JsonConvert.DeserializeObject<ErrorObject>(json);
-                    return (400, userObject);
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(json);
+                    return (400, error);
                 }
                 catch (Exception e)
                 {
@@ -197,8 +197,8 @@ namespace GaldaLia.Requests
                     if (respond.Status == 200)
                         return (200, respond);
 
-                    var userObject = JsonConvert.DeserializeObject<ErrorObject>(json);
-                    return (400, userObject);
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(json);
+                    return (400, error);
                 }
                 catch (Exception e)
                 {
@@ -239,8 +239,8 @@ namespace GaldaLia.Requests
                     if (objects.Status == 200)
                         return (200, objects);
 
-                    var userObject = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
-                    return (400, userObject);
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
+                    return (400, error);
                 }
                 catch (Exception e)
                 {
@@ -280,8 +280,8 @@ namespace GaldaLia.Requests
                     if (objects.Status == 200)
                         return (200, objects);
 
-                    var userObject = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
-                    return (400, userObject);
+                    var error = JsonConvert.DeserializeObject<ErrorObject>(sResponse);
+                    return (400, error);
                 }
                 catch (Exception e)
                 {

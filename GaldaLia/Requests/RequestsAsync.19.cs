@@ -33,8 +33,8 @@ namespace GaldaLia.Requests
                         // The reply is not checked for an error status before parsing. Any
                         // non-null JSON reply comes back as 200 with whatever StoryResultObject
                         // holds.
-                        var ee = JsonConvert.DeserializeObject<StoryResultObject>(respond);
-                        return (200, ee);
+                        var story = JsonConvert.DeserializeObject<StoryResultObject>(respond);
+                        return (200, story);
                     }
 
                 }

@@ -70,9 +70,9 @@ namespace GaldaLia.Requests
                             var mime = MimeTypeMap.GetMimeType(file.Split('.').Last());
 
 
-                            var r = new StreamContent(File.OpenRead(file));
-                            r.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(mime);
-                            r.Headers.ContentDisposition = new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data")
+                            var imageContent = new StreamContent(File.OpenRead(file));
+                            imageContent.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue(mime);
+                            imageContent.Headers.ContentDisposition = new System.Net.Http.Headers.ContentDispositionHeaderValue("form-data")
                             {
                                 Name = "file",
                                 FileName = filename
@@ -89,7 +89,7 @@ namespace GaldaLia.Requests
                                 formContent.Add(new StringContent(item.Value), item.Key);
 
 
-                            formContent.Add(r); // Add Image
+                            formContent.Add(imageContent); // Add Image
                             // The access token is appended to the endpoint with nothing in
                             // between, so ApiUrl.Comments must already end in whatever the token
                             // needs in front of it.

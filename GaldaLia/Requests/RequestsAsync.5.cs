@@ -56,18 +56,18 @@ namespace GaldaLia.Requests
                     // If the body cannot be parsed into this type, or parses to null, the
                     // exception or null dereference ends in the catch and comes back as 404. This
                     // holds for every request in this class.
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchGamesObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchGamesObject>(sourceResponse);
 
                     // The games response reports success through a property named Status, not
                     // ApiStatus as in the other calls here.
-                    if (ApiStatus.Status == API_Status.Success)
+                    if (result.Status == API_Status.Success)
                     {
                         // A successful fetch is still turned into an error result when
                         // ListUtils.SettingsSiteList is null. The caller then gets (404, message)
                         // with the network-failure text instead of the games.
                         if (ListUtils.SettingsSiteList == null) throw new Exception(Client.ExceptionLog(Client.ExceptionCode.NetworkConnectionFailure));
 
-                        return (200, ApiStatus);
+                        return (200, result);
                     }
                     else
                     {
@@ -114,10 +114,10 @@ namespace GaldaLia.Requests
                     // login.
                     var response = await Client.HttpClient.PostAsync(WebService.GetAuth, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UserLogin>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UserLogin>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
 
@@ -149,10 +149,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.GetSocialLogin, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UserLogin>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UserLogin>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -207,10 +207,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.ResetPassword, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<ResetPasswordObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<ResetPasswordObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -237,10 +237,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.GetUserMultiData + Current.AccessToken, formContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.User.GetUserDataObject.RootObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.User.GetUserDataObject.RootObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -270,10 +270,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.FollowRequestAction + Current.AccessToken, formContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<RequestFollowAction>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<RequestFollowAction>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -306,10 +306,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.PostAction + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
-                    var ApiStatus = JsonConvert.DeserializeObject<PostActionObject>(sourceResponse);
+                    var result = JsonConvert.DeserializeObject<PostActionObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -342,10 +342,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.FetchPostData + Current.AccessToken, bundle);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.Posts.GetPostDataObject.RootObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.Posts.GetPostDataObject.RootObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -373,10 +373,10 @@ namespace GaldaLia.Requests
                     var response = await Client.HttpClient.PostAsync(WebService.DeleteConversation + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     // The reply is parsed as CreateUser, and only its ApiStatus is checked.
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<CreateUser>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<CreateUser>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -427,10 +427,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.FetchData + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<GetGeneralDataObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<GetGeneralDataObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -480,10 +480,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.CreateAccount + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<CreateUser>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<CreateUser>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -516,10 +516,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.FetchUserProfile + Current.AccessToken, bundle);
                     var sourceResponse = await response.Content.ReadAsStringAsync();
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.User.GetUserDataObject.RootObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Classes.User.GetUserDataObject.RootObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -547,10 +547,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.FollowUser + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FollowUser>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<FollowUser>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -580,10 +580,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.BlockUser + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FollowUser>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<FollowUser>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -613,10 +613,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -663,11 +663,11 @@ namespace GaldaLia.Requests
                     {
                         using (var httpClient = new HttpClient())
                         {
-                            var df = await httpClient.GetByteArrayAsync(uri).ConfigureAwait(false);
+                            var imageBytes = await httpClient.GetByteArrayAsync(uri).ConfigureAwait(false);
                             // This replaces the empty MemoryStream created above, so the uploaded
                             // bytes are exactly what the URL returned. A failed download throws
                             // and is reported as (404, message).
-                            stream = new MemoryStream(df);
+                            stream = new MemoryStream(imageBytes);
                         }
                     }
 
@@ -684,7 +684,7 @@ namespace GaldaLia.Requests
                     // server_key is sent as its own form field. The image parts are nested inside
                     // this content in the next steps, and the whole thing is posted as the request
                     // body.
-                    var stringContent = new MultipartFormDataContent
+                    var formContent = new MultipartFormDataContent
                     {
                         {
                           new StringContent(Client.ServerKey), "server_key"
@@ -694,16 +694,16 @@ namespace GaldaLia.Requests
                     // streamContent is added to imageContent a second time here, so the multipart
                     // body holds the same stream part twice.
                     imageContent.Add(streamContent);
-                    stringContent.Add(imageContent);
+                    formContent.Add(imageContent);
 
-                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, stringContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, formContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
 
                     // A response that deserializes with a non-success status falls through to the
                     // error parse below, and the same text is read again as an ErrorObject.
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
                     {
                         var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                         return (400, error);
@@ -745,8 +745,8 @@ namespace GaldaLia.Requests
                     {
                         using (var httpClient = new HttpClient())
                         {
-                            var df = await httpClient.GetByteArrayAsync(uri).ConfigureAwait(false);
-                            stream = new MemoryStream(df);
+                            var imageBytes = await httpClient.GetByteArrayAsync(uri).ConfigureAwait(false);
+                            stream = new MemoryStream(imageBytes);
                         }
                     }
 
@@ -763,7 +763,7 @@ namespace GaldaLia.Requests
                     };
                     imageContent.Add(streamContent);
 
-                    var stringContent = new MultipartFormDataContent
+                    var formContent = new MultipartFormDataContent
                     {
                         {
                             new StringContent(Client.ServerKey), "server_key"
@@ -772,14 +772,14 @@ namespace GaldaLia.Requests
 
                     // As with the avatar upload, this adds the same stream part a second time.
                     imageContent.Add(streamContent);
-                    stringContent.Add(imageContent);
+                    formContent.Add(imageContent);
 
-                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, stringContent).ConfigureAwait(false);
+                    var response = await Client.HttpClient.PostAsync(WebService.UpdateUserData + Current.AccessToken, formContent).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateUserData>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
                     {
                         var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                         return (400, error);
@@ -808,10 +808,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.GetBlockedUser + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchBlockUsersObject.RootObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchBlockUsersObject.RootObject>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -839,10 +839,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.GetUserSuggestions + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Suggestions>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Suggestions>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -874,10 +874,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.GetSuggestedData + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Suggestions>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Suggestions>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -913,12 +913,12 @@ namespace GaldaLia.Requests
 
                     var response = await Client.Client.PostAsync(WebService.Search + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<SearchFilterObject>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<SearchFilterObject>(sourceResponse);
 
                     // Search responses report success through a property named Status, not
                     // ApiStatus.
-                    if (ApiStatus.Status == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.Status == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -952,10 +952,10 @@ namespace GaldaLia.Requests
                     // "get_activities" tells the server which data to return.
                     var response = await Client.Client.PostAsync(WebService.Activities + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<Gif>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<Gif>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -985,10 +985,10 @@ namespace GaldaLia.Requests
 
                     var response = await Client.HttpClient.PostAsync(WebService.DeleteAccount + Current.AccessToken, bundle).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<DeleteAccount>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<DeleteAccount>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = Newtonsoft.Json.JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);
@@ -1011,10 +1011,10 @@ namespace GaldaLia.Requests
                     // URL identifies the caller.
                     var response = await Client.HttpClient.PostAsync(WebService.pokes + Current.AccessToken, null).ConfigureAwait(false);
                     var sourceResponse = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
-                    var ApiStatus = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchPokes>(sourceResponse);
+                    var result = Newtonsoft.Json.JsonConvert.DeserializeObject<FetchPokes>(sourceResponse);
 
-                    if (ApiStatus.ApiStatus == API_Status.Success)
-                        return (200, ApiStatus);
+                    if (result.ApiStatus == API_Status.Success)
+                        return (200, result);
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(sourceResponse);
                     return (400, error);

@@ -17,7 +17,7 @@ namespace GaldaLia.Requests
             #region Profile Data
 
             //=================== Pock ======================
-            public static async Task<(int respond, object respondObject)> CreatePock(string trueLoaction)
+            public static async Task<(int respond, object respondObject)> CreatePock(string recipientId)
             {
                 try
                 {
@@ -27,7 +27,7 @@ namespace GaldaLia.Requests
                     {
                         new KeyValuePair<string, string>(Common.API_LABEL_SERVER_KEY, Client.ServerKey),
                         new KeyValuePair<string, string>("type", "create_pock"),
-                        new KeyValuePair<string, string>("recipient_id", trueLoaction),
+                        new KeyValuePair<string, string>("recipient_id", recipientId),
                     });
                     // The access token goes into the request URL, while the server key is sent in
                     // the form body. Both are read at call time, so they must be set before any

@@ -141,7 +141,7 @@ namespace GaldaLia.Requests
                     // that fails to deserialize gives 404 even in "Api_text" mode.
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         // In "Api_text" mode the raw body is returned as a string, so callers must
                         // check the object's type before casting.
                         if (Client.DisplayMode == "Api_text")
@@ -152,9 +152,9 @@ namespace GaldaLia.Requests
                         {
                             // RemovePokeObject.Status is compared as a string. A 200 here that
                             // fails this check falls through to the ErrorObject result.
-                            var active = sendMessageObject.Status == "200";
+                            var active = result.Status == "200";
                             if (active)
-                                return (200, sendMessageObject);
+                                return (200, result);
                         }
                     }
 
@@ -196,16 +196,16 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
                         else
                         {
-                            var active = sendMessageObject.Status == "200";
+                            var active = result.Status == "200";
                             if (active)
-                                return (200, sendMessageObject);
+                                return (200, result);
                         }
                     }
 
@@ -243,16 +243,16 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
                         else
                         {
-                            var active = sendMessageObject.Status == "200";
+                            var active = result.Status == "200";
                             if (active)
-                                return (200, sendMessageObject);
+                                return (200, result);
                         }
                     }
 
@@ -293,16 +293,16 @@ namespace GaldaLia.Requests
                     {
                         // The gift list is parsed into RemovePokeObject, so only the fields that
                         // type declares are kept in non-text mode.
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
                         else
                         {
-                            var active = sendMessageObject.Status == "200";
+                            var active = result.Status == "200";
                             if (active)
-                                return (200, sendMessageObject);
+                                return (200, result);
                         }
                     }
 
@@ -341,15 +341,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.Status == "200";
+                        var active = result.Status == "200";
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -393,15 +393,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.Status == "200";
+                        var active = result.Status == "200";
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -441,15 +441,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.Status == "200";
+                        var active = result.Status == "200";
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -578,7 +578,7 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<IniSettingsObject>(respond);
+                        var result = JsonConvert.DeserializeObject<IniSettingsObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
@@ -586,9 +586,9 @@ namespace GaldaLia.Requests
 
                         // IniSettingsObject keeps its status as an int, so it is compared with the
                         // number 200.
-                        var active = sendMessageObject.ApiStatus == 200;
+                        var active = result.ApiStatus == 200;
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -624,7 +624,7 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<GeneralObject>(respond);
+                        var result = JsonConvert.DeserializeObject<GeneralObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
@@ -632,9 +632,9 @@ namespace GaldaLia.Requests
 
                         // GeneralObject wraps the status in a nested ApiStatus object. Only that
                         // inner object is returned, not the whole GeneralObject.
-                        var active = sendMessageObject.ApiStatus.Status == "200";
+                        var active = result.ApiStatus.Status == "200";
                         if (active)
-                            return (200, sendMessageObject.ApiStatus);
+                            return (200, result.ApiStatus);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -669,15 +669,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<GeneralObject>(respond);
+                        var result = JsonConvert.DeserializeObject<GeneralObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.ApiStatus.Status == "200";
+                        var active = result.ApiStatus.Status == "200";
                         if (active)
-                            return (200, sendMessageObject.ApiStatus);
+                            return (200, result.ApiStatus);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -714,15 +714,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<GeneralObject>(respond);
+                        var result = JsonConvert.DeserializeObject<GeneralObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.ApiStatus.Status == "200";
+                        var active = result.ApiStatus.Status == "200";
                         if (active)
-                            return (200, sendMessageObject.ApiStatus);
+                            return (200, result.ApiStatus);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -758,7 +758,7 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<GetSessionsObject>(respond);
+                        var result = JsonConvert.DeserializeObject<GetSessionsObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
@@ -766,9 +766,9 @@ namespace GaldaLia.Requests
 
                         // Success here means any nonzero status. Every other method requires
                         // exactly 200.
-                        var active = sendMessageObject.ApiStatus;
+                        var active = result.ApiStatus;
                         if (active != 0)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -806,15 +806,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<GeneralObject>(respond);
+                        var result = JsonConvert.DeserializeObject<GeneralObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.ApiStatus.Status == "200";
+                        var active = result.ApiStatus.Status == "200";
                         if (active)
-                            return (200, sendMessageObject.ApiStatus);
+                            return (200, result.ApiStatus);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -860,16 +860,16 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<GetChatObject>(respond);
+                        var result = JsonConvert.DeserializeObject<GetChatObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
                         // GetChatObject keeps its status as a string.
-                        var active = sendMessageObject.ApiStatus == "200";
+                        var active = result.ApiStatus == "200";
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -906,15 +906,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.Status == "200";
+                        var active = result.Status == "200";
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);
@@ -952,15 +952,15 @@ namespace GaldaLia.Requests
                     var apiState = ApiStatus.ToString() ?? "";
                     if (apiState == "200")
                     {
-                        var sendMessageObject = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
+                        var result = JsonConvert.DeserializeObject<RemovePokeObject>(respond);
                         if (Client.DisplayMode == "Api_text")
                         {
                             return (200, respond);
                         }
 
-                        var active = sendMessageObject.Status == "200";
+                        var active = result.Status == "200";
                         if (active)
-                            return (200, sendMessageObject);
+                            return (200, result);
                     }
 
                     var error = JsonConvert.DeserializeObject<ErrorObject>(respond);

@@ -65,9 +65,9 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    Guid gameGuid = Guid.NewGuid();
+                    Guid boundary = Guid.NewGuid();
                     // The GUID string acts as the multipart boundary for this request.
-                    using var multiForm = new MultipartFormDataContent(gameGuid.ToString())
+                    using var multiForm = new MultipartFormDataContent(boundary.ToString())
                     {
                         {new StringContent(Client.ServerKey), "server_key"},
                         {new StringContent(userId), "user_id"},
