@@ -40,9 +40,7 @@ namespace GaldaLia.Requests
                     // where the token belongs. The HTTP status of the response is never read; only
                     // the Status field in the body decides success.
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     // An empty or non-JSON body makes this throw, or return null so the next line
                     // throws. Either way the call ends as a 404, not a 400.
                     var data = JsonConvert.DeserializeObject<JoinGroupObject>(json);
@@ -88,9 +86,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Get_datail + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupDataObject>(json);
                     if (data.Status == 200)
                     {
@@ -130,9 +126,7 @@ namespace GaldaLia.Requests
                     }.Concat(groupSettings.Select(t => new KeyValuePair<string, string>(t.Key, t.Value))));
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_datail + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateDataGroupObject>(json);
                     if (data.Status == 200)
                     {
@@ -181,9 +175,7 @@ namespace GaldaLia.Requests
                     multiContent.Add(contentFile.Content, contentFile.Name, contentFile.FileName);
                     
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Avatar + Current.AccessToken, multiContent);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateGroupAvatarObject>(json);
                     if (data.Status == 200)
                     {
@@ -222,9 +214,7 @@ namespace GaldaLia.Requests
                     multiContent.Add(contentFile.Content, contentFile.Name, contentFile.FileName);
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Cover + Current.AccessToken, multiContent);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateGroupCoverObject>(json);
                     if (data.Status == 200)
                     {
@@ -264,9 +254,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Create_Group + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<CreateGroupObject>(json);
                     if (data.Status == 200)
                     {
@@ -305,9 +293,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Join_Request_Action + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<ApprovedRequestObject>(json);
                     if (data.Status == 200)
                     {
@@ -348,9 +334,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join_Requests + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupJoinRequestsObject>(json);
                     if (data.Status == 200)
                     {
@@ -388,9 +372,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Members + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
                     if (data.Status == 200)
                     {
@@ -426,9 +408,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Not_in_Group + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetNotInGroupObject>(json);
                     if (data.Status == 200)
                     {
@@ -465,9 +445,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Make_Admin_Group + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MakeGroupAdminObject>(json);
                     if (data.Status == 200)
                     {
@@ -503,9 +481,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Remove_Group_Member + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<RemoveMembersGroupObject>(json);
                     if (data.Status == 200)
                     {
@@ -542,9 +518,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Delete + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<DeleteGroupObject>(json);
                     if (data.Status == 200)
                     {
@@ -581,9 +555,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Add + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GroupAddObject>(json);
                     if (data.Status == 200)
                     {
@@ -621,9 +593,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_P_Group + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupsByCategoryObject>(json);
                     if (data.Status == 200)
                     {
@@ -660,9 +630,7 @@ namespace GaldaLia.Requests
                     });
 
                     var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Recommended_Groups + Current.AccessToken, dataPost);
-                    var resultContent = await response.Content.ReadAsStringAsync();
-
-                    string json = resultContent;
+                    string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetRecommendedGroupsObject>(json);
                     if (data.Status == 200)
                     {

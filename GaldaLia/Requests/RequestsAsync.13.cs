@@ -36,11 +36,9 @@ namespace GaldaLia.Requests
 
                     // Each caller key and value is passed as given; the form content built from
                     // the list does the escaping.
-                    var values2 = dictionary.Select(pair => new KeyValuePair<string, string>(
+                    var list = dictionary.Select(pair => new KeyValuePair<string, string>(
                         pair.Key,
-                        pair.Value));
-
-                    var list = values2.ToList();
+                        pair.Value)).ToList();
                     // The server key and group id go after the caller's fields. A caller key of
                     // "server_key" or "group_id" is not replaced, so both copies are sent.
                     list.Add(new KeyValuePair<string, string>("server_key", Client.ServerKey));
