@@ -39,7 +39,7 @@ namespace GaldaLia.Requests
                 var data = Newtonsoft.Json.JsonConvert.DeserializeObject<MessageObject>(jsonResult);
                 // The branch follows the Status field in the JSON body, not the HTTP status of the
                 // response.
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     return (Api.StatusCode200, data);
                 }

@@ -86,7 +86,7 @@ namespace GaldaLia.Requests
                 var data = JsonConvert.DeserializeObject<CreateJobObject>(jsonResult);
                 // As elsewhere, success depends on the Status field in the body, and any other
                 // value is parsed again as an ErrorObject.
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     return (Api.StatusCode200, data);
                 }
@@ -136,7 +136,7 @@ namespace GaldaLia.Requests
                 var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<MessageJobObject>(jsonResult);
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     // Even after a 200 body, this throws unless GlobalVariables.IsTester is set,
                     // so the caller then gets the 404 tuple carrying CredentialsMessage.
@@ -182,7 +182,7 @@ namespace GaldaLia.Requests
                 var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     // The parsed list is returned only when GlobalVariables.IsTester is set;
                     // otherwise the thrown message comes back with code 404.
@@ -231,7 +231,7 @@ namespace GaldaLia.Requests
                 var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     // Same IsTester gate as the other list calls: a successful search still yields
                     // 404 unless it is set.
@@ -273,7 +273,7 @@ namespace GaldaLia.Requests
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<MessageJobObject>(jsonResult);
                 // Unlike the list calls, this success path has no IsTester gate.
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     return (Api.StatusCode200, data);
                 }
@@ -313,7 +313,7 @@ namespace GaldaLia.Requests
                 var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
-                if (data.Status == 200)
+                if (data.Status == Api.StatusCode200)
                 {
                     // Also gated on IsTester, so a 200 body maps to 404 when it is not set.
                     if (!GlobalVariables.IsTester)
