@@ -344,7 +344,7 @@ namespace GaldaLia.Requests
             }
 
 
-            // Left out of the build: repeats RequestsAsync.GroupChat.DeleteGroupChat, built from Requests/RequestsAsync.GroupChat.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.GroupChat.DeleteGroupChat, built from Requests/RequestsAsync.GroupChat.MessagesAndMembers.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Delete existing group chat.

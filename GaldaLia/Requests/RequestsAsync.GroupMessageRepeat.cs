@@ -13,7 +13,7 @@ namespace GaldaLia.Requests
     {
         public static partial class GroupChat
         {
-            // Left out of the build: repeats RequestsAsync.GroupChat.SendGroupMessage, built from Requests/RequestsAsync.GroupChat.2.cs instead.
+            // Left out of the build: repeats RequestsAsync.GroupChat.SendGroupMessage, built from Requests/RequestsAsync.GroupChat.MessagesAndMembers.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Send group message 

@@ -891,7 +891,7 @@ namespace GaldaLia.Requests
 
             
 
-            // Left out of the build: repeats RequestsAsync.Global.Get_Search, built from Requests/RequestsAsync.9.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_Search, built from Requests/RequestsAsync.SearchAndActivities.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Search With filter
@@ -931,7 +931,7 @@ namespace GaldaLia.Requests
             }
 #endif
 
-            // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.9.cs instead.
+            // Left out of the build: repeats RequestsAsync.Global.Get_Activities, built from Requests/RequestsAsync.SearchAndActivities.cs instead.
 #if LEFT_OUT_REPEAT
             public static async Task<(int StatusCode, object)> Get_Activities(string limit = "25", string offset = "0")
             {

@@ -104,7 +104,7 @@ namespace GaldaLia.Requests
             }
 
 
-            // Left out of the build: repeats RequestsAsync.Group.GetGroupMembers, built from Requests/RequestsAsync.12.cs instead.
+            // Left out of the build: repeats RequestsAsync.Group.GetGroupMembers, built from Requests/RequestsAsync.GroupManagement.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Lists members from a separate endpoint, so no "type" field is sent. The offset works
@@ -214,7 +214,7 @@ namespace GaldaLia.Requests
             }
 
 
-            // Left out of the build: repeats RequestsAsync.Group.DeleteGroup, built from Requests/RequestsAsync.12.cs instead.
+            // Left out of the build: repeats RequestsAsync.Group.DeleteGroup, built from Requests/RequestsAsync.GroupManagement.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Deletes the group using the same fields as LeaveGroup. Only the endpoint and the

@@ -21,7 +21,7 @@ namespace GaldaLia.Requests
         public static partial class Movies
         {
 
-            // Left out of the build: repeats RequestsAsync.Movies.GetComments, built from Requests/RequestsAsync.16.cs instead.
+            // Left out of the build: repeats RequestsAsync.Movies.GetComments, built from Requests/RequestsAsync.MessagesAndMovies.cs instead.
 #if LEFT_OUT_REPEAT
             /// <summary>
             /// Pages a movie's comments. The afterId value is sent as "offset", so callers pass the
