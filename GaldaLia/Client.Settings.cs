@@ -19,17 +19,9 @@ namespace GaldaLia
 
         private static readonly Lazy<HttpClient> SharedClient = new Lazy<HttpClient>(() => new HttpClient());
 
-        // The request code names the one shared HttpClient under several names.
+        // The one shared HttpClient; WebClient names it too and can be replaced.
         internal static HttpClient HttpClient => SharedClient.Value;
-        internal static HttpClient GaldaLia => SharedClient.Value;
         internal static HttpClient WebClient { get; set; } = SharedClient.Value;
-        internal static HttpClient client => SharedClient.Value;
-        internal static HttpClient HttpClientReq => SharedClient.Value;
-        internal static HttpClient HttpClientClass => SharedClient.Value;
-        internal static HttpClient WsClient => SharedClient.Value;
-        internal static HttpClient Client5 => SharedClient.Value;
-        internal static HttpClient CymeTecClient => SharedClient.Value;
-        internal static HttpClient WebService => SharedClient.Value;
 
         /// <summary>
         /// The address of a request of the given type, ending where the caller appends the token.

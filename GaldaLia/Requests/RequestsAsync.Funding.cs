@@ -35,7 +35,7 @@ namespace GaldaLia.Requests
                     });
                     // The access token is appended straight onto the Funding link, so the URL only
                     // works when that link ends where the token belongs.
-                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.Funding + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(ApiLinkWithAccessToken.Funding + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     // A reply that is not JSON makes this throw, and the caller gets 404 rather
@@ -81,7 +81,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("title", title),
                         new KeyValuePair<string, string>("image", image),
                     });
-                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.Funding + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(ApiLinkWithAccessToken.Funding + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     MessageObject dataObject = JsonConvert.DeserializeObject<MessageObject>(data);

@@ -29,7 +29,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("limit", limit),
                         new KeyValuePair<string, string>("offset", offset)
                     });
-                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     FetchGamesObject dataObject = JsonConvert.DeserializeObject<FetchGamesObject>(data);
@@ -73,7 +73,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("limit", limit),
                         new KeyValuePair<string, string>("offset", offset)
                     });
-                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     FetchGamesObject dataObject = JsonConvert.DeserializeObject<FetchGamesObject>(data);
@@ -112,7 +112,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("s", Requests.Methods.AddToMyGames),
                         new KeyValuePair<string, string>("game_id", gameId)
                     });
-                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     MessageObject dataObject = JsonConvert.DeserializeObject<MessageObject>(data);
@@ -156,7 +156,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("limit", limit),
                         new KeyValuePair<string, string>("offset", offset)
                     });
-                    var response = await Client.CymeTecClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(ApiLinkWithAccessToken.FetchGames + Current.AccessToken, formContent);
 
                     var data = await response.Content.ReadAsStringAsync();
                     FetchGamesObject dataObject = JsonConvert.DeserializeObject<FetchGamesObject>(data);

@@ -32,7 +32,7 @@ namespace GaldaLia.Requests
                     // The access token goes into the request URL, while the server key is sent in
                     // the form body. Both are read at call time, so they must be set before any
                     // request is made.
-                    var response = await Client.client.PostAsync(Common.Pokes + Current.AccessToken, parameters);
+                    var response = await Client.HttpClient.PostAsync(Common.Pokes + Current.AccessToken, parameters);
 
                     var respond = await response.Content.ReadAsStringAsync();
                     // If the body is empty or not JSON, this can yield null or throw. Reading
@@ -74,7 +74,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("type", "delete_pock"),
                         new KeyValuePair<string, string>("", pockId),
                     });
-                    var response = await Client.client.PostAsync(Common.Pokes + Current.AccessToken, parameters);
+                    var response = await Client.HttpClient.PostAsync(Common.Pokes + Current.AccessToken, parameters);
 
                     var respond = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<MessageObject>(respond);
@@ -113,7 +113,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("image_file", imageLink),
                         new KeyValuePair<string, string>("recipient_id", conversationId)
                     });
-                    var response = await Client.client.PostAsync(Common.SendMessage + Current.AccessToken, parameters);
+                    var response = await Client.HttpClient.PostAsync(Common.SendMessage + Current.AccessToken, parameters);
 
                     var respond = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<MessageObject>(respond);
@@ -147,7 +147,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("", limit),
                         new KeyValuePair<string, string>("", offset)
                     });
-                    var response = await Client.client.PostAsync(Common.SendMessage + Current.AccessToken, parameters);
+                    var response = await Client.HttpClient.PostAsync(Common.SendMessage + Current.AccessToken, parameters);
 
                     var respond = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<GiftObject>(respond);
@@ -179,7 +179,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("type", type),
                         new KeyValuePair<string, string>("recipient_id", recipientId)
                     });
-                    var response = await Client.client.PostAsync(Common.SendMessage + Current.AccessToken, parameters);
+                    var response = await Client.HttpClient.PostAsync(Common.SendMessage + Current.AccessToken, parameters);
 
                     var respond = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<MessageObject>(respond);
@@ -216,7 +216,7 @@ namespace GaldaLia.Requests
                     });
                     // Unlike the other requests in this region, this one posts to the friends
                     // endpoint.
-                    var response = await Client.client.PostAsync(Common.GetFriends + Current.AccessToken, parameters);
+                    var response = await Client.HttpClient.PostAsync(Common.GetFriends + Current.AccessToken, parameters);
 
                     var respond = await response.Content.ReadAsStringAsync();
                     var result = JsonConvert.DeserializeObject<GetFriendsObject>(respond);

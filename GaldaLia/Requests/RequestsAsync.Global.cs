@@ -42,7 +42,7 @@ namespace GaldaLia.Requests
 
                     // Login goes to a fixed endpoint from QuaneLiaTools, not to the app_api.php
                     // route that the other calls here build from Client.FullUri.
-                    var response = await Client.GaldaLia.PostAsync(QuaneLiaTools.AuthenticationAccountUrl, formContent);
+                    var response = await Client.HttpClient.PostAsync(QuaneLiaTools.AuthenticationAccountUrl, formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // The status is read from the JSON body, not from the HTTP status code. A body
@@ -132,7 +132,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=remove_poke", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=remove_poke", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -189,7 +189,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=create_poke", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=create_poke", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -236,7 +236,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=send_gift", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=send_gift", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -284,7 +284,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_gift_list", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_gift_list", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -334,7 +334,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=add_to_family", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=add_to_family", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -386,7 +386,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_user_friends", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_user_friends", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -434,7 +434,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_user_friends_u", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_user_friends_u", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -483,7 +483,7 @@ namespace GaldaLia.Requests
                 {
                     // The endpoint URL is stored encrypted and decrypted on each call. A decrypt
                     // failure is caught below and gives 404.
-                    var response = await Client.GaldaLia.PostAsync(TripleDes.Decrypt(QuaneLiaTools.ConfirmationSms()), formContent);
+                    var response = await Client.HttpClient.PostAsync(TripleDes.Decrypt(QuaneLiaTools.ConfirmationSms()), formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var dataMin = JObject.Parse(respond)["api_status"];
@@ -530,7 +530,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(TripleDes.Decrypt(QuaneLiaTools.UserActiveSms()), formContent);
+                    var response = await Client.HttpClient.PostAsync(TripleDes.Decrypt(QuaneLiaTools.UserActiveSms()), formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var dataMin = JObject.Parse(respond)["api_status"];
@@ -571,7 +571,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_common_things", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_common_things", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -617,7 +617,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=set_pro", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=set_pro", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -662,7 +662,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(TripleDes.Decrypt(QuaneLiaTools.UserTwoFactors()), formContent);
+                    var response = await Client.HttpClient.PostAsync(TripleDes.Decrypt(QuaneLiaTools.UserTwoFactors()), formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -707,7 +707,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(TripleDes.Decrypt(QuaneLiaTools.UpdateUserTwoFactors()), formContent);
+                    var response = await Client.HttpClient.PostAsync(TripleDes.Decrypt(QuaneLiaTools.UpdateUserTwoFactors()), formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -751,7 +751,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=manage_sessions", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=manage_sessions", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -799,7 +799,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=manage_sessions", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=manage_sessions", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -853,7 +853,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_chats", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=get_chats", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -899,7 +899,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=topup_wallet", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=topup_wallet", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];
@@ -945,7 +945,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=send_money", formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.FullUri + Client.Api_version + "app_api.php?application=phone&type=send_money", formContent);
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var ApiStatus = JObject.Parse(respond)["api_status"];

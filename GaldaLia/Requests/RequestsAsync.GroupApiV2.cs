@@ -41,7 +41,7 @@ namespace GaldaLia.Requests
                     // The HTTP status code is never inspected. Success or failure is decided only
                     // by the status field inside the JSON body, so an error page without that
                     // field ends up in the catch.
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/group?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/group?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     // For empty or null JSON, Newtonsoft returns null here, and reading
@@ -85,7 +85,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/group?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/group?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetGroupJoinRequestsObject>(json);
@@ -124,7 +124,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/group-members?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/group-members?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
@@ -160,7 +160,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/group-admins?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/group-admins?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
@@ -195,7 +195,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/leave-group?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/leave-group?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<CodeObject>(json);
@@ -233,7 +233,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/delete-group?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/delete-group?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<MessageObject>(json);
@@ -316,7 +316,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/add-admin-member?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/add-admin-member?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
@@ -351,7 +351,7 @@ namespace GaldaLia.Requests
 
                 try
                 {
-                    var response = await Client.GaldaLia.PostAsync(Client.WebsiteUrl + "/api/v2/kick-member?access_token=" + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + "/api/v2/kick-member?access_token=" + Current.AccessToken, formContent);
                     var json = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<MessageObject>(json);

@@ -51,7 +51,7 @@ namespace GaldaLia.Requests
 					{
 						// The access token is appended straight to ApiUrl.Link, so Link must end
 						// where the token belongs in the query string.
-						HttpResponseMessage response = await Client.HttpClientClass.PostAsync(ApiUrl.Link + Current.AccessToken, form);
+						HttpResponseMessage response = await Client.HttpClient.PostAsync(ApiUrl.Link + Current.AccessToken, form);
 						string result = await response.Content.ReadAsStringAsync();
 
 						var data = JsonConvert.DeserializeObject<GroupSendMessageObject>(result);
@@ -162,7 +162,7 @@ namespace GaldaLia.Requests
 						new KeyValuePair<string, string>("user_id", userId),
 					});
 
-					HttpResponseMessage response = await Client.HttpClientClass.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
+					HttpResponseMessage response = await Client.HttpClient.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
 					string result = await response.Content.ReadAsStringAsync();
 
 					var data = JsonConvert.DeserializeObject<AddOrRemoveUserToGroupObject>(result);
@@ -193,7 +193,7 @@ namespace GaldaLia.Requests
 						new KeyValuePair<string, string>("group_id", recipientId),
 					});
 
-					HttpResponseMessage response = await Client.HttpClientClass.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
+					HttpResponseMessage response = await Client.HttpClient.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
 					string result = await response.Content.ReadAsStringAsync();
 
 					// Delete and leave reuse the add/remove reply type, since all three are parsed
@@ -226,7 +226,7 @@ namespace GaldaLia.Requests
 						new KeyValuePair<string, string>("group_id", recipientId),
 					});
 
-					HttpResponseMessage response = await Client.HttpClientClass.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
+					HttpResponseMessage response = await Client.HttpClient.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
 					string result = await response.Content.ReadAsStringAsync();
 
 					var data = JsonConvert.DeserializeObject<AddOrRemoveUserToGroupObject>(result);
@@ -257,7 +257,7 @@ namespace GaldaLia.Requests
 						new KeyValuePair<string, string>("id", id),
 					});
 
-					HttpResponseMessage response = await Client.HttpClientClass.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
+					HttpResponseMessage response = await Client.HttpClient.PostAsync(ApiUrl.Link + Current.AccessToken, multiPostContent);
 					string result = await response.Content.ReadAsStringAsync();
 
 					// Fetches a single message by its id; a non-200 status gives the server's

@@ -39,7 +39,7 @@ namespace GaldaLia.Requests
                     // separator added here. The endpoint constant therefore has to end exactly
                     // where the token belongs. The HTTP status of the response is never read; only
                     // the Status field in the body decides success.
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     // An empty or non-JSON body makes this throw, or return null so the next line
                     // throws. Either way the call ends as a 404, not a 400.
@@ -85,7 +85,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("group_id", groupId ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Get_datail + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Get_datail + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupDataObject>(json);
                     if (data.Status == 200)
@@ -125,7 +125,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("group_id", groupId),
                     }.Concat(groupSettings.Select(t => new KeyValuePair<string, string>(t.Key, t.Value))));
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_datail + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_datail + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateDataGroupObject>(json);
                     if (data.Status == 200)
@@ -174,7 +174,7 @@ namespace GaldaLia.Requests
                     // The file is added after the text fields, so it is the last part of the body.
                     multiContent.Add(contentFile.Content, contentFile.Name, contentFile.FileName);
                     
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Avatar + Current.AccessToken, multiContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Avatar + Current.AccessToken, multiContent);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateGroupAvatarObject>(json);
                     if (data.Status == 200)
@@ -213,7 +213,7 @@ namespace GaldaLia.Requests
                     var contentFile = await RequestsAsync.GetMultiPartObjectAsync(filePath);
                     multiContent.Add(contentFile.Content, contentFile.Name, contentFile.FileName);
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Cover + Current.AccessToken, multiContent);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Update_Cover + Current.AccessToken, multiContent);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<UpdateGroupCoverObject>(json);
                     if (data.Status == 200)
@@ -253,7 +253,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("privacy", privacy),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Create_Group + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Create_Group + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<CreateGroupObject>(json);
                     if (data.Status == 200)
@@ -292,7 +292,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("approve", requestAction ? "1" : "0"),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Join_Request_Action + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Join_Request_Action + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<ApprovedRequestObject>(json);
                     if (data.Status == 200)
@@ -333,7 +333,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join_Requests + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Join_Requests + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupJoinRequestsObject>(json);
                     if (data.Status == 200)
@@ -371,7 +371,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Members + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Members + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupMembersObject>(json);
                     if (data.Status == 200)
@@ -407,7 +407,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("group_id", groupId ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Not_in_Group + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Not_in_Group + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetNotInGroupObject>(json);
                     if (data.Status == 200)
@@ -444,7 +444,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id",userId ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Make_Admin_Group + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Make_Admin_Group + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<MakeGroupAdminObject>(json);
                     if (data.Status == 200)
@@ -480,7 +480,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id",userId ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Remove_Group_Member + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Remove_Group_Member + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<RemoveMembersGroupObject>(json);
                     if (data.Status == 200)
@@ -517,7 +517,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("password",password ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Delete + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Delete + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<DeleteGroupObject>(json);
                     if (data.Status == 200)
@@ -554,7 +554,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("user_id",userId ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Add + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Group_Add + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GroupAddObject>(json);
                     if (data.Status == 200)
@@ -592,7 +592,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_P_Group + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_P_Group + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetGroupsByCategoryObject>(json);
                     if (data.Status == 200)
@@ -629,7 +629,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset ),
                     });
 
-                    var response = await Client.client.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Recommended_Groups + Current.AccessToken, dataPost);
+                    var response = await Client.HttpClient.PostAsync(Client.WebsiteUrl + RequestsUrls.Get_Recommended_Groups + Current.AccessToken, dataPost);
                     string json = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetRecommendedGroupsObject>(json);
                     if (data.Status == 200)

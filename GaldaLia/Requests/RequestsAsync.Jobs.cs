@@ -47,7 +47,7 @@ namespace GaldaLia.Requests
 
                     // The access token is appended straight onto the endpoint path, so the
                     // constant must end where the token is expected to begin.
-                    var response = await Client.Client5.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, formContent);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     // A body that is not JSON throws here and lands in the catch, so callers get
@@ -102,7 +102,7 @@ namespace GaldaLia.Requests
                     // the default, throws here and returns 404.
                     formContent.AddRange(System.Linq.Enumerable.Select(questions, valuePair => new KeyValuePair<string, string>("question_" + valuePair.Key, valuePair.Value)));
 
-                    var response = await Client.Client5.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, new FormUrlEncodedContent(formContent));
+                    var response = await Client.HttpClient.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, new FormUrlEncodedContent(formContent));
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     // The reply is only a message object, not job data.
@@ -149,7 +149,7 @@ namespace GaldaLia.Requests
 
                     // Shares the jobs endpoint with search and apply; only the "type" field
                     // selects the action.
-                    var response = await Client.Client5.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, formContent);
                     var responseString = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<JobByPageObject>(responseString);

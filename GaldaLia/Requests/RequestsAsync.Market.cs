@@ -118,7 +118,7 @@ namespace GaldaLia.Requests
 						new KeyValuePair<string, string>("distance", distance),
 					});
 
-					var response = await Client.Client5.PostAsync(Client.Api + RequestsConstant.Get_Products + Current.AccessToken, formContent);
+					var response = await Client.HttpClient.PostAsync(Client.Api + RequestsConstant.Get_Products + Current.AccessToken, formContent);
 					var responseString = await response.Content.ReadAsStringAsync();
 
 					var data = JsonConvert.DeserializeObject<GetProductObject>(responseString);

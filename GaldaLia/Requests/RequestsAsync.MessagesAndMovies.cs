@@ -51,7 +51,7 @@ namespace GaldaLia.Requests
 
                     // The access token is appended straight onto the endpoint string, so the
                     // endpoint constant must end where the token is meant to begin.
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestDeleteChat + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestDeleteChat + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // The body is read as a status envelope first. Only a status of 200 counts as
@@ -211,7 +211,7 @@ namespace GaldaLia.Requests
                     else
                     {
                         //send_message_text
-                        HttpResponseMessage response = await Client.HttpClientReq.PostAsync(Endpoints.RequestSendMessage + Current.AccessToken, multi);
+                        HttpResponseMessage response = await Client.HttpClient.PostAsync(Endpoints.RequestSendMessage + Current.AccessToken, multi);
                         var respond = await response.Content.ReadAsStringAsync();
 
                         var data = JsonConvert.DeserializeObject<SendMessageObject>(respond);
@@ -278,7 +278,7 @@ namespace GaldaLia.Requests
 
                     // Form encoding escapes every value, so genre or country text containing "&"
                     // or "=" cannot break the field list.
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestGetMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestGetMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // Success is judged by the status inside the JSON, not by the HTTP status code
@@ -330,7 +330,7 @@ namespace GaldaLia.Requests
 
                     // Limit and offset are passed as given. Empty strings are sent as empty
                     // fields, not left out.
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestGetMoviesComments + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestGetMoviesComments + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetCommentsMovieObject>(respond);
@@ -383,7 +383,7 @@ namespace GaldaLia.Requests
                         new[] {GaldaLiaConstants.OffsetS, offset},
                     };
 
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestGetRepliesMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestGetRepliesMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<GetReplyCommentMovieObject>(respond);
@@ -436,7 +436,7 @@ namespace GaldaLia.Requests
 
                     // The text is form-encoded, so newlines and symbols in the comment reach the
                     // server escaped.
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestCreateCommentMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestCreateCommentMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<CreateCommentMovieObject>(respond);
@@ -488,7 +488,7 @@ namespace GaldaLia.Requests
                         new[] {GaldaLiaConstants.Text, text}
                     };
 
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestCreateReplyMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestCreateReplyMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<CreateReplyCommentMovieObject>(respond);
@@ -542,7 +542,7 @@ namespace GaldaLia.Requests
 
                     // The result is parsed as a plain status object, since nothing beyond the
                     // status is read.
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestDeleteCommentsMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestDeleteCommentsMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<StatusObject>(respond);
@@ -597,7 +597,7 @@ namespace GaldaLia.Requests
                         new[] {GaldaLiaConstants.TypeS, type},
                     };
 
-                    var response = await Client.HttpClientReq.PostAsync(Endpoints.RequestLikeUnLikeMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
+                    var response = await Client.HttpClient.PostAsync(Endpoints.RequestLikeUnLikeMovies + Current.AccessToken, new FormUrlEncodedContent(ToQueryString(Querys)));
                     var respond = await response.Content.ReadAsStringAsync();
 
                     // Liking and unliking share this one call. The requestAction flag alone

@@ -48,7 +48,7 @@ namespace GaldaLia.Requests
                     // The access token is appended straight onto the service URL, so the URL must
                     // end where the token parameter begins; only the server key and fields travel
                     // in the form body.
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     var json = JsonConvert.DeserializeObject<GetCommentsMoviesObject>(result);
                     // The reply is always parsed as the success shape first; only when its status
@@ -87,7 +87,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", afterId)
                     });
 
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     var json = JsonConvert.DeserializeObject<GetCommentsMoviesObject>(result);
                     // Replies are parsed with the movie-comment type, so both lists must keep the
@@ -119,7 +119,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("text", text),
                     });
 
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     var json = JsonConvert.DeserializeObject<GetCommentsMoviesObject>(result);
                     return json.Status == 200 ? (200, json) : (400, JsonConvert.DeserializeObject<ErrorObject>(result));
@@ -151,7 +151,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("text", text),
                     });
 
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     var json = JsonConvert.DeserializeObject<GetCommentsMoviesObject>(result);
                     return json.Status == 200 ? (200, json) : (400, JsonConvert.DeserializeObject<ErrorObject>(result));
@@ -182,7 +182,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("comment_id", commentId),
                     });
 
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     // Delete and react answer only with a message, so they parse MessageObject
                     // rather than a comment list.
@@ -218,7 +218,7 @@ namespace GaldaLia.Requests
                         reactionType ? new KeyValuePair<string, string>("reaction", "react_comment") : new KeyValuePair<string, string>("reaction", "un_react_comment")
                     });
 
-                    var response = await Client.client.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(WebService.MoviesUrl + Current.AccessToken, formContent);
                     var result = await response.Content.ReadAsStringAsync();
                     var json = JsonConvert.DeserializeObject<MessageObject>(result);
                     return json.Status == 200 ? (200, json) : (400, JsonConvert.DeserializeObject<ErrorObject>(result));

@@ -47,7 +47,7 @@ namespace GaldaLia.Requests
                     FormUrlEncodedContent formContent = new FormUrlEncodedContent(myContent);
                     // The access token is appended straight onto the endpoint URL, so the endpoint
                     // string is expected to end where the token value belongs.
-                    HttpResponseMessage result = await Client.WebService.PostAsync(UrlEndPointSettings.UpdatePageData_end_point + Current.AccessToken, formContent);
+                    HttpResponseMessage result = await Client.HttpClient.PostAsync(UrlEndPointSettings.UpdatePageData_end_point + Current.AccessToken, formContent);
 
                     string sResponse = await result.Content.ReadAsStringAsync();
 
@@ -112,7 +112,7 @@ namespace GaldaLia.Requests
 
                     formData.Add(content);
 
-                    // This call builds its own HttpClient instead of Client.WebService so that an
+                    // This call builds its own HttpClient instead of Client.HttpClient so that an
                     // upload can run for the QuaneLia_Settings.TimeOut minutes.
                     HttpClient hc = new HttpClient { Timeout = TimeSpan.FromMinutes(QuaneLia_Settings.TimeOut) };
                     HttpRequestMessage hrm = new HttpRequestMessage
@@ -229,9 +229,9 @@ namespace GaldaLia.Requests
                     };
 
                     FormUrlEncodedContent formContent = new FormUrlEncodedContent(myContent);
-                    // Posted through the shared Client.WebService, so its own timeout and headers
+                    // Posted through the shared Client.HttpClient, so its own timeout and headers
                     // apply rather than the upload settings.
-                    HttpResponseMessage result = await Client.WebService.PostAsync(UrlEndPointSettings.CreateNewPage_end_point + Current.AccessToken, formContent);
+                    HttpResponseMessage result = await Client.HttpClient.PostAsync(UrlEndPointSettings.CreateNewPage_end_point + Current.AccessToken, formContent);
 
                     string sResponse = await result.Content.ReadAsStringAsync();
 
@@ -272,7 +272,7 @@ namespace GaldaLia.Requests
                     };
 
                     FormUrlEncodedContent formContent = new FormUrlEncodedContent(myContent);
-                    HttpResponseMessage result = await Client.WebService.PostAsync(UrlEndPointSettings.RatePage_end_point + Current.AccessToken, formContent);
+                    HttpResponseMessage result = await Client.HttpClient.PostAsync(UrlEndPointSettings.RatePage_end_point + Current.AccessToken, formContent);
 
                     string sResponse = await result.Content.ReadAsStringAsync();
 

@@ -42,7 +42,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("keyword", keyword)
                     });
                     //Sent data to the server
-                    var response = await Client.WsClient.PostAsync(Client.Endpoints.Articles + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Endpoints.Articles + Current.AccessToken, formContent);
 
                     // A null data here, as from an empty body, makes the Status check throw, which
                     // lands in the catch and is reported as 404 rather than 400.
@@ -89,7 +89,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("category_id", categories),
                     });
                     //Sent data to the server
-                    var response = await Client.WsClient.PostAsync(Client.Endpoints.GetArticles + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Endpoints.GetArticles + Current.AccessToken, formContent);
 
                     var sResponse = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetArticlesObject>(sResponse);
@@ -127,7 +127,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset),
                     });
                     //Sent data to the server
-                    var response = await Client.WsClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
 
                     var sResponse = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetCommentsArticlesObject>(sResponse);
@@ -165,7 +165,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("offset", offset),
                     });
                     //Sent data to the server
-                    var response = await Client.WsClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
 
                     var sResponse = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetCommentsArticlesObject>(sResponse);
@@ -200,7 +200,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("after_comment_id", commentid),
                     });
                     //Sent data to the server
-                    var response = await Client.WsClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
 
                     var sResponse = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetCommentsArticlesObject>(sResponse);
@@ -239,7 +239,7 @@ namespace GaldaLia.Requests
                         new KeyValuePair<string, string>("after_reply_id", replyid),
                     });
                     //Sent data to the server
-                    var response = await Client.WsClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
+                    var response = await Client.HttpClient.PostAsync(Client.Endpoints.Comments + Current.AccessToken, formContent);
 
                     var sResponse = await response.Content.ReadAsStringAsync();
                     var data = JsonConvert.DeserializeObject<GetCommentsArticlesObject>(sResponse);
