@@ -415,7 +415,7 @@ namespace GaldaLia.Library
 
 namespace GaldaLia.Service
 {
-    internal static class Client2
+    internal static class ServiceClient
     {
         public static HttpClient Client => GaldaLia.Client.HttpClient;
         public static int RequestTimeOut => GaldaLia.Client.TimeOut;

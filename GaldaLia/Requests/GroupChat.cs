@@ -34,7 +34,7 @@ namespace GaldaLia.Requests
                    new KeyValuePair<string, string>("group_name", groupChatName),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.GroupChat + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await ServiceClient.Client.PostAsync(Endpoints.GroupChat + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = Newtonsoft.Json.JsonConvert.DeserializeObject<MessageObject>(jsonResult);
                 // The branch follows the Status field in the JSON body, not the HTTP status of the

@@ -67,9 +67,9 @@ namespace GaldaLia.Requests
                 foreach (var keyValue in postData)
                     content.Add(new StringContent(keyValue.Value), keyValue.Key);
                 content.Add(fileContent);
-                // This upload uses its own HttpClient with the Client2.RequestTimeOut value read
-                // as minutes, not the shared Client2.Client.
-                var client2 = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip }) { Timeout = TimeSpan.FromMinutes(Client2.RequestTimeOut) };
+                // This upload uses its own HttpClient with the ServiceClient.RequestTimeOut value read
+                // as minutes, not the shared ServiceClient.Client.
+                var client2 = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip }) { Timeout = TimeSpan.FromMinutes(ServiceClient.RequestTimeOut) };
                 var request = new HttpRequestMessage
                 {
                     RequestUri = new Uri(Endpoints.Jobs + Current.AccessToken),
@@ -133,7 +133,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("category", category),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await ServiceClient.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<MessageJobObject>(jsonResult);
                 if (data.Status == Api.StatusCode200)
@@ -179,7 +179,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("offset", offset),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await ServiceClient.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
                 if (data.Status == Api.StatusCode200)
@@ -228,7 +228,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("offset", offset),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await ServiceClient.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
                 if (data.Status == Api.StatusCode200)
@@ -269,7 +269,7 @@ namespace GaldaLia.Requests
 
                 var formContent = new FormUrlEncodedContent(dict);
                  
-                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await ServiceClient.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<MessageJobObject>(jsonResult);
                 // Unlike the list calls, this success path has no IsTester gate.
@@ -310,7 +310,7 @@ namespace GaldaLia.Requests
                     new KeyValuePair<string, string>("offset", offset),
                 });
 
-                var response = await Client2.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
+                var response = await ServiceClient.Client.PostAsync(Endpoints.Jobs + Current.AccessToken, formContent).ConfigureAwait(false);
                 var jsonResult = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                 var data = JsonConvert.DeserializeObject<FetchJobApplyObject>(jsonResult);
                 if (data.Status == Api.StatusCode200)

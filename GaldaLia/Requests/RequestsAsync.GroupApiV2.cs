@@ -283,7 +283,7 @@ namespace GaldaLia.Requests
 
                     // Unlike every other call here, success is read from Res and compared as the
                     // string "200", not as a number from Status.
-                    var data = JsonConvert.DeserializeObject<Object204>(json);
+                    var data = JsonConvert.DeserializeObject<UpdateGroupPictureObject>(json);
                     if (data.Res == "200") return (200, data);
                     else
                     {

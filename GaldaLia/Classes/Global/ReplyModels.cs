@@ -339,7 +339,7 @@ namespace GaldaLia.Classes.Global
     /// <summary>
     /// Reply to a /api/v2 group picture upload, whose status is read as text.
     /// </summary>
-    public class Object204
+    public class UpdateGroupPictureObject
     {
         [JsonProperty("api_status")] public string Res { get; set; }
     }
