@@ -556,7 +556,6 @@ namespace GaldaLia.Requests
 
                 public static class API
                 {
-                    public static string GroupChatUrl => GaldaLia.Client.ApiUrl("group_chat");
                     public static string AuthSmsApi => GaldaLia.Client.ApiUrl("auth_sms");
                     public static string CheckStatusApi => GaldaLia.Client.ApiUrl("check_call");
                     public static string GetPostDataApi => GaldaLia.Client.ApiUrl("get_post_data");

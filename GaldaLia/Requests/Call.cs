@@ -203,11 +203,13 @@ namespace GaldaLia.Requests
                     if (string.IsNullOrEmpty(Client.WebsiteUrl))
                         throw new Exception(Client.Application3);
 
-                    // No "type" field is sent here, so typeCall does not change the request.
+                    // The answer action name differs by type, as decline's does: answer_call for
+                    // audio and answerVideoCall for video.
                     var values = new FormUrlEncodedContent(new[]
                     {
                         new KeyValuePair<string, string>("user_id", userId),
                         new KeyValuePair<string, string>("call_id", id),
+                        new KeyValuePair<string, string>("type", typeCall == TypeCall.Audio ? "answer_call" : "answerVideoCall"),
                         new KeyValuePair<string, string>("access_token", Current.AccessToken),
                     });
 

@@ -377,7 +377,7 @@ namespace GaldaLia.Requests
                     var response = await client.SendAsync(request);
                     string responseString = await response.Content.ReadAsStringAsync();
 
-                    var data = JsonConvert.DeserializeObject<CreateAudio>(responseString);
+                    var data = JsonConvert.DeserializeObject<EditEventObject>(responseString);
                     if (data.Status == 200)
                         return (apiStatus: 200, result: data);
                     else

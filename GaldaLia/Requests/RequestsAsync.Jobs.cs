@@ -99,8 +99,8 @@ namespace GaldaLia.Requests
                     };
                     // Each question becomes its own field named with a "question_" prefix, e.g.
                     // key "12" with answer "yes" is sent as question_12=yes. A null dictionary,
-                    // the default, throws here and returns 404.
-                    formContent.AddRange(System.Linq.Enumerable.Select(questions, valuePair => new KeyValuePair<string, string>("question_" + valuePair.Key, valuePair.Value)));
+                    // the default, sends no question fields.
+                    formContent.AddRange(System.Linq.Enumerable.Select(questions ?? new System.Collections.Generic.Dictionary<string, string>(), valuePair => new KeyValuePair<string, string>("question_" + valuePair.Key, valuePair.Value)));
 
                     var response = await Client.HttpClient.PostAsync(Client.Api + RequestsConstant.Get_Jobs + Current.AccessToken, new FormUrlEncodedContent(formContent));
                     var responseString = await response.Content.ReadAsStringAsync();

@@ -140,11 +140,11 @@ namespace GaldaLia.Requests
                             new KeyValuePair<string, string>("email", email),
                             new KeyValuePair<string, string>("type", type)
                         });
-                        // Unlike Check_Status, this overload posts to GroupChatUrl with the access
+                        // Unlike Check_Status, this overload posts to AuthSmsApi with the access
                         // token appended, and the address is sent in the "email" field whichever
                         // type is chosen. Only the "type" field tells the server whether it holds
                         // a phone number or an e-mail address.
-                        var response = await Methods.Client.HttpClient.PostAsync(Methods.Client.API.GroupChatUrl + Current.AccessToken, formContent);
+                        var response = await Methods.Client.HttpClient.PostAsync(Methods.Client.API.AuthSmsApi + Current.AccessToken, formContent);
                         string contentResponse = await response.Content.ReadAsStringAsync();
                         var respond = JsonConvert.DeserializeObject<StatusObject>(contentResponse);
                         if (respond.Status == 200)

@@ -53,7 +53,7 @@ namespace ApiServer
         private readonly Dictionary<string, Session> _sessions = new Dictionary<string, Session>();
 
         /// <summary>
-        /// The reset-password e-mails the site has sent: (address, reset code).
+        /// The reset-password e-mails and sign-in codes the site has sent: (address, code).
         /// </summary>
         public readonly List<(string Email, string Code)> Outbox = new List<(string, string)>();
 
@@ -110,6 +110,16 @@ namespace ApiServer
 
             _routes["resetPasswordEmail"] = ResetPassword;
             _routes["forget_password"] = ResetPassword;
+
+            _routes["auth_sms"] = call =>
+            {
+                var to = call["email"] ?? call["phone_number"];
+                var user = Users.FirstOrDefault(u => !u.Deleted && (u["email"] == to || u["phone_number"] == to));
+                if (user == null)
+                    return Error(67, "No account has this e-mail or phone number");
+                Outbox.Add((to, new Random().Next(100000, 1000000).ToString()));
+                return Ok(("message", "A code has been sent to " + to));
+            };
 
             _routes["manage_sessions"] = call => SignedIn(call, user =>
             {

@@ -11,7 +11,7 @@ namespace ApiServer
     {
         private class Message
         {
-            public string Id, From, To, Text, Media, Sticker, Gif, HashId, Time;
+            public string Id, From, To, Text, Media, Sticker, Gif, Contact, HashId, Time;
             public readonly HashSet<string> DeletedFor = new HashSet<string>();
         }
 
@@ -45,14 +45,14 @@ namespace ApiServer
         private Message NewMessage(Call call, User me, string to, string fileField = "file") => new Message
         {
             Id = NextId(), From = me.Id, To = to, Text = call["text"] ?? "", HashId = call["message_hash_id"],
-            Sticker = call["sticker"] ?? call["stickers"] ?? call["stickerId"], Gif = call["gif"],
+            Sticker = call["sticker"] ?? call["stickers"] ?? call["stickerId"], Gif = call["gif"], Contact = call["contact"],
             Media = Store(call, fileField), Time = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds().ToString()
         };
 
         private static Dictionary<string, object> MessageData(Message m) => new Dictionary<string, object>
         {
             ["id"] = m.Id, ["from_id"] = m.From, ["to_id"] = m.To, ["text"] = m.Text, ["media"] = m.Media ?? "",
-            ["stickers"] = m.Sticker ?? "", ["gif"] = m.Gif ?? "", ["message_hash_id"] = m.HashId ?? "", ["time"] = m.Time
+            ["stickers"] = m.Sticker ?? "", ["gif"] = m.Gif ?? "", ["contact"] = m.Contact ?? "", ["message_hash_id"] = m.HashId ?? "", ["time"] = m.Time
         };
 
         private object SendMessage(Call call, User me, string to)
@@ -61,7 +61,7 @@ namespace ApiServer
             if (user == null || Blocked(me.Id, user.Id))
                 return Error(14, "User not found");
             var message = NewMessage(call, me, user.Id);
-            if (message.Text == "" && message.Media == null && string.IsNullOrEmpty(message.Sticker) && string.IsNullOrEmpty(message.Gif))
+            if (message.Text == "" && message.Media == null && string.IsNullOrEmpty(message.Sticker) && string.IsNullOrEmpty(message.Gif) && string.IsNullOrEmpty(message.Contact))
                 return Error(31, "The message is empty");
             _messages.Add(message);
             _typing.Remove((me.Id, user.Id));

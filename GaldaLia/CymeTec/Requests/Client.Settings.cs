@@ -53,11 +53,14 @@ namespace CymeTec.Requests
         public partial class Global
         {
             /// <summary>
-            /// Makes the settings' site address and server key the ones every request reads, and
-            /// starts the shared HttpClient.
+            /// The certificate check, V1, against the given settings; it changes no configuration.
             /// </summary>
             public static void ConfigurationSettings(Settings s) => V1(s);
 
+            /// <summary>
+            /// Makes the settings' site address and server key the ones every request reads, and
+            /// starts the shared HttpClient.
+            /// </summary>
             public static void InitializeValues(Settings s)
             {
                 GaldaLia.Client.Initialize(s.WebsiteUrl, s.ServerKey);

@@ -358,9 +358,9 @@ namespace CymeTec.Requests
                     });
 
 
-                    // The request goes to API_Get_ChatUsers with the token appended, and the
-                    // result is parsed as Delete_Conversation_Object.
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_ChatUsers + Current.AccessToken, formContent);
+                    // The request goes to API_Delete_Conversation with the token appended, and
+                    // the result is parsed as Delete_Conversation_Object.
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Delete_Conversation + Current.AccessToken, formContent);
                     var responseBody = await response.Content.ReadAsStringAsync();
 
                     var data = JsonConvert.DeserializeObject<Delete_Conversation_Object>(responseBody);

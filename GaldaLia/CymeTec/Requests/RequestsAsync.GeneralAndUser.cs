@@ -99,7 +99,7 @@ namespace CymeTec.Requests
                         new KeyValuePair<string, string>("device_id",device_id)
                     });
 
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_login, formContent);
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Create_Account, formContent);
 
                     var json = await response.Content.ReadAsStringAsync();
 

@@ -129,7 +129,7 @@ namespace CymeTec.Requests
                         // is only set while it is still unset.
                         if (RestHttp.ApiClient.BaseAddress == null)
                             RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
-                        var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, multiPartContent);
+                        var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data + Current.AccessToken, multiPartContent);
 
                         var json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
@@ -197,9 +197,7 @@ namespace CymeTec.Requests
                     // only while it is unset, as a client that has sent a request rejects the change.
                     if (RestHttp.ApiClient.BaseAddress == null)
                         RestHttp.ApiClient.BaseAddress = new System.Uri(Client.WebsiteUrl);
-                    // Unlike the form-encoded calls, this path carries no access token, so the
-                    // request is identified only by the fields in the multipart body.
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data, multiPartContent);
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_User_Data + Current.AccessToken, multiPartContent);
 
                     string json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 

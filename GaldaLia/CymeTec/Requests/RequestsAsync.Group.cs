@@ -240,9 +240,7 @@ namespace CymeTec.Requests
                     if (RestHttp.ApiClient.BaseAddress == null)
                         RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
 
-                    // The access token is not appended here, unlike the form-encoded calls; this
-                    // request relies on server_key and the base address set just above.
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_Group_Data, formData);
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_Group_Data + Current.AccessToken, formData);
 
                     var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var data = JsonConvert.DeserializeObject<MessageObject>(result);
@@ -302,7 +300,7 @@ namespace CymeTec.Requests
                     // The cover goes to the same endpoint as the file upload in Update_Group_Data;
                     // the server tells the two apart by the multipart part name, "cover" rather
                     // than "file_to_upload".
-                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_Group_Data, multipart);
+                    var response = await RestHttp.ApiClient.PostAsync(URLS.API_Update_Group_Data + Current.AccessToken, multipart);
 
                     var result = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                     var data = JsonConvert.DeserializeObject<MessageObject>(result);

@@ -131,9 +131,7 @@ namespace CymeTec.Requests
                         // change after the client has sent a request, so it is only set while unset.
                         if (RestHttp.ApiClient.BaseAddress == null)
                             RestHttp.ApiClient.BaseAddress = new Uri(Client.WebsiteUrl);
-                        // This branch posts without appending Current.AccessToken, unlike the
-                        // text-only branch.
-                        var response = await RestHttp.ApiClient.PostAsync(URLS.API_Send_Message, formContent);
+                        var response = await RestHttp.ApiClient.PostAsync(URLS.API_Send_Message + Current.AccessToken, formContent);
                         string json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
 
                         var data2 = JsonConvert.DeserializeObject<SendMessageObject>(json);

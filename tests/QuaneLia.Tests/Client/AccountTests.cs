@@ -41,6 +41,10 @@ namespace QuaneLia.Tests.Client
             (code, reply) = await RequestsAsync.Global.Get_Create_Account("fresh" + first.UserId, "secret123", "secret999", "f" + first.UserId + "@example.org");
             Assert.Equal(400, code);
             Assert.Equal("Password not match", ((ErrorObject)reply)._errors.Error_text);
+
+            (code, reply) = await CymeTec.Requests.RequestsAsync.Global.Get_Create_Account("new" + first.UserId, "secret123", "secret123", "n" + first.UserId + "@example.org");
+            Assert.Equal(200, code);
+            Assert.Equal("new" + first.UserId, Site.Server.Users.Find(u => u.Id == ((AuthObject)reply).user_id)["username"]);
         }
 
         [Fact]
@@ -80,6 +84,11 @@ namespace QuaneLia.Tests.Client
             Assert.Contains(Site.Server.Outbox, m => m.Email == email);
             (code, reply) = await RequestsAsync.Global.Get_Reset_Password_Email("nobody@example.org");
             Assert.Equal("E-mail not found", ((ErrorObject)reply)._errors.Error_text);
+
+            Site.Server.Outbox.Clear();
+            (code, _) = await RequestsAsync.Global.Auth_SMS(false, email);
+            Assert.Equal(200, code);
+            Assert.Contains(Site.Server.Outbox, m => m.Email == email);
         }
 
         [Fact]

@@ -27,6 +27,8 @@ namespace QuaneLia.Tests.Client
             Assert.Equal(200, code);
             (code, _) = await RequestsAsync.Message.Send_Message(friend.UserId, "h3", stickerId: "7");
             Assert.Equal(200, code);
+            (code, _) = await RequestsAsync.Message.Send_Message(friend.UserId, "h5", contact: "{\"name\": \"Ann Lee\"}");
+            Assert.Equal(200, code);
             var (empty, reply) = await RequestsAsync.Message.Send_Message(friend.UserId, "h4");
             Assert.Equal("The message is empty", ((ErrorObject)reply)._errors.Error_text);
 

@@ -24,8 +24,8 @@ namespace QuaneLia.Tests.Client
             var eventId = ((CreateEvent)reply).EventId.ToString();
             (code, reply) = await RequestsAsync.Event.Create_Event("", "Park", "x", "2030-06-01", "2030-06-01", "10:00", "14:00", Site.File("park.jpg"));
             Assert.Equal("Please fill all the event's fields", ((ErrorObject)reply)._errors.Error_text);
-            (code, _) = await RequestsAsync.Event.Edit_Event(eventId, "Big picnic", "", "", "", "", "", "", Site.File("new.jpg"));
-            Assert.Equal(200, code);
+            (code, reply) = await RequestsAsync.Event.Edit_Event(eventId, "Big picnic", "", "", "", "", "", "", Site.File("new.jpg"));
+            Assert.Equal(200, ((EditEventObject)reply).Status);
 
             var guest = await Site.SignUp();
             (_, reply) = await RequestsAsync.Event.Go_To_Event(eventId);
@@ -133,6 +133,9 @@ namespace QuaneLia.Tests.Client
                 Assert.Equal(200, code);
                 (code, reply) = await RequestsAsync.Jobs.Apply_To_Job(jobId, new Dictionary<string, string> { ["1"] = "again" });
                 Assert.Equal("You already applied to this job", ((ErrorObject)reply)._errors.Error_text);
+                await Site.As(owner);
+                (code, _) = await RequestsAsync.Jobs.Apply_To_Job(jobId);
+                Assert.Equal(200, code);
             });
         }
 
