@@ -559,7 +559,7 @@ namespace GaldaLia.Requests
                     public static string AuthSmsApi => GaldaLia.Client.ApiUrl("auth_sms");
                     public static string CheckStatusApi => GaldaLia.Client.ApiUrl("check_call");
                     public static string GetPostDataApi => GaldaLia.Client.ApiUrl("get_post_data");
-                    public static string GetUsersDataApi => GaldaLia.Client.ApiUrl("get_user_data");
+                    public static string GetUsersDataApi => GaldaLia.Client.ApiUrl("get_many_users_data");
                     public static string PostActionsApi => GaldaLia.Client.ApiUrl("post_actions");
                     public static string NotValidHash(string message) => message;
                 }

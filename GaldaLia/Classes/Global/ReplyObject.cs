@@ -127,8 +127,9 @@ namespace GaldaLia.Classes.Global
     {
     }
 
-    public class GetManyUsersDataObject : Get_Many_Users_Data_Object
+    public class GetManyUsersDataObject : ReplyObject
     {
+        [JsonProperty("users")] public Get_Many_Users_Data_Object.User[] Users { get; set; }
     }
 
     public class GeneralDataObject : Get_General_Data_Object

@@ -153,8 +153,7 @@ namespace CymeTec.Requests
 
             /// <summary>
             /// Unlike the methods above, this one does not check the website URL first. The keyword
-            /// is sent under the "lastpostid" field and ByMe under "category"; the server field
-            /// names must stay as they are even though they differ from the parameter names.
+            /// is sent under the "keyword" field and ByMe under "category".
             /// </summary>
             public static async Task<(int code, object data)> Get_search_http_Async(string type, string keyword, string user_type = "", string after_post_id = "", string limit = "10", string categoryFilterID = "", string ByMe = "off")
             {
@@ -171,7 +170,7 @@ namespace CymeTec.Requests
                              new KeyValuePair<string, string>("limit", limit),
                              new KeyValuePair<string, string>("categoryFilterID", categoryFilterID),
                              new KeyValuePair<string, string>("category", ByMe),
-                             new KeyValuePair<string, string>("lastpostid", keyword)
+                             new KeyValuePair<string, string>("keyword", keyword)
                         });
 
                         var response = await client.PostAsync(Current.URLS.UrlInstance.API_Get_search, formContent);

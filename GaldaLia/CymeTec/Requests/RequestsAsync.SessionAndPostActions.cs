@@ -150,8 +150,6 @@ namespace CymeTec.Requests
                     var response = await RestHttp.ApiClient.PostAsync(URLS.API_Get_Many_Users_Data + Current.AccessToken, formContent);
                     var respond = await response.Content.ReadAsStringAsync();
                     var ApiStatus = JsonConvert.DeserializeObject<GetManyUsersDataObject>(respond);
-                    // GetManyUsersDataObject exposes its code as Status rather than Api_status, so
-                    // this method reads a different field from the others.
                     if (ApiStatus.Status == 200)
                     {
                         return (200, ApiStatus);

@@ -30,6 +30,8 @@ namespace QuaneLia.Tests.Client
 
             (code, reply) = await RequestsAsync.Global.Get_Many_Users_Data(other.UserId + "," + me.UserId);
             Assert.Equal(new[] { other.UserId, me.UserId }, ((GetUserDataObject.RootObject)reply).Users.Select(u => u.UserId));
+            (code, reply) = await RequestsAsync.Global.GetUsersById(other.UserId + "," + me.UserId);
+            Assert.Equal(2, ((GetManyUsersDataObject)reply).Users.Length);
 
             (code, reply) = await RequestsAsync.Global.Delete_User("wrong");
             Assert.Equal("Incorrect password", ((ErrorObject)reply)._errors.Error_text);

@@ -155,6 +155,11 @@ namespace QuaneLia.Tests.Client
                 (_, reply) = await RequestsAsync.Global.Get_Search(new Dictionary<string, string> { ["search_key"] = "zolt" });
                 Assert.Equal(callee.UserId, Assert.Single(((GaldaLia.Classes.User.GetSearchObject)reply).Users).UserId);
             });
+            CymeTec.Current.URLS.DisposeInstance();
+            (_, reply) = await CymeTec.Requests.Client.Global.Get_search_http_Async("users", "zolt");
+            Assert.Equal(callee.UserId, Assert.Single(((Get_Search_Object)reply).Users).UserId);
+            (_, reply) = await CymeTec.Requests.Client.Global.Get_search_http_Async("users", "nobody");
+            Assert.Empty(((Get_Search_Object)reply).Users);
 
             (_, reply) = await RequestsAsync.Call.CreateNewCallAsync(caller.UserId, callee.UserId);
             var callId = ((CreateNewCallObject)reply).Id;
