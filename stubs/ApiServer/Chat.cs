@@ -52,7 +52,7 @@ namespace ApiServer
         private static Dictionary<string, object> MessageData(Message m) => new Dictionary<string, object>
         {
             ["id"] = m.Id, ["from_id"] = m.From, ["to_id"] = m.To, ["text"] = m.Text, ["media"] = m.Media ?? "",
-            ["stickers"] = m.Sticker ?? "", ["gif"] = m.Gif ?? "", ["contact"] = m.Contact ?? "", ["message_hash_id"] = m.HashId ?? "", ["time"] = m.Time
+            ["stickers"] = m.Sticker ?? "", ["gif"] = m.Gif ?? "", ["message_hash_id"] = m.HashId ?? "", ["time"] = m.Time
         };
 
         private object SendMessage(Call call, User me, string to)

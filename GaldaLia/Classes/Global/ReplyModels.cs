@@ -36,10 +36,6 @@ namespace GaldaLia.Classes.Global
         [JsonProperty("data")] public Dictionary<string, object> Data { get; set; }
     }
 
-    public class CreateAudio : ReplyObject
-    {
-    }
-
     public class CreateCommentMovieObject : ReplyObject
     {
         [JsonProperty("data")] public Comments.GetCommentObject Data { get; set; }
